@@ -1,0 +1,11 @@
+using His.Com.Local;
+
+namespace His.Com.BaseInfo
+{
+    /// <summary>
+    /// An empty placeholder class with no members.
+    /// </summary>
+    public class HosEmp
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using EvtaVia.ORM.Entitys;
+using EvtaVia.Tools.Entitys;
+using EvtaVia.Tools.Enums;
+using EvtaVia.Tools.Extensions;
+using EvtaVia.Tools.Filters;
+using log4net;
+
+namespace His.Com.MI.Model
+{
+    /// <summary>
+    /// Identifies one visit for fee detail lookup by the institution's visit id plus its code.
+    /// </summary>
+    public class MI4204_ipt_feedetail:EntityViewBase
+    {
+        public string fixmedins_mdtrt_id { get; set; }
+        public string fixmedins_code { get; set; }
+    }
+}
