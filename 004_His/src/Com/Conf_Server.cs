@@ -5,7 +5,7 @@ using HisTool = His.DBModel.Cfg_Dict;
 using His.Com.Enums;
 using EvtaVia;
 using EvtaVia.Extend;
-using EvtaVia.LogHelper;
+using static EvtaVia.LogHelper;
 
 namespace His.Com
 {

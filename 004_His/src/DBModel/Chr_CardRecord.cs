@@ -1,7 +1,5 @@
 using System;
 
-using EvtaVia.ORM.Utils;
-using EvtaVia.ORM.SQLBuilder;
 using EvtaVia.ORM.Entitys;
 
 namespace His.DBModel

@@ -1,7 +1,5 @@
 using System;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Entitys.SQLHelper;
-using EvtaVia.ORM.Entitys.Linq;
 using EvtaVia.Tools;
 
 namespace His.DBModel

@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Commons;
 
 namespace His.DBModel
 {

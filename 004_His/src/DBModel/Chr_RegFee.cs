@@ -1,6 +1,5 @@
 using System.Data.Common;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Commons;
 
 namespace His.DBModel
 {

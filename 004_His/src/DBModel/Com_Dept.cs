@@ -1,8 +1,5 @@
 using System;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Conditions;
-using EvtaVia.Tools.SQLHelper;
-using EvtaVia.ORM.SQLHelper;
 
 namespace His.DBModel
 {

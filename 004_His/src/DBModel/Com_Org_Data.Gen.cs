@@ -1,10 +1,8 @@
 using System;
-using EvtaVia.ORM.Conditions;
 using EvtaVia.ORM.Entitys;
 using EvtaVia.ORM;
 using EvtaVia.Extend;
 using log4net;
-using His.Core.DBModel;
 
 //请勿直接修改此文件内容
 namespace His.DBModel

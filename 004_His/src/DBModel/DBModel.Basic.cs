@@ -3,7 +3,6 @@ using EvtaVia.ORM.Entitys;
 
 using EvtaVia.Com;
 using System.Data.Common;
-using EvtaVia.Tools.Helper;
 
 namespace His.DBModel
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvtaVia.Core;
 using EvtaVia.Extend;
 using EvtaVia.ORM;
 using EvtaVia.ORM.Entitys;

@@ -1,8 +1,5 @@
 using System;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Interface;
-using EvtaVia.ORM.Base;
-using EvtaVia.ORM.Extension;
 using Entitys = EvtaVia.ORM.Entitys;
 
 namespace His.DBModel

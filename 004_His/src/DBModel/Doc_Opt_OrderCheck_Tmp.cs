@@ -1,9 +1,6 @@
 using System;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Common;
-using EvtaVia.Tools.Config;
 using EvtaVia.Tools;
-using EvtaVia.ORM.Database;
 
 
 namespace His.DBModel

@@ -2,7 +2,6 @@ using System;
 using EvtaVia.Tools;
 using EvtaVia.ORM;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Interface;
 
 namespace His.DBModel
 {

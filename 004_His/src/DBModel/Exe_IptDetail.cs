@@ -1,5 +1,4 @@
 using System;
-using EvtaVia.ORM.SQLGeneral;
 using EvtaVia.ORM.Entitys;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.Tools.Extension;
 namespace His.DBModel
 {
 	/// <summary>

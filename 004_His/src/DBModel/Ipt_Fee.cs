@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using His.DBModel;
-using System.Data.Extension;
 using EvtaVia.ORM.Entitys;
 
 namespace His.DBModel

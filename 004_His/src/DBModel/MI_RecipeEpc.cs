@@ -1,7 +1,5 @@
 using System;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Information;
-using EvtaVia.ORM.Adapter;
 using EvtaVia.Tools;
 
 namespace His.DBModel

@@ -1,6 +1,5 @@
 using System;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.DataAccess;
 
 namespace His.DBModel
 {

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Linq.Expressions;
 using EvtaVia.ORM;
-using EvtaVia.ORM.Expressions;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Fields;
 using EvtaVia.Tools;
 
 

@@ -1,6 +1,5 @@
 using System;
 using EvtaVia.ORM;
-using EvtaVia.ORM.Tools;
 using EvtaVia.ORM.Entitys;
 namespace His.DBModel
 {

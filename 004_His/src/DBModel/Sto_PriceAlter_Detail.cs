@@ -1,5 +1,4 @@
 using System;
-using EvtaVia.ORM.Conn;
 using EvtaVia.ORM.Entitys;
 
 namespace His.DBModel

@@ -3,7 +3,6 @@ using System;
 namespace His.DBModel
 {
     using EvtaVia.ORM.Entitys;
-    using EvtaVia.ORM.Enums;
     /// <summary>
     /// 库存表
     /// </summary>

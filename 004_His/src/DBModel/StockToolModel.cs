@@ -8,6 +8,7 @@ namespace His.DBModel
     /// <summary>
     /// 库存数量转换接口
     /// </summary>
+#if false // the built copy of IStockCountConvert is IStockCountConvert.cs
     public interface IStockCountConvert
     {
         /// <summary>
@@ -37,6 +38,7 @@ namespace His.DBModel
         /// </summary>
         bool IsMinPrice { get; }
     }
+#endif
 
     /// <summary>
     /// 库存数量转换助手
@@ -153,6 +155,7 @@ namespace His.DBModel
     /// <summary>
     /// 售价比例接口
     /// </summary>
+#if false // the built copy of IStockRatio is IStockRatio.cs
     public interface IStockRatio
     {
         /// <summary>
@@ -170,6 +173,7 @@ namespace His.DBModel
         /// </summary>
         int PointCount { get; }
     }
+#endif
 
     /// <summary>
     /// 售价比例助手

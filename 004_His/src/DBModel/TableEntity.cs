@@ -1,7 +1,6 @@
 using System;
 using EvtaVia.ORM; 
 using EvtaVia.ORM.Entitys; 
-using EvtaVia.ORM.Conditions; 
 
 namespace His.DBModel
 {

@@ -1,6 +1,5 @@
 using System;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.SqlBuilders;
 using EvtaVia.Tools;
 
 namespace His.DBModel

@@ -1,6 +1,5 @@
 using EvtaVia;
 using His.DBModel;
-using His.Com.Query;
 
 namespace His.Com.BaseInfo
 {

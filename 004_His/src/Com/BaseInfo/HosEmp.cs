@@ -1,4 +1,3 @@
-using His.Com.Local;
 
 namespace His.Com.BaseInfo
 {

@@ -1,5 +1,4 @@
 using EvtaVia;
-using His.Com.Local;
 
 namespace His.Com.BaseInfo
 {

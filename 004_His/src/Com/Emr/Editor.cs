@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using His.DBModel;
 using EvtaVia;
-using InitDB = His.DBModel.Manager.InitSysTable;
-using EvtaVia.ORM.ARUD;
 using His.Com.Emr;
 
 namespace His.Com.Emr

@@ -1,8 +1,6 @@
 using EvtaVia;
-using EvtaVia.ORM.ARUD;
 using His.DBModel;
 using System;
-using InitDB = His.DBModel.Manager.InitSysTable;
 
 namespace His.Com.Ipt
 {

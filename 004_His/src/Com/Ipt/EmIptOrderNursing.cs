@@ -1,6 +1,4 @@
 using EvtaVia;
-using EvtaVia.ORM.ARUD;
-using InitDB = His.DBModel.Manager.InitSysTable;
 
 namespace His.Com.Ipt
 {

@@ -1,6 +1,5 @@
 using EvtaVia;
 using System;
-using InitDB = His.DBModel.Manager.InitSysTable;
 
 namespace His.Com.Ipt
 {

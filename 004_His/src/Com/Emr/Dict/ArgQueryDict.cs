@@ -1,7 +1,5 @@
 using EvtaVia;
-using EvtaVia.ORM.ARUD;
 using His.DBModel;
-using InitDB = His.DBModel.Manager.InitSysTable;
 
 namespace His.Com.Emr.Dict
 {

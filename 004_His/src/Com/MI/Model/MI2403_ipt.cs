@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Attributs.Field;
 
 namespace His.Com.MI.Model
 {

@@ -1,6 +1,5 @@
 using System;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Attributes;
 
 namespace His.Com.MI.Model
 {

@@ -1,5 +1,4 @@
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Attributes;
 
 namespace His.Com.MI.Model
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Attributes;
 
 namespace His.Com.MI.Model
 {

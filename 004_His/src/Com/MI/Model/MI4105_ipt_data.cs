@@ -1,4 +1,3 @@
-using EvtaVia.Tools.Extensions;
 using System;
 using System.Collections.Generic;
 

@@ -1,8 +1,4 @@
 using EvtaVia.ORM.Entitys;
-using EvtaVia.Tools.Entitys;
-using EvtaVia.Tools.Enums;
-using EvtaVia.Tools.Extensions;
-using EvtaVia.Tools.Filters;
 using log4net;
 
 namespace His.Com.MI.Model

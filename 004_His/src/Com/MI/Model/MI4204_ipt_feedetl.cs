@@ -1,9 +1,5 @@
 using log4net;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.Tools.Entitys;
-using EvtaVia.Tools.Filters;
-using EvtaVia.Tools.Enums;
-using EvtaVia.Tools.Extensions;
 
 namespace His.Com.MI.Model
 {

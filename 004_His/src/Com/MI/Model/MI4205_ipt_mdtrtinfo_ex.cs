@@ -1,4 +1,3 @@
-using EvtaVia.Tools.Filters;
 using log4net;
 
 namespace His.Com.MI.Model

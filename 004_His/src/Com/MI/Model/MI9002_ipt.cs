@@ -1,6 +1,4 @@
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Entitys.Attributes;
-using EvtaVia.ORM.Entitys.Interfaces;
 using System.ComponentModel.DataAnnotations;
 
 namespace His.Com.MI.Model

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Entitys.Interfaces;
-using EvtaVia.ORM.Entitys.Attributes;
 using System.ComponentModel.DataAnnotations;
 using His.Com;
 namespace His.Com.MI.Model

@@ -1,6 +1,4 @@
 using EvtaVia.ORM.Entitys;
-using EvtaVia.ORM.Entitys.Interfaces;
-using EvtaVia.ORM.Entitys.Attributes;
 using System.ComponentModel.DataAnnotations;
 using His.Com;
 namespace His.Com.MI.Model

@@ -4,18 +4,15 @@ using EvtaVia.ORM.Entitys;
 
 using EvtaVia.Tools;
 
-using EvtaVia.Tools.Exceptions;
 
 using System;
 
 using System.Collections.Generic;
 
-using EvtaVia.ORM.Dao;
 
 
 
 
-using EvtaVia.ORM.Mapping;
 
 
 namespace His.Com.MI.Model
