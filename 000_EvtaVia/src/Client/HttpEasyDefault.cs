@@ -81,6 +81,17 @@ namespace EvtaVia.Helpers
             return Send<ApiResultList<T>>(args);
         }
 
+        /// <summary>
+        /// The rows of GetResultList; null when the call failed (the failure is logged).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected List<T> GetList<T>(params object[] args)
+        {
+            var ret = Send<ApiResultList<T>>(args);
+            if (!ret.IsOk) PrintLog("请求失败：" + LastFullUrl + " " + ret.msg);
+            return ret.data;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         TRet Send<TRet>(object[] args) where TRet : ApiResult, new()
         {

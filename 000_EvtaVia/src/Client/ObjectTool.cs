@@ -64,7 +64,7 @@ namespace EvtaVia.Object
         /// <summary>
         /// Returns null both when no object exists and when it is not a T.
         /// </summary>
-        public static T GetObject<T>(string name) where T : class
+        public static T GetObject<T>(this string name) where T : class
         {
             return GetObject(name) as T;
         }
