@@ -14,7 +14,7 @@ using His.Emr.Controls;
 using His.Emr.BLL;
 using His.Emr.FormModel;
 using His.DBModel;
-using His.Com.Emr.Editor;
+using static His.Com.Emr.Editor;
 using EvtaVia;
 using EvtaVia.Extend;
 using EvtaVia.Win;
@@ -397,7 +397,7 @@ namespace His.Emr
             // InitHCView sets EmrView.ReadOnly, and ResetToolScript reads that value, so this
             // order must be kept.
             InitHCView();
-            MsgTips.ShowPotion = EvtaVia.Win.Controls.MessageTipsPotion.MiddleButtom; // 设置消息显示位置
+            MsgTips.ShowPotion = EvtaVia.Win.Controls.MessageTipsPotion.Bottom; // 设置消息显示位置
             ResetToolScript();
 
             // The test menu follows IsTest, so IsTest must be set before the form loads.

@@ -2,7 +2,7 @@ using EvtaVia.Extend;
 using EvtaVia.Helpers;
 using EvtaVia.Win;
 using HC.View;
-using His.Com.Emr.Editor;
+using static His.Com.Emr.Editor;
 using His.Com.Win;
 using His.Com.Win.Emr;
 using His.DBModel;
@@ -25,6 +25,20 @@ namespace His.Emr
         }
 
         private EditorRecordBLL BLLObj { get; } = new EditorRecordBLL();
+
+        /// <summary>
+        /// 从菜单打开时没有病历：先选病人，打开他的病历
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (CurRecord == null && !DesignMode)
+            {
+                var arg = FrmSelectPat.SelectPat(this, MenuArgs);
+                var ret = arg == null ? null : EmrLoad(arg);
+                if (ret != null && !ret) ShowMessage(ret.msg);
+            }
+            base.OnLoad(e);
+        }
 
         private Emr_Record CurRecord { get; set; }
 

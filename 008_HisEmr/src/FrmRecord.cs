@@ -4,7 +4,7 @@ using EvtaVia.Win;
 using EvtaVia.Win.Extend;
 using EvtaVia.Win.Forms;
 using His.Com.Emr;
-using His.Com.Emr.Record;
+using static His.Com.Emr.Record;
 using His.Com.Win.Emr;
 using His.DBModel;
 using His.Emr.BLL;
@@ -57,6 +57,9 @@ namespace His.Emr
         }
         private void FrmRecord_Load(object sender, EventArgs e)
         {
+            // 从菜单打开时没有传入病人：先选病人
+            if (LoadArg == null) LoadArg = FrmSelectPat.SelectPat(this, MenuArgs);
+            if (LoadArg == null) return;
             if (LoadArg.FormText.IsNotEmpty())
             {
                 this.Text = LoadArg.FormText;
@@ -161,10 +164,10 @@ namespace His.Emr
             var curTpltype = (EmTplType)curData.TplType;
             // Progress-note (Course) nodes are folders, but they still open here: their child
             // records are merged into one read-only document. Other folder nodes do nothing.
-            if (curData.IsRecord || curTpltype == EmTplType.Course)
+            if (curData.IsRecord || curTpltype == EmTplType.病程)
             {
                 // An empty progress-note folder has nothing to merge, so no tab is created.
-                if (curTpltype == EmTplType.Course && node.Nodes.Count == 0)
+                if (curTpltype == EmTplType.病程 && node.Nodes.Count == 0)
                 {
                     this.ShowMessage("病程没有填写记录");
                     return;
@@ -185,7 +188,7 @@ namespace His.Emr
                     curFrm.Show(dockPanel1);
                     // Merged progress notes are always opened for viewing. Delete and edit are not
                     // wired up for them.
-                    if (curTpltype == EmTplType.Course && node.Nodes.Count > 0)
+                    if (curTpltype == EmTplType.病程 && node.Nodes.Count > 0)
                     {
                         curFrm.EmrView.ReadOnly = true;
                         curFrm.EditorMode = EmEditorMode.View;
@@ -339,9 +342,9 @@ namespace His.Emr
             }
             var curTpltype = (EmTplType)data.TplType;
             // Progress-note folders allow only View. Delete, Edit and Quote act on single records.
-            tsmiDelTpl.Visible = tsmiEdit.Visible = tsmiImp.Visible = curTpltype != EmTplType.Course;
+            tsmiDelTpl.Visible = tsmiEdit.Visible = tsmiImp.Visible = curTpltype != EmTplType.病程;
             // Other folder nodes get no menu at all.
-            if (!data.IsRecord && curTpltype != EmTplType.Course)
+            if (!data.IsRecord && curTpltype != EmTplType.病程)
             {
                 e.Cancel = true;
             }

@@ -243,9 +243,9 @@ namespace His.Emr
             this.dgv.CheckBoxCellClick = false;
             this.dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv.DisplayRowNo = false;
-            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.RowNo;
+            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Header;
             this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgv.InputEditSkipMode = EvtaVia.Win.Controls.GridView.EndEditSkipModes.None;
+            this.dgv.InputEditSkipMode = 0;
             this.dgv.Location = new System.Drawing.Point(3, 57);
             this.dgv.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgv.MultiSelect = false;

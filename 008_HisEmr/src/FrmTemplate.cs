@@ -7,6 +7,7 @@ using EvtaVia.Win.Forms;
 using His.DBModel;
 using His.Emr.BLL;
 using His.Emr.Common;
+using His.Emr.Items;
 using HC.View;
 using System;
 using System.Collections.Generic;
@@ -203,7 +204,7 @@ namespace His.Emr
         private void RefreshTplTree()
         {
             tvTpl.Nodes.Clear();
-            var tpls = BLLObj.GetTplList();
+            var tpls = BLLObj.GetTplList(null);
             tvTpl.InitTreeViewData(tpls, delegate (TreeNode node, Emr_Template model)
             {
                 // Image 1 marks folder nodes and image 0 marks templates, in both the selected and

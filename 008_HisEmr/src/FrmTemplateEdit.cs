@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using His.Com;
-using His.Com.BaseInfo.Dept;
-using His.Com.BaseInfo.Emp;
+using static His.Com.BaseInfo.Dept;
+using static His.Com.BaseInfo.Emp;
 using His.DBModel;
 using His.Com.Win;
 using EvtaVia.Tools;
@@ -45,10 +45,10 @@ namespace His.Emr
             };
             coBoxEmpType.BindDict(rst, null, false);
 
-            txtSceneDept.SetDeptCoGrid(this, (arg)=>
+            this.SetDeptCoGrid(txtSceneDept, (arg)=>
             {
             });
-            txtSceneUser.SetEmpCoGrid(this, (arg) =>
+            this.SetEmpCoGrid(txtSceneUser, (arg) =>
             {
             });
         }
@@ -60,9 +60,9 @@ namespace His.Emr
         private void coBoxTplScene_SelectedIndexChanged(object sender, EventArgs e)
         {
             var t = coBoxTplScene.ToEnum<EmTplScene>();
-            txtSceneDept.Enabled = t == EmTplScene.本科室;
+            txtSceneDept.Enabled = t == EmTplScene.科室;
             txtSceneUser.Enabled = t == EmTplScene.个人;
-            if (t == EmTplScene.本科室) { txtSceneDept.SetValue(LoginUser.DeptId, LoginUser.DeptName); } else { txtSceneDept.SetDefault(); }
+            if (t == EmTplScene.科室) { txtSceneDept.SetValue(LoginUser.DeptId, LoginUser.DeptName); } else { txtSceneDept.SetDefault(); }
             if (t == EmTplScene.个人) { txtSceneUser.SetValue(LoginUser.UserId, LoginUser.UserName); } else { txtSceneUser.SetDefault(); }
         }
     }

@@ -4,6 +4,7 @@ using EvtaVia.Helpers;
 using EvtaVia.ORM.Cores;
 using EvtaVia.Tools;
 using EvtaVia.Win;
+using JsonHelper = EvtaVia.Win.JsonHelper;
 using His.Com;
 using His.DBModel;
 using System;

@@ -10,14 +10,14 @@ using EvtaVia.Helpers;
 using EvtaVia.ORM.Cores;
 using EvtaVia.Tools;
 using EvtaVia.Win;
+using JsonHelper = EvtaVia.Win.JsonHelper;
 using EvtaVia.Win.Print.Rubylong;
 using His.Com;
 using His.Com.MI;
-using His.Com.MI.MICom;
+using static His.Com.MI.MICom;
 using His.Com.MI.Model;
 using His.Com.Win.MI;
 using His.DBModel;
-using SimpleUpdater;
 
 namespace His.Main
 {

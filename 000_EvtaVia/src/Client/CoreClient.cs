@@ -17,6 +17,14 @@ namespace EvtaVia
     public partial class ArgPageData
     {
         /// <summary>
+        /// AdSearchList starts empty, so the advanced search dialog can fill it.
+        /// </summary>
+        public ArgPageData()
+        {
+            AdSearchList = new List<AdSearchDetail>();
+        }
+
+        /// <summary>
         /// Set by a search's OnSearchBefore to skip that query (the list is then emptied).
         /// </summary>
         [JsonIgnore]

@@ -44,6 +44,19 @@ namespace EvtaVia.Extend
             return str.Split(separators, StringSplitOptions.RemoveEmptyEntries);
         }
 
+        /// <summary>
+        /// The object as JSON text (JsonHelper).
+        /// </summary>
+        public static string ToJson(this object obj)
+        {
+            return EvtaVia.Helpers.JsonHelper.ToJson(obj);
+        }
+
+        public static T JsonToObject<T>(this string json)
+        {
+            return EvtaVia.Helpers.JsonHelper.JsonToObject<T>(json);
+        }
+
         public static int ToInt(this string str, int defValue = 0)
         {
             return int.TryParse(str, NumberStyles.Any, CultureInfo.InvariantCulture, out int v) ? v : defValue;

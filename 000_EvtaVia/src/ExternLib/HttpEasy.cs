@@ -62,6 +62,34 @@ namespace EvtaVia.Helpers
             }
         }
 
+        /// <summary>
+        /// GET, returning the HTTP status code (0 when it cannot connect); result is the answer's
+        /// text or the error.
+        /// </summary>
+        public int Get(string url, ref string result)
+        {
+            try
+            {
+                var request = (HttpWebRequest)WebRequest.Create(url);
+                request.Method = "GET";
+                using (var response = (HttpWebResponse)request.GetResponse())
+                {
+                    result = ReadText(response);
+                    return (int)response.StatusCode;
+                }
+            }
+            catch (WebException ex) when (ex.Response is HttpWebResponse response)
+            {
+                result = ReadText(response);
+                return (int)response.StatusCode;
+            }
+            catch (WebException ex)
+            {
+                result = ex.Message;
+                return 0;
+            }
+        }
+
         static string ReadText(WebResponse response)
         {
             using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))

@@ -36,7 +36,7 @@ namespace EvtaVia.Helpers
             File.WriteAllText(file, text ?? string.Empty, encoding ?? new UTF8Encoding(false));
         }
 
-        public static byte[] ReadBytes(string file)
+        public static byte[] ReadBytes4File(string file)
         {
             return File.Exists(file) ? File.ReadAllBytes(file) : null;
         }

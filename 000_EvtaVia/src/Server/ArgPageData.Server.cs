@@ -27,7 +27,7 @@ namespace EvtaVia
             return this;
         }
 
-        public string GetExpandDict(string key)
+        public string GetExpandValue(string key)
         {
             return ExpandDict?.GetValue(key);
         }

@@ -14,6 +14,11 @@ namespace EvtaVia.Tools
         public List<string> Types { get; set; } = new List<string>();
         public List<object[]> Rows { get; set; } = new List<object[]>();
 
+        /// <summary>
+        /// Set by the server when these rows are the query's last page.
+        /// </summary>
+        public bool LastPageNo { get; set; }
+
         public static MiniTable Create(DataTable table)
         {
             var ret = new MiniTable();
@@ -33,6 +38,21 @@ namespace EvtaVia.Tools
                 ret.Rows.Add(values);
             }
             return ret;
+        }
+
+        /// <summary>
+        /// One model per row, its properties set from the same-named columns.
+        /// </summary>
+        public List<T> ToList<T>() where T : new()
+        {
+            var list = new List<T>();
+            foreach (DataRow row in ToDataTable().Rows)
+            {
+                var model = new T();
+                EvtaVia.Helpers.ReflectionHelper.SetPropertyValue(model, row);
+                list.Add(model);
+            }
+            return list;
         }
 
         public DataTable ToDataTable()

@@ -11,7 +11,12 @@ namespace His.Com
         /// 对话框
         /// </summary>
         [Description("对话框")]
-        对话框 = 1
+        对话框 = 1,
+
+        客户端推送心跳 = 99,
+
+        [Description("消息")]
+        Say = 2
     }
 
     /// <summary>
@@ -39,7 +44,11 @@ namespace His.Com
         /// 主键Id精确查找
         /// </summary>
         [Description("主键Id精确查找")]
-        主键Id精确查找 = 14
+        主键Id精确查找 = 14,
+
+        证件号 = 身份证精确查找,
+
+        就诊卡 = 就诊卡精确查找
     }
 
     /// <summary>

@@ -1,7 +1,7 @@
 using EvtaVia.Tools;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Emr.Editor;
+using static His.Com.Emr.Editor;
 using His.DBModel;
 using System.Data;
 
@@ -24,12 +24,12 @@ namespace His.Emr.BLL
         {
             // The WebApi attribute names Element's GetElement, not this class's Emr/Editor
             // controller.
-            return GetModel<Emr_Element>(new ArgId(eleCode));
+            return GetResult<Emr_Element>(new ArgId(eleCode)).data;
         }
 
         public DataTable GetDataItem(ArgDataItem arg)
         {
-            MiniTable tab = GetModel<MiniTable>(arg);
+            MiniTable tab = GetResult<MiniTable>(arg).data;
             // Null when no table comes back, so callers must check before using it.
             return tab?.ToDataTable();
         }

@@ -1,7 +1,7 @@
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Emr.Editor;
+using static His.Com.Emr.Editor;
 using His.DBModel;
 using System.Collections.Generic;
 using System.Data.OleDb;
@@ -57,7 +57,7 @@ namespace His.Emr.BLL
 
         public RetImpData GetImpArg(ArgImpArg arg)
         {
-            var res=GetModel<RetImpData>(arg);
+            var res=GetResult<RetImpData>(arg).data;
             return res;
         }
 

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using EvtaVia.Win;
-using His.Com.Emr.Element;
+using static His.Com.Emr.Element;
 using His.DBModel;
 
 namespace His.Emr.BLL

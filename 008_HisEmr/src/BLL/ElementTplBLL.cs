@@ -1,5 +1,5 @@
 using EvtaVia.Win;
-using His.Com.Emr.ElementTpl;
+using static His.Com.Emr.ElementTpl;
 using His.DBModel;
 using System.Collections.Generic;
 using System.Linq;

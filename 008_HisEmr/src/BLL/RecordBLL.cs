@@ -1,7 +1,7 @@
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Emr.Record;
+using static His.Com.Emr.Record;
 using His.DBModel;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,8 @@
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Emr.Editor;
-using His.Com.Emr.Template;
+using static His.Com.Emr.Editor;
+using static His.Com.Emr.Template;
 using His.DBModel;
 using System.Collections.Generic;
 

@@ -1,7 +1,7 @@
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Emr.Template;
+using static His.Com.Emr.Template;
 using His.DBModel;
 using System.Collections.Generic;
 

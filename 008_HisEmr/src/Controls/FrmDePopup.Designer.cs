@@ -146,7 +146,7 @@ namespace His.Emr.Controls
             this.Column1,
             this.Column2});
             this.dgv.DisplayRowNo = true;
-            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv.InputEditSkipMode = 0;
             this.dgv.Location = new System.Drawing.Point(0, 41);
@@ -217,7 +217,7 @@ namespace His.Emr.Controls
             this.dataGridViewTextBoxColumn1,
             this.dataGridViewTextBoxColumn2});
             this.dgvSelected.DisplayRowNo = false;
-            this.dgvSelected.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvSelected.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvSelected.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSelected.InputEditSkipMode = 0;
             this.dgvSelected.Location = new System.Drawing.Point(0, 16);

@@ -31,7 +31,7 @@ namespace EvtaVia.ORM.Entitys
         /// <summary>
         /// Marks columns as changed.
         /// </summary>
-        protected void SetFieldChanged(params string[] columnNames)
+        public void SetFieldChanged(params string[] columnNames)
         {
             foreach (var name in columnNames) ChangedFields.Add(name);
         }
@@ -58,6 +58,14 @@ namespace EvtaVia.ORM.Entitys
         public void ClearChangedState()
         {
             ChangedFields.Clear();
+        }
+
+        /// <summary>
+        /// Forgets the change mark of one column, so an update leaves it as it is.
+        /// </summary>
+        public void ClearChangedState(string columnName)
+        {
+            ChangedFields.Remove(columnName);
         }
 
         public bool IsFieldChanged(string columnName)

@@ -70,6 +70,10 @@ namespace His.Com.Charge
         /// 出院结算补缴
         /// </summary>
         [Description("出院结算补缴")]
-        出院结算补缴 = -9
+        出院结算补缴 = -9,
+
+        Unknown = 0,
+
+        住院 = 出院结算退费
     }
 }

@@ -47,6 +47,10 @@ namespace His.Com.Doc
         /// 其它
         /// </summary>
         [Description("其它")]
-        其它 = 99
+        其它 = 99,
+
+        ssk或诊疗 = 检验,
+
+        影像 = 检查
     }
 }

@@ -22,6 +22,8 @@ namespace His.Com.Enums
         /// <summary>
         /// 客户端数据推送
         /// </summary>
-        客户端数据推送 = 2
+        客户端数据推送 = 2,
+
+        全局事件2 = 3
     }
 }

@@ -2,7 +2,6 @@ using EvtaVia.Extend;
 using EvtaVia.Helpers;
 using System.Collections.Generic;
 using System;
-using EvtaVia.ORM.Drivers;
 
 namespace EvtaVia.Win
 {

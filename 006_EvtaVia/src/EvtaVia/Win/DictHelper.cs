@@ -1,4 +1,3 @@
-using His.BLLApi;
 using His.DBModel;
 using System;
 using System.Collections.Generic;
@@ -7,9 +6,7 @@ using EvtaVia.Extend;
 using EvtaVia.Helpers;
 using EvtaVia.ORM;
 using EvtaVia.Com;
-using His.BLL;
-using His.Com.Sys.DictCom;
-using His.DBModel.CView;
+using static His.Com.Sys.DictCom;
 
 namespace EvtaVia.Win
 {

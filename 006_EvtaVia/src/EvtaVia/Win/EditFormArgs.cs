@@ -2,7 +2,6 @@ namespace EvtaVia.Win
 {
     using System;
     using EvtaVia.ORM.Entitys;
-    using EvtaVia.Tools.DataEntitys;
 
     public class EditFormArgs
     {

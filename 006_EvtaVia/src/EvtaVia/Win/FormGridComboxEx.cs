@@ -1,4 +1,3 @@
-using EvtaVia.DaBase;
 using EvtaVia.Extend;
 using EvtaVia.Helpers;
 using EvtaVia.Win.Controls;

@@ -1,6 +1,4 @@
-using EvtaVia.ORM.BLL;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.Win.ADSearch;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
 using EvtaVia.Win.Forms;
@@ -19,7 +17,6 @@ using WeifenLuo.WinFormsUI.Docking;
 
 using EvtaVia.Event;
 using EvtaVia.Extend;
-using His.UserModel;
 using EvtaVia.Helpers;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using System.Reflection.Emit;
@@ -200,7 +197,7 @@ namespace EvtaVia.Win
             }
         }
 
-        public bool ShowQuestion(string msg, string caption, params object[] msgArgs)
+        public bool ShowQuestion(string msg, string caption = null, params object[] msgArgs)
         {
             // The message goes through string.Format, so literal braces in msg must be doubled
             // even when no arguments are passed.

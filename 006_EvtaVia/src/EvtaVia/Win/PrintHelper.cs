@@ -1,4 +1,3 @@
-using EvtaVia.DataBll;
 using EvtaVia.Extend;
 using EvtaVia.Helpers;
 using EvtaVia.Objects;

@@ -1,6 +1,6 @@
 using EvtaVia.Extend;
 using EvtaVia.Helpers;
-using His.Com.Login;
+using static His.Com.Login;
 using System;
 using System.Net;
 using System.Windows.Forms;

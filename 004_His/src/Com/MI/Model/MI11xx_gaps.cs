@@ -11,6 +11,48 @@ namespace His.Com.MI.Model
         /// 基本信息
         /// </summary>
         public MI1101_opt_baseinfo baseinfo { get; set; }
+        /// <summary>
+        /// 参保信息
+        /// </summary>
+        public System.Collections.Generic.List<MI1101_opt_insuinfo> insuinfo { get; set; }
+    }
+    /// <summary>
+    /// 人员参保信息
+    /// </summary>
+    public class MI1101_opt_insuinfo
+    {
+        /// <summary>
+        /// 余额
+        /// </summary>
+        public decimal balc { get; set; }
+        /// <summary>
+        /// 险种类型
+        /// </summary>
+        public string insutype { get; set; }
+        /// <summary>
+        /// 人员类别
+        /// </summary>
+        public string psn_type { get; set; }
+        /// <summary>
+        /// 人员参保状态
+        /// </summary>
+        public string psn_insu_stas { get; set; }
+        /// <summary>
+        /// 个人参保日期
+        /// </summary>
+        public DateTime? psn_insu_date { get; set; }
+        /// <summary>
+        /// 公务员标志
+        /// </summary>
+        public string cvlserv_flag { get; set; }
+        /// <summary>
+        /// 参保地医保区划
+        /// </summary>
+        public string insuplc_admdvs { get; set; }
+        /// <summary>
+        /// 单位名称
+        /// </summary>
+        public string emp_name { get; set; }
     }
     /// <summary>
     /// 人员基本信息
@@ -225,5 +267,96 @@ namespace His.Com.MI.Model
         /// 医保目录定价上限金额
         /// </summary>
         public decimal hilist_pric_uplmt_amt { get; set; }
+    }
+}
+
+namespace His.Com.MI.Model
+{
+    /// <summary>
+    /// A transaction's input wrapped under "data": {"data": ...}.
+    /// </summary>
+    public class BaseInput<T>
+    {
+        public BaseInput(T data) { this.data = data; }
+        public T data { get; set; }
+    }
+
+    /// <summary>
+    /// A transaction's input wrapped under "data": {"data": ...}.
+    /// </summary>
+    public class BaseData<T>
+    {
+        public BaseData(T data) { this.data = data; }
+        public T data { get; set; }
+    }
+
+    /// <summary>
+    /// A transaction's input wrapped under "data": {"data": ...}.
+    /// </summary>
+    public class MIInputData<T>
+    {
+        public MIInputData(T data) { this.data = data; }
+        public T data { get; set; }
+    }
+
+    /// <summary>
+    /// Fee lines wrapped under "feedetail": {"feedetail": [...]}.
+    /// </summary>
+    public class FeeDetailData<T>
+    {
+        public FeeDetailData(T feedetail) { this.feedetail = feedetail; }
+        public T feedetail { get; set; }
+    }
+}
+
+namespace His.DBModel
+{
+    /// <summary>
+    /// 门诊医保退费记录（MI_Settle 中金额为负的退费行）
+    /// </summary>
+    public class VMI_SettleBack : EvtaVia.ORM.Entitys.EntityViewBase
+    {
+        public string Id { get; set; }
+        public string HosId { get; set; }
+        public string RegId { get; set; }
+        public string ChargerNo { get; set; }
+        public string FeeMainId { get; set; }
+        public bool IsCancel { get; set; }
+        public bool IsHisOK { get; set; }
+        public string mdtrt_id { get; set; }
+        public string setl_id { get; set; }
+        public string psn_no { get; set; }
+        public string psn_name { get; set; }
+        public string insutype { get; set; }
+        public string med_type { get; set; }
+        public decimal medfee_sumamt { get; set; }
+        public decimal fund_pay_sumamt { get; set; }
+        public decimal acct_pay { get; set; }
+        public decimal psn_cash_pay { get; set; }
+        public DateTime? setl_time { get; set; }
+        public DateTime? AddTime { get; set; }
+    }
+
+    /// <summary>
+    /// 住院医保退费记录（MI_Ipt_SettleBack 与原结算的人员信息）
+    /// </summary>
+    public class VMI_Ipt_SettleBack : EvtaVia.ORM.Entitys.EntityViewBase
+    {
+        public string Id { get; set; }
+        public string HosId { get; set; }
+        public string SrcSettleId { get; set; }
+        public string IptMainId { get; set; }
+        public bool IsCancel { get; set; }
+        public bool HisOK { get; set; }
+        public string mdtrt_id { get; set; }
+        public string setl_id { get; set; }
+        public string psn_no { get; set; }
+        public string psn_name { get; set; }
+        public decimal medfee_sumamt { get; set; }
+        public decimal fund_pay_sumamt { get; set; }
+        public decimal acct_pay { get; set; }
+        public decimal psn_cash_pay { get; set; }
+        public DateTime? setl_time { get; set; }
+        public DateTime? AddTime { get; set; }
     }
 }

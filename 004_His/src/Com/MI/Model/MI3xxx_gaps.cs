@@ -129,6 +129,10 @@ namespace His.Com.MI.Model
         /// 退费结算标志
         /// </summary>
         public string refd_setl_flag { get; set; }
+        /// <summary>
+        /// 清算经办机构
+        /// </summary>
+        public string clr_optins { get; set; }
     }
     /// <summary>
     /// 医保结算文件解析(3211)文件明细

@@ -1,4 +1,3 @@
-using EvtaVia.Data.Interface;
 using EvtaVia.Extend;
 using EvtaVia.Helpers;
 using EvtaVia.ORM.Entitys;
@@ -15,6 +14,7 @@ using System.Windows.Forms;
 
 namespace EvtaVia.Win.Controls
 {
+    using Object = System.Object;
     public class GridView : DataGridView
     {
         private const string VIEW_COLUMN_FLAG = "[-VIEW]";

@@ -1,5 +1,5 @@
 using EvtaVia.Win;
-using His.Com.Sys.CfgDict;
+using static His.Com.Sys.CfgDict;
 using His.DBModel;
 
 namespace EvtaVia.Win.DaBLL

@@ -1,5 +1,5 @@
 using EvtaVia.Win;
-using His.Com.Sys.CfgObject;
+using static His.Com.Sys.CfgObject;
 using His.DBModel;
 
 namespace EvtaVia.Win.DaBLL

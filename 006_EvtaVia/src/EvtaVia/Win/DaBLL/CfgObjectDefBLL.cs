@@ -1,5 +1,5 @@
 using EvtaVia.Win;
-using His.Com.Sys.CfgObjectDef;
+using static His.Com.Sys.CfgObjectDef;
 using His.DBModel;
 
 namespace EvtaVia.Win.DaBLL

@@ -1,4 +1,4 @@
-using His.Com.Sys.DictCom;
+using static His.Com.Sys.DictCom;
 using His.DBModel;
 
 namespace EvtaVia.Win.DaBLL

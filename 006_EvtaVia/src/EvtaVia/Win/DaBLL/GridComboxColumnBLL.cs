@@ -1,5 +1,5 @@
 using EvtaVia.Win;
-using His.Com.Sys.GridCombox;
+using static His.Com.Sys.GridCombox;
 using His.DBModel;
 
 namespace EvtaVia.Win.DaBLL

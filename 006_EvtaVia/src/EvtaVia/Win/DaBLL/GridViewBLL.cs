@@ -1,6 +1,6 @@
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Sys.GridViewM;
+using static His.Com.Sys.GridViewM;
 using His.DBModel;
 
 namespace EvtaVia.Win.DaBLL

@@ -1,5 +1,5 @@
 using EvtaVia.Win;
-using His.Com.Sys.MenuRole;
+using static His.Com.Sys.MenuRole;
 using His.DBModel;
 
 namespace EvtaVia.Win.DaBLL

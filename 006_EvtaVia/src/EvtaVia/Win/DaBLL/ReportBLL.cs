@@ -1,5 +1,5 @@
 using EvtaVia.Win;
-using EvtaVia.Com.Report;
+using static EvtaVia.Com.Report;
 using His.DBModel;
 using EvtaVia.Com;
 

@@ -1,7 +1,7 @@
 using EvtaVia.Extend;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Sys.GridViewM;
+using static His.Com.Sys.GridViewM;
 using His.DBModel;
 
 namespace EvtaVia.Win.DaBLL

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DBModel = His.DBModel;
 using His.Com;
 using His.Com.Sys;
 using EvtaVia.Helpers;
@@ -14,6 +13,7 @@ using EvtaVia.Win.Extend;
 
 namespace EvtaVia.Win.Forms
 {
+    using DBModel = His.DBModel;
     public partial class FrmMenu : FrmBase 
     {
         MenuBLL BLLObj { get; } = new MenuBLL();

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
-using EvtaVia.Tools.Extend;
 using EvtaVia.Win.Controls;
-using EvtaVia.ORM.OPF;
 
 namespace EvtaVia.Win.Forms
 {

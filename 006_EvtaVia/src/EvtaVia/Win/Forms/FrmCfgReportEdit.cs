@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using EvtaVia.Com.Base;
-using EvtaVia.ORM.MySqlCo;
-using EvtaVia.ORM.SqlServerCo;
-using EvtaVia.Log;
 using His.Com;
 using EvtaVia.Com;
-using EvtaVia.Win.Utils;
 using EvtaVia.Tools;
 
 namespace EvtaVia.Win.Forms

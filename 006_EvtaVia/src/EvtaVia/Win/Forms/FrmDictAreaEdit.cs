@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EvtaVia.Data;
 
 namespace EvtaVia.Win.Forms
 {

@@ -119,7 +119,7 @@ namespace EvtaVia.Win.Forms
             this.dgvRole.DisplayRowNo = true;
             this.dgvRole.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvRole.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvRole.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputSkipMode.None;
+            this.dgvRole.InputEditSkipMode = 0;
             this.dgvRole.Location = new System.Drawing.Point(3, 57);
             this.dgvRole.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvRole.MultiSelect = false;
@@ -349,7 +349,7 @@ namespace EvtaVia.Win.Forms
             this.dgvRoleMenu.DisplayRowNo = false;
             this.dgvRoleMenu.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvRoleMenu.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvRoleMenu.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputSkipMode.None;
+            this.dgvRoleMenu.InputEditSkipMode = 0;
             this.dgvRoleMenu.Location = new System.Drawing.Point(3, 57);
             this.dgvRoleMenu.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvRoleMenu.MultiSelect = false;

@@ -39,7 +39,7 @@ namespace EvtaVia.Win.Forms
            
             // Normal skip mode applies only to the menu grid. The role grid keeps the mode set in
             // the designer.
-            dgvRoleMenu.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputSkipMode.Normal;
+            dgvRoleMenu.InputEditSkipMode = 0;
             dgvRoleMenu.SetDropMove<His.DBModel.Sys_RoleMenu>(DropRoleMenu);
             this.SetCopyInsertSql<His.DBModel.Sys_RoleMenu>(dgvRoleMenu);
         }

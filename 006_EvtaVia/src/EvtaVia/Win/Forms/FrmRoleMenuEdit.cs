@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using EvtaVia.Extend;
-using His.Bll.BaseModel;
 using His.DBModel;
 using Newtonsoft.Json.Linq;
 using EvtaVia.Win.Controls;

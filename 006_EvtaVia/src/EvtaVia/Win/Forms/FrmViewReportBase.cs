@@ -1,11 +1,8 @@
 using EvtaVia.Com;
-using EvtaVia.Com.Report;
+using static EvtaVia.Com.Report;
 using EvtaVia.Extend;
-using EvtaVia.Log;
 using EvtaVia.Tools;
 using EvtaVia.Win.DaBLL;
-using EvtaVia.Win.DTO;
-using EvtaVia.Win.View;
 using His.DBModel;
 using System;
 using System.Collections.Generic;

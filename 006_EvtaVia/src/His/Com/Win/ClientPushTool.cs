@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using EvtaVia.Win;
-using His.Bus;
 using EvtaVia;
 using EvtaVia.Event;
 using His.Com.Enums;
-using EvtaVia.Win.Config;
-using His.CommService;
-using EvtaVia.LogHelper;
-using His.View.MedStation;
+using static EvtaVia.Win.Config;
+using static EvtaVia.LogHelper;
 
 namespace His.Com.Win
 {

@@ -1,7 +1,7 @@
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
-using His.Com.BaseInfo.Dept;
+using static His.Com.BaseInfo.Dept;
 using His.DBModel;
 using Newtonsoft.Json;
 using System;

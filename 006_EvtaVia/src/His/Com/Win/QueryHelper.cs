@@ -1,7 +1,7 @@
 using EvtaVia.Win;
 using His.Com.BaseInfo;
 using His.Com.Charge;
-using His.Com.Charge.CardCore;
+using static His.Com.Charge.CardCore;
 using His.Com.Enums;
 using System;
 using System.Collections.Generic;

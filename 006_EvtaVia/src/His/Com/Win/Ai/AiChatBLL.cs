@@ -4,7 +4,8 @@ using System.Net;
 using System.Text;
 using EvtaVia.Helpers;
 using EvtaVia.Win;
-using His.Com.Ai.AiChat;
+using JsonHelper = EvtaVia.Win.JsonHelper;
+using static His.Com.Ai.AiChat;
 
 namespace His.Com.Win.Ai {
 	/// <summary>

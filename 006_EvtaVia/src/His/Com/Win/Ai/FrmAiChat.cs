@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using EvtaVia;
 using EvtaVia.Win;
-using His.Com.Ai.AiChat;
+using static His.Com.Ai.AiChat;
 
 namespace His.Com.Win.Ai
 {

@@ -1,6 +1,7 @@
 using EvtaVia;
 using EvtaVia.Extend;
 using EvtaVia.Object;
+using His.Com.Doc;
 using His.DBModel;
 using System;
 using System.Windows.Forms;

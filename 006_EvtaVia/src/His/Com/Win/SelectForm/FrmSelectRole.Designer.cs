@@ -102,7 +102,7 @@ namespace His.Com.Win.SelectForm
             this.dgv.DisplayRowNo = false;
             this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgv.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputEditStyle.None;
+            this.dgv.InputEditSkipMode = 0;
             this.dgv.Location = new System.Drawing.Point(0, 39);
             this.dgv.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgv.MultiSelect = false;

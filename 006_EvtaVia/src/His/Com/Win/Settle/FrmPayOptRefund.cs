@@ -6,12 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using EvtaVia;
 using EvtaVia.Extend;
-using EvtaVia.Judge;
-using EvtaVia.Useful;
 using EvtaVia.Win.Controls;
-using His.Bll.CommBll;
 using His.Com.Charge;
-using His.Com.DBServer;
 using His.DBModel;
 
 
@@ -93,7 +89,7 @@ namespace His.Com.Win.Settle
             ComBoxEx.BindSettlePay(this.coBoxPayType, this.SettlePays, s => !s.IsReadOnly);
 
             // grid
-            dgv.AddButtonColumn("移除", RemovePayType);
+            dgv.AddButtonColumn<PayFee>("移除", RemovePayType);
 
             this.RefreshGrid();
             txtCollectAmount.FocusSelectAll();

@@ -1,6 +1,6 @@
 using EvtaVia;
 using EvtaVia.Win;
-using His.Com.Charge.CardCore;
+using ArgSaveSettle = His.Com.Charge.CardCore.ArgSaveSettle;
 using static His.Com.Win.Settle.SettlePay;
 
 namespace His.Com.Win.Settle

@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+using EvtaVia.Win;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace His.Main
+{
+    /// <summary>
+    /// The main window: a DockPanel for the forms, the menus (built by FrmMDIMain.Init from the
+    /// role's Sys_Menu rows) and the tool bar.
+    /// </summary>
+    public class FrmMain : FrmMDIMain
+    {
+        readonly DockPanel dockPanel = new DockPanel { Dock = DockStyle.Fill, DocumentStyle = DocumentStyle.DockingWindow };
+        readonly MenuStrip menuStrip = new MenuStrip();
+        readonly ToolStrip toolStrip = new ToolStrip();
+
+        public FrmMain()
+        {
+            // DockPanelSuite shows no DockContent without a theme; its own default theme is not
+            // public, so it is made by name.
+            dockPanel.Theme = (ThemeBase)Activator.CreateInstance(typeof(DockPanel).Assembly.GetType("WeifenLuo.WinFormsUI.Docking.DefaultTheme"), true);
+            Controls.Add(dockPanel);
+            Controls.Add(toolStrip);
+            Controls.Add(menuStrip);
+            MainMenuStrip = menuStrip;
+            WindowState = FormWindowState.Maximized;
+            Text = $"{Config.Settings.HosName} - {LoginUser.UserName} [{LoginUser.DeptName} / {LoginUser.RoleName}]";
+        }
+
+        public override DockPanel DockPanelControl => dockPanel;
+        protected override ToolStrip ToolStripControl => toolStrip;
+        protected override MenuStrip MenuStripControl => menuStrip;
+
+        protected override FrmBase CreateChangeUserForm()
+        {
+            return new FrmLogin();
+        }
+    }
+}
