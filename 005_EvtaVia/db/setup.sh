@@ -13,5 +13,6 @@ CREATE USER IF NOT EXISTS 'his'@'localhost' IDENTIFIED BY 'his';
 GRANT ALL PRIVILEGES ON his.* TO 'his'@'127.0.0.1';
 GRANT ALL PRIVILEGES ON his.* TO 'his'@'localhost';
 GRANT ALL PRIVILEGES ON his_test.* TO 'his'@'127.0.0.1';
+GRANT ALL PRIVILEGES ON his_test.* TO 'his'@'localhost';
 FLUSH PRIVILEGES;
 SQL

@@ -1,10 +1,9 @@
 using EvtaVia;
 using EvtaVia.ORM.BuildSQLText;
-using EvtaVia.ORM.ParseSql;
 using EvtaVia.Com;
 using EvtaVia.Com.Da;
 using EvtaVia.Extend;
-using EvtaVia.LogHelper;
+using static EvtaVia.LogHelper;
 using EvtaVia.ORM.Cores;
 using EvtaVia.ORM.Entitys;
 using Microsoft.AspNetCore.Http;

@@ -1,12 +1,11 @@
 using EvtaVia.ORM.Cores;
-using EvtaVia.ORM.ParseSql;
 using EvtaVia.Com;
 using EvtaVia.Com.Da;
 using System.Linq.Expressions;
 using EvtaVia.Extend;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Hosting;
-using EvtaVia.LogHelper;
+using static EvtaVia.LogHelper;
 using Microsoft.Extensions.Primitives;
 
 namespace EvtaVia.Com

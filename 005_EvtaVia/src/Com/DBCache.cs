@@ -4,7 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using EvtaVia.ORM.Cores;
 using EvtaVia.ORM.Entitys;
-using EvtaVia.LogHelper;
+using static EvtaVia.LogHelper;
 
 namespace EvtaVia.Com
 {

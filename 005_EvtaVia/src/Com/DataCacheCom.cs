@@ -1,5 +1,5 @@
 using EvtaVia.ORM.Cores;
-using EvtaVia.LogHelper;
+using static EvtaVia.LogHelper;
 using His.DBModel;
 using System;
 using System.Collections.Generic;

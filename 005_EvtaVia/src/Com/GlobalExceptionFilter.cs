@@ -1,5 +1,4 @@
 using EvtaVia.ORM.Cores;
-using EvtaVia.ORM.ParseSql;
 using EvtaVia.Extend;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
@@ -10,7 +9,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Threading.Tasks;
-using EvtaVia.LogHelper;
+using static EvtaVia.LogHelper;
 
 namespace EvtaVia.Com
 {

@@ -9,6 +9,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Filters;
 using EvtaVia.DBModel;
 using EvtaVia.Extend;
+using EvtaVia.Helpers;
 
 namespace EvtaVia.Com
 {

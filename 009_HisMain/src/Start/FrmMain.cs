@@ -17,9 +17,7 @@ namespace His.Main
 
         public FrmMain()
         {
-            // DockPanelSuite shows no DockContent without a theme; its own default theme is not
-            // public, so it is made by name.
-            dockPanel.Theme = (ThemeBase)Activator.CreateInstance(typeof(DockPanel).Assembly.GetType("WeifenLuo.WinFormsUI.Docking.DefaultTheme"), true);
+            dockPanel.Theme = new PlainTheme();
             Controls.Add(dockPanel);
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);
@@ -35,6 +33,23 @@ namespace His.Main
         protected override FrmBase CreateChangeUserForm()
         {
             return new FrmLogin();
+        }
+
+        /// <summary>
+        /// DockPanelSuite shows no DockContent while its placeholder DefaultTheme is set, and
+        /// ships no public theme: this one takes the placeholder's own drawing parts (not public
+        /// either, so they are copied by reflection).
+        /// </summary>
+        class PlainTheme : ThemeBase
+        {
+            public PlainTheme()
+            {
+                var def = (ThemeBase)Activator.CreateInstance(typeof(DockPanel).Assembly.GetType("WeifenLuo.WinFormsUI.Docking.DefaultTheme"), true);
+                foreach (var prop in typeof(DockPanelExtender).GetProperties())
+                {
+                    if (prop.CanWrite) prop.SetValue(Extender, prop.GetValue(def.Extender));
+                }
+            }
         }
     }
 }

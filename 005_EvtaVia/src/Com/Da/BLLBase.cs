@@ -4,6 +4,7 @@ using System.Data.Common;
 using System.Linq;
 using System.Text.RegularExpressions;
 using EvtaVia.Helpers;
+using EvtaVia.Extend;
 using EvtaVia.Tools;
 using EvtaVia.DBModel;
 using EvtaVia.ORM.BuildSQLText;
@@ -327,21 +328,21 @@ namespace EvtaVia.Com.Da
                 msg = msg
             };
         }
-        public ApiResult RetErr(string msg)
+        public ApiResult RetErr(string message)
         {
-            return ApiResult.RetErr(msg);
+            return ApiResult.RetErr(message);
         }
         public ApiResult<T> RetErr<T>(string msg)
         {
             return ApiResult.RetErr<T>(msg);
         }
-        public ApiResult<T> RetErr<T>(T t, string msg)
+        public ApiResult<T> RetErr<T>(T t, string message)
         {
             return new ApiResult<T>()
             {
                 data = t,
                 code = 101,
-                msg = msg
+                msg = message
             };
         }
 
@@ -386,7 +387,7 @@ namespace EvtaVia.Com.Da
          where TPageArg : ArgPageData, new()
         where TListModel : class, new()
     {
-        protected abstract void SetQuery(QueryCondition<TListModel> query, TPageArg arg);
+        protected virtual void SetQuery(QueryCondition<TListModel> query, TPageArg arg) { }
 
         public virtual ApiResultList<TListModel> GetList(TPageArg arg)
         {

@@ -15,6 +15,58 @@ namespace His.Com.MI.Model
         /// 药品追溯码列表
         /// </summary>
         public List<MI3500_ipt_drugtracinfo> drugtracinfo { get; set; }
+        /// <summary>
+        /// 医疗目录编码
+        /// </summary>
+        public string med_list_codg { get; set; }
+        /// <summary>
+        /// 定点医药机构目录编号
+        /// </summary>
+        public string fixmedins_hlist_id { get; set; }
+        /// <summary>
+        /// 定点医药机构目录名称
+        /// </summary>
+        public string fixmedins_hlist_name { get; set; }
+        /// <summary>
+        /// 定点医药机构批次流水号
+        /// </summary>
+        public string fixmedins_bchno { get; set; }
+        /// <summary>
+        /// 供应商名称
+        /// </summary>
+        public string spler_name { get; set; }
+        /// <summary>
+        /// 生产批号
+        /// </summary>
+        public string manu_lotnum { get; set; }
+        /// <summary>
+        /// 生产日期
+        /// </summary>
+        public System.DateTime? manu_date { get; set; }
+        /// <summary>
+        /// 有效期止
+        /// </summary>
+        public System.DateTime? expy_end { get; set; }
+        /// <summary>
+        /// 最终成交单价
+        /// </summary>
+        public decimal finl_trns_pric { get; set; }
+        /// <summary>
+        /// 处方药标志
+        /// </summary>
+        public string rx_flag { get; set; }
+        /// <summary>
+        /// 采购/退货入库时间
+        /// </summary>
+        public System.DateTime? purc_retn_stoin_time { get; set; }
+        /// <summary>
+        /// 采购/退货经办人姓名
+        /// </summary>
+        public string purc_retn_opter_name { get; set; }
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string memo { get; set; }
     }
     /// <summary>
     /// 商品采购退货(3504)输入
@@ -29,6 +81,58 @@ namespace His.Com.MI.Model
         /// 药品追溯码列表
         /// </summary>
         public List<MI3500_ipt_drugtracinfo> drugtracinfo { get; set; }
+        /// <summary>
+        /// 医疗目录编码
+        /// </summary>
+        public string med_list_codg { get; set; }
+        /// <summary>
+        /// 定点医药机构目录编号
+        /// </summary>
+        public string fixmedins_hlist_id { get; set; }
+        /// <summary>
+        /// 定点医药机构目录名称
+        /// </summary>
+        public string fixmedins_hlist_name { get; set; }
+        /// <summary>
+        /// 定点医药机构批次流水号
+        /// </summary>
+        public string fixmedins_bchno { get; set; }
+        /// <summary>
+        /// 供应商名称
+        /// </summary>
+        public string spler_name { get; set; }
+        /// <summary>
+        /// 生产批号
+        /// </summary>
+        public string manu_lotnum { get; set; }
+        /// <summary>
+        /// 生产日期
+        /// </summary>
+        public System.DateTime? manu_date { get; set; }
+        /// <summary>
+        /// 有效期止
+        /// </summary>
+        public System.DateTime? expy_end { get; set; }
+        /// <summary>
+        /// 最终成交单价
+        /// </summary>
+        public decimal finl_trns_pric { get; set; }
+        /// <summary>
+        /// 处方药标志
+        /// </summary>
+        public string rx_flag { get; set; }
+        /// <summary>
+        /// 采购/退货入库时间
+        /// </summary>
+        public System.DateTime? purc_retn_stoin_time { get; set; }
+        /// <summary>
+        /// 采购/退货经办人姓名
+        /// </summary>
+        public string purc_retn_opter_name { get; set; }
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string memo { get; set; }
     }
     /// <summary>
     /// 商品销售(3505)输入
@@ -47,6 +151,58 @@ namespace His.Com.MI.Model
         /// 药品追溯码列表
         /// </summary>
         public List<MI3500_ipt_drugtracinfo> drugtracinfo { get; set; }
+        /// <summary>
+        /// 医疗目录编码
+        /// </summary>
+        public string med_list_codg { get; set; }
+        /// <summary>
+        /// 定点医药机构目录编号
+        /// </summary>
+        public string fixmedins_hlist_id { get; set; }
+        /// <summary>
+        /// 定点医药机构目录名称
+        /// </summary>
+        public string fixmedins_hlist_name { get; set; }
+        /// <summary>
+        /// 定点医药机构批次流水号
+        /// </summary>
+        public string fixmedins_bchno { get; set; }
+        /// <summary>
+        /// 生产批号
+        /// </summary>
+        public string manu_lotnum { get; set; }
+        /// <summary>
+        /// 生产日期
+        /// </summary>
+        public System.DateTime? manu_date { get; set; }
+        /// <summary>
+        /// 有效期止
+        /// </summary>
+        public System.DateTime? expy_end { get; set; }
+        /// <summary>
+        /// 处方药标志
+        /// </summary>
+        public string rx_flag { get; set; }
+        /// <summary>
+        /// 最终成交单价
+        /// </summary>
+        public decimal finl_trns_pric { get; set; }
+        /// <summary>
+        /// 销售/退货时间
+        /// </summary>
+        public System.DateTime? sel_retn_time { get; set; }
+        /// <summary>
+        /// 销售/退货经办人姓名
+        /// </summary>
+        public string sel_retn_opter_name { get; set; }
+        /// <summary>
+        /// 人员姓名
+        /// </summary>
+        public string psn_name { get; set; }
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string memo { get; set; }
     }
     /// <summary>
     /// 商品销售退货(3506)输入
@@ -65,6 +221,58 @@ namespace His.Com.MI.Model
         /// 药品追溯码列表
         /// </summary>
         public List<MI3500_ipt_drugtracinfo> drugtracinfo { get; set; }
+        /// <summary>
+        /// 医疗目录编码
+        /// </summary>
+        public string med_list_codg { get; set; }
+        /// <summary>
+        /// 定点医药机构目录编号
+        /// </summary>
+        public string fixmedins_hlist_id { get; set; }
+        /// <summary>
+        /// 定点医药机构目录名称
+        /// </summary>
+        public string fixmedins_hlist_name { get; set; }
+        /// <summary>
+        /// 定点医药机构批次流水号
+        /// </summary>
+        public string fixmedins_bchno { get; set; }
+        /// <summary>
+        /// 生产批号
+        /// </summary>
+        public string manu_lotnum { get; set; }
+        /// <summary>
+        /// 生产日期
+        /// </summary>
+        public System.DateTime? manu_date { get; set; }
+        /// <summary>
+        /// 有效期止
+        /// </summary>
+        public System.DateTime? expy_end { get; set; }
+        /// <summary>
+        /// 处方药标志
+        /// </summary>
+        public string rx_flag { get; set; }
+        /// <summary>
+        /// 最终成交单价
+        /// </summary>
+        public decimal finl_trns_pric { get; set; }
+        /// <summary>
+        /// 销售/退货时间
+        /// </summary>
+        public System.DateTime? sel_retn_time { get; set; }
+        /// <summary>
+        /// 销售/退货经办人姓名
+        /// </summary>
+        public string sel_retn_opter_name { get; set; }
+        /// <summary>
+        /// 人员姓名
+        /// </summary>
+        public string psn_name { get; set; }
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string memo { get; set; }
     }
     /// <summary>
     /// 商品信息删除(3512)输入

@@ -7,6 +7,46 @@ namespace His.Com.MI.Model
     /// </summary>
     public class MI3101_ipt_fsi_encounter_dtos
     {
+        /// <summary>
+        /// 就诊标识
+        /// </summary>
+        public string mdtrt_id { get; set; }
+        /// <summary>
+        /// 医疗机构编码
+        /// </summary>
+        public string medins_id { get; set; }
+        /// <summary>
+        /// 医疗机构名称
+        /// </summary>
+        public string medins_name { get; set; }
+        /// <summary>
+        /// 入院日期
+        /// </summary>
+        public System.DateTime? adm_date { get; set; }
+        /// <summary>
+        /// 出院日期
+        /// </summary>
+        public System.DateTime? dscg_date { get; set; }
+        /// <summary>
+        /// 就医类型
+        /// </summary>
+        public string med_mdtrt_type { get; set; }
+        /// <summary>
+        /// 医疗类别
+        /// </summary>
+        public string med_type { get; set; }
+        /// <summary>
+        /// 总费用
+        /// </summary>
+        public decimal medfee_sumamt { get; set; }
+        /// <summary>
+        /// 诊断编码
+        /// </summary>
+        public string dise_no { get; set; }
+        /// <summary>
+        /// 诊断名称
+        /// </summary>
+        public string dise_name { get; set; }
     }
     /// <summary>
     /// 事前分析(3101)违规信息
@@ -47,6 +87,46 @@ namespace His.Com.MI.Model
     /// </summary>
     public class MI3102_ipt_fsi_encounter_dtos : EntityViewBase
     {
+        /// <summary>
+        /// 就诊标识
+        /// </summary>
+        public string mdtrt_id { get; set; }
+        /// <summary>
+        /// 医疗机构编码
+        /// </summary>
+        public string medins_id { get; set; }
+        /// <summary>
+        /// 医疗机构名称
+        /// </summary>
+        public string medins_name { get; set; }
+        /// <summary>
+        /// 入院日期
+        /// </summary>
+        public System.DateTime? adm_date { get; set; }
+        /// <summary>
+        /// 出院日期
+        /// </summary>
+        public System.DateTime? dscg_date { get; set; }
+        /// <summary>
+        /// 就医类型
+        /// </summary>
+        public string med_mdtrt_type { get; set; }
+        /// <summary>
+        /// 医疗类别
+        /// </summary>
+        public string med_type { get; set; }
+        /// <summary>
+        /// 总费用
+        /// </summary>
+        public decimal medfee_sumamt { get; set; }
+        /// <summary>
+        /// 诊断编码
+        /// </summary>
+        public string dise_no { get; set; }
+        /// <summary>
+        /// 诊断名称
+        /// </summary>
+        public string dise_name { get; set; }
     }
     /// <summary>
     /// 事中分析(3102)违规信息

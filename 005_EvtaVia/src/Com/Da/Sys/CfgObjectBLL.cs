@@ -1,7 +1,7 @@
 using EvtaVia.Extend;
 using EvtaVia.ORM.Cores;
 using His.Com;
-using His.Com.Sys.CfgObject;
+using static His.Com.Sys.CfgObject;
 using His.DBModel;
 using System.Linq.Expressions;
 

@@ -1,7 +1,7 @@
 using EvtaVia;
 using EvtaVia.Extend;
 using EvtaVia.ORM;
-using His.Com.Sys.DictArea;
+using static His.Com.Sys.DictArea;
 using His.DBModel;
 
 namespace EvtaVia.Com.Da.Sys

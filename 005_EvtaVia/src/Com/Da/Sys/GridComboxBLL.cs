@@ -1,6 +1,7 @@
+using EvtaVia.Extend;
 using EvtaVia.ORM.Cores;
 using EvtaVia.ORM.Entitys;
-using His.Com.Sys.GridCombox;
+using static His.Com.Sys.GridCombox;
 using His.DBModel;
 using System.Linq;
 using System.Linq.Expressions;

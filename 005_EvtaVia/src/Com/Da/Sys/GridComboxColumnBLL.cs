@@ -1,3 +1,4 @@
+using EvtaVia.Extend;
 using EvtaVia.ORM.Cores;
 using EvtaVia.ORM.Entitys;
 using His.DBModel;
@@ -5,7 +6,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using static EvtaVia.ApiResult;
 using His.Com;
-using His.Com.Sys.GridCombox;
+using static His.Com.Sys.GridCombox;
 
 namespace EvtaVia.Com.Da.Sys
 {

@@ -1,9 +1,10 @@
+using EvtaVia.Extend;
 using EvtaVia.ORM;
 using EvtaVia.ORM.BuildSQLText;
 using EvtaVia.ORM.Cores;
 using EvtaVia.ORM.Entitys;
 using His.Com;
-using His.Com.Sys.GridViewM;
+using static His.Com.Sys.GridViewM;
 using His.DBModel;
 using System;
 using System.Collections.Generic;

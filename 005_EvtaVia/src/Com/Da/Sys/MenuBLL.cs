@@ -171,7 +171,7 @@ namespace EvtaVia.Com.Da.Sys
         public ApiResult SwapOrderNo(ArgSwapSortNo arg)
         {
             // Missing ids are reported through an OK result carrying the message.
-            if (IsEmpty(arg.SrcId) || IsEmpty(arg.TarId)) return RetOK("参数错误");
+            if (arg.SrcId.IsEmpty() || arg.TarId.IsEmpty()) return RetOK("参数错误");
             // One entity is reused for both updates; only Id and OrderNo change between them. For
             // example, with source order 3 and target order 7, the source gets 7 and the target
             // gets 3.

@@ -3,7 +3,7 @@ using EvtaVia.ORM.Cores;
 using EvtaVia.Com.Da.Sys;
 using EvtaVia.Extend;
 using His.Com;
-using His.Com.Sys.MenuRole;
+using static His.Com.Sys.MenuRole;
 using His.DBModel;
 using System;
 using System.Collections.Generic;
@@ -43,11 +43,11 @@ namespace EvtaVia.Com.Da.Sys
         {
             if (model.RoleName.IsEmpty())
             {
-                return ApiResult.RetErr("RoleName", "角色名称不能为空");
+                return ApiResult.RetErr<string>("RoleName", "角色名称不能为空");
             }
             else if (DB.QueryExist<Sys_Role>(s => s.RoleName == model.RoleName && s.Id != model.Id))
             {
-                return ApiResult.RetErr("RoleName", "角色名称重复");
+                return ApiResult.RetErr<string>("RoleName", "角色名称重复");
             }
 
             if (isAdd)
@@ -125,11 +125,11 @@ namespace EvtaVia.Com.Da.Sys
         {
             if (model.MenuCaption.IsEmpty())
             {
-                return ApiResult.RetErr("MenuCaption", "分类名称不能为空");
+                return ApiResult.RetErr<string>("MenuCaption", "分类名称不能为空");
             }
             else if (DB.QueryExist<Sys_RoleMenu>(s => s.RoleId == model.RoleId && s.PId == model.PId && s.Id != model.Id && s.MenuCaption == model.MenuCaption))
             {
-                return ApiResult.RetErr("MenuCaption", "分类名称已经存在");
+                return ApiResult.RetErr<string>("MenuCaption", "分类名称已经存在");
             }
             if (isAdd)
             {
@@ -275,11 +275,11 @@ namespace EvtaVia.Com.Da.Sys
         {
             if (model.MenuCaption.IsEmpty())
             {
-                return ApiResult.RetErr("MenuCaption", "菜单标题不能为空");
+                return ApiResult.RetErr<string>("MenuCaption", "菜单标题不能为空");
             }
             if (model.MenuName.IsEmpty())
             {
-                return ApiResult.RetErr("MenuName", "菜单名称不能为空");
+                return ApiResult.RetErr<string>("MenuName", "菜单名称不能为空");
             }
             // When no MenuId is given, it is looked up by MenuName, and an unknown name fails
             // validation. A MenuId that is supplied is used as it is.
@@ -288,7 +288,7 @@ namespace EvtaVia.Com.Da.Sys
                 var menu = DB.Query<Sys_Menu>(s => s.MenuName == model.MenuName).ToEntity();
                 if (menu == null)
                 {
-                    return ApiResult.RetErr("MenuName", "菜单名称不正确");
+                    return ApiResult.RetErr<string>("MenuName", "菜单名称不正确");
                 }
                 model.MenuId = menu.Id;
             }

@@ -1,3 +1,4 @@
+using EvtaVia.Extend;
 using EvtaVia.ORM.Cores;
 using His.DBModel;
 using System;

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq.Expressions;
-using EvtaVia.ORM.Configs;
 using EvtaVia.ORM.Entitys;
 using EvtaVia.Extend;
 using EvtaVia.Helpers;
-using EvtaVia.LogHelper;
+using static EvtaVia.LogHelper;
 using EvtaVia.Tools;
 using EvtaVia.ORM.Cores;
 using System.Linq;
@@ -368,26 +367,26 @@ namespace EvtaVia.Com.Da.Sys
                     }
 
                     object val;
-                    EmDataType t1 = EmDataType.String;
+                    EmDataType t1 = EmDataType.@string;
                     // Unrecognised DataType names fall back to passing the raw string. Conversion
                     // errors such as "abc" for Int are not caught and propagate to the caller.
-                    if (EnumHelper.StringToEnum(reportArg.DataType, ref t1))
+                    if (EnumHelper.StringToEnum(reportArg.DataType, out t1))
                     {
                         switch (t1)
                         {
-                            case EmDataType.Int:
+                            case EmDataType.@int:
                                 val = Convert.ToInt32(item.Value);
                                 break;
-                            case EmDataType.Number:
+                            case EmDataType.@decimal:
                                 val = Convert.ToDecimal(item.Value);
                                 break;
-                            case EmDataType.Boolen:
+                            case EmDataType.@bool:
                                 val = Convert.ToBoolean(item.Value);
                                 break;
-                            case EmDataType.Date:
+                            case EmDataType.datetime:
                                 val = Convert.ToDateTime(item.Value);
                                 break;
-                            case EmDataType.Time:
+                            case EmDataType.timespan:
                                 val = TimeSpan.Parse(item.Value);
                                 break;
                             default:

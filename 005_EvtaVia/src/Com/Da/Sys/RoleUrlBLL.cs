@@ -1,10 +1,8 @@
 using System.Linq.Expressions;
-using EvtaVia.ORM.Configs;
 using EvtaVia.ORM.Entitys;
 using EvtaVia.Extend;
 using EvtaVia.Helpers;
-using EvtaVia.LogHelper;
-using EvtaVia.Log;
+using static EvtaVia.LogHelper;
 using EvtaVia.Tools;
 using EvtaVia.ORM.Cores;
 using His.DBModel;

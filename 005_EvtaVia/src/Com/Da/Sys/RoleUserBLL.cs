@@ -32,7 +32,7 @@ namespace EvtaVia.Com.Da.Sys
             }
             q.OrderBy(s => s.AddTime);
             List<VSys_RoleUser> ls = DB.Query<VSys_RoleUser>(q).ToList();
-            return RetOK(ls);
+            return RetOK(ls, ls.Count);
         }
         /// <summary>
         /// 获取用户编号列表

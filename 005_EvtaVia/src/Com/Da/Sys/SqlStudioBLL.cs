@@ -4,7 +4,7 @@ using EvtaVia.Extend;
 using EvtaVia.ORM;
 using EvtaVia.ORM.BuildSQLText;
 using EvtaVia.Tools;
-using static SqlStudio;
+using static EvtaVia.Com.SqlStudio;
 
 namespace EvtaVia.Com.Da.Sys
 {

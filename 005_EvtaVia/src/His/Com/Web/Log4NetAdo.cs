@@ -1,6 +1,6 @@
 namespace His.Com.Web
 {
-    public class Log4NetAdo : MicroKnights.Logging.AdoNetAppender
+    public class Log4NetAdo : log4net.Appender.AdoNetAppender
     {
         public new string ConnectionString
         {

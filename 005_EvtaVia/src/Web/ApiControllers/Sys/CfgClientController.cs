@@ -4,7 +4,7 @@ using EvtaVia.Com;
 using Microsoft.AspNetCore.Mvc;
 using His.DBModel;
 using His.Com;
-using His.Com.Sys.CfgClient;
+using static His.Com.Sys.CfgClient;
 
 namespace EvtaVia.Web.ApiControllers.Sys
 {

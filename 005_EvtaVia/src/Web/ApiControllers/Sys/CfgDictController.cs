@@ -1,12 +1,9 @@
 using EvtaVia.Com.Da;
 using EvtaVia.Com.Da.Sys;
 using EvtaVia.Com;
-using EvtaVia.Net;
-using EvtaVia.Security;
 using Microsoft.AspNetCore.Mvc;
-using EvtaVia.DBModel.Estensions;
 using His.DBModel;
-using His.Com.Sys.CfgDict;
+using static His.Com.Sys.CfgDict;
 using His.Com.Sys;
 using His.Com;
 

@@ -2,6 +2,7 @@ using EvtaVia.Com.Da;
 using EvtaVia.Com;
 using Microsoft.AspNetCore.Mvc;
 using His.DBModel;
+using EvtaVia.DBModel;
 using EvtaVia.Com.Da.Sys;
 
 namespace EvtaVia.Web.ApiControllers.Sys

@@ -3,7 +3,7 @@ using EvtaVia.Com.Da.Sys;
 using EvtaVia.Com;
 using Microsoft.AspNetCore.Mvc;
 using His.DBModel;
-using His.Com.Sys.CfgObject;
+using static His.Com.Sys.CfgObject;
 
 namespace EvtaVia.Web.ApiControllers.Sys
 {

@@ -3,7 +3,7 @@ using EvtaVia.Com.Da.Sys;
 using EvtaVia.Com;
 using Microsoft.AspNetCore.Mvc;
 using His.DBModel;
-using His.Com.Sys.CfgObjectDef;
+using static His.Com.Sys.CfgObjectDef;
 
 namespace EvtaVia.Web.ApiControllers.Sys
 {

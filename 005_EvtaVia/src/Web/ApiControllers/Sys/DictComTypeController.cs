@@ -4,7 +4,6 @@ using EvtaVia.Com.Da.Sys;
 using EvtaVia.Com;
 using Microsoft.AspNetCore.Mvc;
 using His.DBModel;
-using EvtaVia.Com.BLL.Sys;
 
 namespace EvtaVia.Web.ApiControllers.Sys
 {

@@ -3,9 +3,8 @@ using EvtaVia.Com.Da.Sys;
 using EvtaVia.Com;
 using Microsoft.AspNetCore.Mvc;
 using His.DBModel;
-using His.Com.Sys.GridCombox;
+using static His.Com.Sys.GridCombox;
 using His.Com.Sys;
-using EvtaVia.Com.BLL.Sys;
 
 namespace EvtaVia.Web.ApiControllers.Sys
 {

@@ -6,7 +6,7 @@ using His.DBModel;
 using His.Com.Sys;
 using System.Linq;
 using EvtaVia.Extend;
-using His.Com.Sys.GridViewM;
+using static His.Com.Sys.GridViewM;
 
 namespace EvtaVia.Web.ApiControllers.Sys
 {

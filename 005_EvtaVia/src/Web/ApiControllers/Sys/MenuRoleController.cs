@@ -1,5 +1,5 @@
 using His.Com;
-using His.Com.Sys.MenuRole;
+using static His.Com.Sys.MenuRole;
 using Microsoft.AspNetCore.Mvc;
 
 namespace EvtaVia.Web.ApiControllers.Sys

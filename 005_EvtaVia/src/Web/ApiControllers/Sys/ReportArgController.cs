@@ -1,5 +1,5 @@
 using EvtaVia.Com;
-using EvtaVia.Com.ReportArg;
+using static EvtaVia.Com.ReportArg;
 using Microsoft.AspNetCore.Mvc;
 
 namespace EvtaVia.Web.ApiControllers.Sys

@@ -1,6 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
 using EvtaVia.Com;
-using EvtaVia.Com.Report;
+using static EvtaVia.Com.Report;
 using  EvtaVia.Com.Da.Sys;
 
 namespace  EvtaVia.Web.ApiControllers.Sys

@@ -1,7 +1,7 @@
 using EvtaVia.Com;
 using EvtaVia.Com.Da.Sys;
 using Microsoft.AspNetCore.Mvc;
-using EvtaVia.Com.SqlStudio;
+using static EvtaVia.Com.SqlStudio;
 
 namespace EvtaVia.Web.ApiControllers.Sys
 {
