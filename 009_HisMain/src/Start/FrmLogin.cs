@@ -19,8 +19,8 @@ namespace His.Main
         readonly TextBox txtPwd = new TextBox { Left = 90, Top = 55, Width = 180, UseSystemPasswordChar = true };
         readonly ComboBox cboDept = new ComboBox { Left = 90, Top = 90, Width = 180, DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
         readonly ComboBox cboRole = new ComboBox { Left = 90, Top = 125, Width = 180, DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
-        readonly Button btnLogin = new Button { Left = 90, Top = 165, Width = 85, Text = "登录" };
-        readonly Button btnCancel = new Button { Left = 185, Top = 165, Width = 85, Text = "取消", DialogResult = DialogResult.Cancel };
+        readonly Button btnLogin = new Button { Left = 90, Top = 160, Width = 85, Height = 30, Text = "登录" };
+        readonly Button btnCancel = new Button { Left = 185, Top = 160, Width = 85, Height = 30, Text = "取消", DialogResult = DialogResult.Cancel };
         readonly LoginBLL BLLObj = new LoginBLL();
 
         public FrmLogin()
