@@ -1,12 +1,12 @@
 using EvtaVia;
 using EvtaVia.Com;
 using EvtaVia.Win;
+using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
-using EvtaVia.Win.Services;
 using His.Charge.BLL;
 using His.Com.Charge;
-using His.Com.Charge.CardCore;
-using His.Com.PatInfo;
+using static His.Com.Charge.CardCore;
+using static His.Com.PatInfo;
 using His.DBModel;
 using System;
 using System.Collections.Generic;
@@ -203,7 +203,7 @@ namespace His.Charge
 
         private void tsBtnAddPat_Click(object sender, EventArgs e)
         {
-            ShowCardEdit(EmCardRecordType.NewCard, "建卡(新户)", false, (pat, card) =>
+            ShowCardEdit(EmCardRecordType.建卡, "建卡(新户)", false, (pat, card) =>
             {
                 dgvPat.AddDataSource(pat, false, false);
             });
@@ -211,7 +211,7 @@ namespace His.Charge
 
         private void tsBtnNewCard_Click(object sender, EventArgs e)
         {
-            ShowCardEdit(EmCardRecordType.NewCard, "建卡", true, (pat, card) =>
+            ShowCardEdit(EmCardRecordType.建卡, "建卡", true, (pat, card) =>
             {
                 // The patient is looked up by IDNo rather than Id; it is added to the grid only
                 // when no row matches, so a patient already listed is not added twice.
@@ -229,14 +229,14 @@ namespace His.Charge
         }
         private void tsBtnEdit_Click(object sender, EventArgs e)
         {
-            ShowCardEdit(EmCardRecordType.Edit, "修改", true, (pat, card) =>
+            ShowCardEdit(0, "修改", true, (pat, card) =>
             {
                 dgvPat.Refresh();
             });
         }
         private void tsBtnCharge_Click(object sender, EventArgs e)
         {
-            ShowCardEdit(EmCardRecordType.Charge, "充值", false, (pat, card) =>
+            ShowCardEdit(EmCardRecordType.充值, "充值", false, (pat, card) =>
             {
                 // Charge runs without a selected patient, so the patient id comes from the dialog
                 // result rather than the grid.
@@ -247,7 +247,7 @@ namespace His.Charge
 
         private void tsmi_Charge_Click(object sender, EventArgs e)
         {
-            ShowCardEdit(EmCardRecordType.Charge, "无卡充值", true, (pat, card) =>
+            ShowCardEdit(EmCardRecordType.充值, "无卡充值", true, (pat, card) =>
             {
                 // Here the patient came from the grid selection, so the record query's own search
                 // hook already picks that patient up.
@@ -258,7 +258,7 @@ namespace His.Charge
         private void tsBtnRefund_Click(object sender, EventArgs e)
         {
 
-            ShowCardEdit(EmCardRecordType.Refund, "退款", false, (pat, card) =>
+            ShowCardEdit(EmCardRecordType.退款, "退款", false, (pat, card) =>
             {
                 this.QueryRecord.SearchArg.PatInfoId = pat.Id;
                 this.QueryRecord.RefreshData();
@@ -267,7 +267,7 @@ namespace His.Charge
 
         private void tsmiRefund_Click(object sender, EventArgs e)
         {
-            ShowCardEdit(EmCardRecordType.Refund, "无卡退款", true, (pat, card) =>
+            ShowCardEdit(EmCardRecordType.退款, "无卡退款", true, (pat, card) =>
             {
                 this.QueryRecord.RefreshData();
             });
@@ -276,7 +276,7 @@ namespace His.Charge
         private void tsBtnRefundCard_Click(object sender, EventArgs e)
         {
 
-            ShowCardEdit(EmCardRecordType.RefunCardFee, "销卡", false, (pat, card) =>
+            ShowCardEdit(EmCardRecordType.销卡, "销卡", false, (pat, card) =>
             {
                 this.QueryRecord.SearchArg.PatInfoId = pat.Id;
                 this.QueryRecord.RefreshData();
@@ -285,7 +285,7 @@ namespace His.Charge
         private void tsBtnRefundDeposit_Click(object sender, EventArgs e)
         {
 
-            ShowCardEdit(EmCardRecordType.RefunCardDeposit, "退押金", false, (pat, card) =>
+            ShowCardEdit(EmCardRecordType.押金退还, "退押金", false, (pat, card) =>
             {
                 this.QueryRecord.SearchArg.PatInfoId = pat.Id;
                 this.QueryRecord.RefreshData();
@@ -315,7 +315,7 @@ namespace His.Charge
 
         private void tsBtnStatusLossCancel_Click(object sender, EventArgs e)
         {
-            ShowCardEdit(EmCardRecordType.LossCancel, "解除挂失", false, (pat, card) =>
+            ShowCardEdit(EmCardRecordType.解除挂失, "解除挂失", false, (pat, card) =>
             {
                 this.RefreshCard(pat);
                 this.QueryRecord.SearchArg.PatInfoId = pat.Id;
@@ -607,9 +607,9 @@ namespace His.Charge
             this.dgvPat.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPat.ContextMenuStrip = this.cMenu;
             this.dgvPat.DisplayRowNo = false;
-            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Selected;
+            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvPat.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvPat.InputEditSkipMode = EvtaVia.Win.Controls.GridView.GridViewInputEditSkipMode.None;
+            this.dgvPat.InputEditSkipMode = 0;
             this.dgvPat.Location = new System.Drawing.Point(3, 18);
             this.dgvPat.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvPat.MultiSelect = false;
@@ -698,9 +698,9 @@ namespace His.Charge
             this.dgvCard.CheckBoxCellClick = false;
             this.dgvCard.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCard.DisplayRowNo = false;
-            this.dgvCard.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Selected;
+            this.dgvCard.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvCard.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvCard.InputEditSkipMode = EvtaVia.Win.Controls.GridView.GridViewInputEditSkipMode.None;
+            this.dgvCard.InputEditSkipMode = 0;
             this.dgvCard.Location = new System.Drawing.Point(3, 57);
             this.dgvCard.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvCard.MultiSelect = false;
@@ -838,9 +838,9 @@ namespace His.Charge
             this.dgvRecord.CheckBoxCellClick = false;
             this.dgvRecord.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRecord.DisplayRowNo = false;
-            this.dgvRecord.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Selected;
+            this.dgvRecord.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvRecord.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvRecord.InputEditSkipMode = EvtaVia.Win.Controls.GridView.GridViewInputEditSkipMode.None;
+            this.dgvRecord.InputEditSkipMode = 0;
             this.dgvRecord.Location = new System.Drawing.Point(3, 59);
             this.dgvRecord.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvRecord.MultiSelect = false;

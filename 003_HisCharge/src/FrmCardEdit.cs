@@ -7,8 +7,8 @@ using EvtaVia.Win;
 using His.Charge.BLL;
 using His.Com;
 using His.Com.Charge;
-using His.Com.Charge.CardCore;
-using His.Com.Charge.SettlePay;
+using static His.Com.Charge.CardCore;
+using static His.Com.Charge.SettlePay;
 using His.Com.Enums;
 using His.Com.Win;
 using His.Com.Win.Settle;
@@ -62,7 +62,7 @@ namespace His.Charge
             // between them get the same bill number.
             if (ChargeNo.IsEmpty())
             {
-                ChargeNo = this.GetBNo(EmBNoType.CardSettle);
+                ChargeNo = this.GetBNo(EmBNoType.一卡通);
             }
             return ChargeNo;
         }
@@ -88,7 +88,7 @@ namespace His.Charge
             {
                 coBoxCardType.SelectedValue = CardInfo.CardType;
                 txtDeposit.Value = CardInfo.Deposit;
-                if (OpType == EmCardRecordType.RefundDeposit)   //退押金，金额为卡押金
+                if (OpType == EmCardRecordType.押金退还)   //退押金，金额为卡押金
                 {
                     // Refunding the deposit returns exactly the card's deposit, so the amount is
                     // locked.
@@ -101,19 +101,19 @@ namespace His.Charge
             {
                 ucRegInfo1.SetControlByPatInfo(PatInfo);
 
-                if (OpType == EmCardRecordType.BalanceTransferCash)     //余额转现金
+                if (OpType == EmCardRecordType.销卡)     //余额转现金
                 {
                     txtAmount.Value = PatInfo.CardBalance;
                     txtAmount.FocusSelectAll();
                 }
-                else if (OpType == EmCardRecordType.Refund)    //退款
+                else if (OpType == EmCardRecordType.退款)    //退款
                 {
                     // The default refund is balance plus deposit. For example, a balance of 50.00
                     // and a deposit of 20.00 gives 70.00.
                     txtAmount.Value = PatInfo.CardBalance + PatInfo.CardDeposit;    //退款默认把余额加押金作为退款金额
                     txtAmount.ReadOnly = true;
                 }
-                else if (OpType == EmCardRecordType.RechargeBalance)    //充值余额
+                else if (OpType == EmCardRecordType.充值)    //充值余额
                 {
                     txtAmount.FocusSelectAll();
                 }
@@ -127,7 +127,7 @@ namespace His.Charge
         private void FrmCardEdit_Load(object sender, EventArgs e)
         {
 
-            if (OpType == EmCardRecordType.Edit)    //只编辑卡片信息，不显示充值相关内容
+            if (OpType == 0)    //只编辑卡片信息，不显示充值相关内容
             {
                 grpCard.Visible = false;
                 // The form shrinks by the hidden group's width and moves right by half of it, so
@@ -166,9 +166,9 @@ namespace His.Charge
             // This runs after RefreshControl and overrides any ReadOnly it set. Only
             // balance-to-cash, recharge and new card allow a typed amount. Every other type keeps
             // the amount it was given.
-            txtAmount.ReadOnly = OpType != EmCardRecordType.BalanceTransferCash
-                && OpType != EmCardRecordType.RechargeBalance
-                && OpType != EmCardRecordType.New;
+            txtAmount.ReadOnly = OpType != EmCardRecordType.销卡
+                && OpType != EmCardRecordType.充值
+                && OpType != EmCardRecordType.建卡;
         }
 
         private void CoBoxCardType_SelectedIndexChanged(object sender, EventArgs e)
@@ -198,13 +198,13 @@ namespace His.Charge
 
             // A new card only needs the number in the box. No existing card or patient is looked
             // up.
-            if (OpType == EmCardRecordType.New)
+            if (OpType == EmCardRecordType.建卡)
             {   //新建卡片读卡不往下执行
                 return;
             }
 
             // The second argument is true only when reporting a loss.
-            var ret = BLLObj.GetCardInfo(cardNo, OpType == EmCardRecordType.Loss);
+            var ret = BLLObj.GetCardInfo(cardNo, OpType == EmCardRecordType.解除挂失);
             if (!ret)
             {
                 this.ShowMessage(ret.msg);
@@ -224,29 +224,29 @@ namespace His.Charge
             switch (OpType)
             {
                 //制卡
-                case EmCardRecordType.New:
+                case EmCardRecordType.建卡:
                     CreateCard();
                     break;
 
                 //编辑卡片
-                case EmCardRecordType.Edit:
+                case 0:
                     EditSave();
                     break;
 
                 //余额充值
-                case EmCardRecordType.RechargeBalance:
+                case EmCardRecordType.充值:
                     SaveRecharge();
                     break;
 
                 //余额转现金、退款、退押金
-                case EmCardRecordType.BalanceTransferCash:
-                case EmCardRecordType.Refund:
-                case EmCardRecordType.RefundDeposit:
+                case EmCardRecordType.销卡:
+                case EmCardRecordType.退款:
+                case EmCardRecordType.押金退还:
                     SaveRefund();
                     break;
 
                 //挂失
-                case EmCardRecordType.Loss:
+                case EmCardRecordType.解除挂失:
                     SaveLoss();
                     break;
 
@@ -364,7 +364,7 @@ namespace His.Charge
             // the ExtendPayId that the payment returned.
             var retPay = SettlePayTool.Charge(selPayMode, new His.Com.Win.Settle.SettlePay.ArgCharge
             {
-                BizType = EmChargeBizType.CardRecharge,
+                BizType = EmChargeBizType.就诊卡充值,
                 ChargeNo = chargeNo,
                 PatId = PatInfo.Id,
                 PayAmount = txtAmount.Value
@@ -410,7 +410,7 @@ namespace His.Charge
 
             // Balance-to-cash may go ahead without a read card. In that case CardId is sent as
             // null.
-            if (OpType == EmCardRecordType.Refund || OpType == EmCardRecordType.RefundDeposit)
+            if (OpType == EmCardRecordType.退款 || OpType == EmCardRecordType.押金退还)
             {//退款、退押金
                 if (CardInfo == null)
                 {//退款必须有卡
@@ -431,7 +431,7 @@ namespace His.Charge
             var chargeNo = GetChargeNo();
             var retPay = SettlePayTool.Charge(selPayMode, new His.Com.Win.Settle.SettlePay.ArgCharge
             {
-                BizType = EmChargeBizType.CardRefund,
+                BizType = EmChargeBizType.就诊卡退费,
                 ChargeNo = chargeNo,
                 PatId = PatInfo.Id,
                 PayAmount = txtAmount.Value

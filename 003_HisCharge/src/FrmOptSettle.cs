@@ -11,8 +11,8 @@ using EvtaVia.Extend;
 using His.Com.Enums;
 using His.Com.Doc;
 using His.Com.Charge;
-using His.Com.Charge.OptSettle;
-using His.Com.Charge.RegCore;
+using static His.Com.Charge.OptSettle;
+using static His.Com.Charge.RegCore;
 using His.Com.Win.Settle;
 
 namespace His.Charge
@@ -190,7 +190,7 @@ namespace His.Charge
 
             if (ChargeNo.IsEmpty())
             {
-                ChargeNo = this.GetBNo(EmBNoType.OP_CHARGE_NO);
+                ChargeNo = this.GetBNo(EmBNoType.门诊结算);
             }
             // Rows with an equal BNo are merged in the detail grid so that each order shows as one
             // block.
@@ -205,7 +205,7 @@ namespace His.Charge
         private bool GroupNoMergeScheme(Chr_OptFee_Tmp sData, Chr_OptFee_Tmp eData)
         {
             EmOrderType orderType = (EmOrderType)eData.OrderType;
-            if (eData.GroupNo == null && orderType == EmOrderType.Drug)
+            if (eData.GroupNo == null && orderType == EmOrderType.成药处方)
             {
                 return false;
             }
@@ -385,18 +385,18 @@ namespace His.Charge
             {
                 SettleType = settleType,
                 SettleNo = ChargeNo,
-                SettleBizType = EmSettleBizType.OP_Charge,
+                SettleBizType = EmSettleBizType.门诊缴费,
                 RegMain = this.CurrReg,
                 PatInfo = null,
                 FeeAmount = this.CurrTmpList.Sum(s => s.Amount),
                 FeeDetails = this.CurrTmpList,
                 SaveHandle = (saveArg) =>
                 {
-                    var result = BLLObj.SaveCharge(new ArgSaveCharge()
+                    var result = BLLObj.SaveCharge(new OptSettle.ArgSaveCharge()
                     {
                         SettleTypeId = settleType.SettleTypeId,
                         ChargeNo = ChargeNo,
-                        ChargeSource = (int)EmSettleSource.Charge,
+                        ChargeSource = (int)EmChargeSource.收费处,
                         RegId = this.CurrReg.Id,
                         PayList = saveArg.PayList,
                         OnlyVerify = saveArg.IsVerify,
@@ -409,7 +409,7 @@ namespace His.Charge
             {
                 // On success the settle result carries RetSaveCharge, whose print data feeds the
                 // receipt.
-                var result = resultInfo as ApiResult<RetSaveCharge>;
+                var result = resultInfo as ApiResult<OptSettle.RetSaveCharge>;
                 this.PrintHis(result.data.PrintData);
 
                 ShowMessage("结算成功");
@@ -420,7 +420,7 @@ namespace His.Charge
 
                 // A fresh number is drawn only after a successful settlement, so the next
                 // patient's fees never reuse the number just settled.
-                ChargeNo = this.GetBNo(EmBNoType.OP_CHARGE_NO);
+                ChargeNo = this.GetBNo(EmBNoType.门诊结算);
             }
             else
             {
@@ -459,7 +459,7 @@ namespace His.Charge
                     IsBreakVerifyRepeat = false,
                     RegModel = reg,
                 };
-                reg.RegSource = (int)EmRegSource.Personal;
+                reg.RegSource = (int)EmRegSource.结算挂号;
                 ApiResult<RetSaveAdd> result;
                 // The first save checks for a duplicate registration. If the user confirms, the
                 // loop saves once more with the check bypassed. If the user declines, an error

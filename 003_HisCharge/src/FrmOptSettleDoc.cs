@@ -4,12 +4,10 @@ using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using His.Charge.DaBLL;
 using His.Com.Charge;
-using His.Com.Charge.OptSettle;
-using His.Com.Charge.Print;
-using His.Com.Charge.SettleType;
+using static His.Com.Charge.OptSettle;
+using static His.Com.Charge.SettleType;
 using His.Com.Doc;
 using His.Com.Enums;
-using His.Com.Ini;
 using His.Com.Win;
 using His.Com.Win.Settle;
 using His.DBModel;
@@ -83,7 +81,7 @@ namespace His.Charge
         private bool GroupNoMergeScheme(Chr_OptFee_Tmp sData, Chr_OptFee_Tmp eData)
         {
             EmOrderType type = (EmOrderType)eData.OrderType;
-            if (eData.GroupNo == null && type == EmOrderType.检查检验)
+            if (eData.GroupNo == null && (type == EmOrderType.检验 || type == EmOrderType.检查))
                 return false;
             return sData.BNo == eData.BNo;
         }
@@ -163,11 +161,11 @@ namespace His.Charge
             // Emergency charges filter by the current executing department and outpatient charges
             // by the doctor's department; any other source closes the form before any fees are
             // imported.
-            if(ChargeSource == EmChargeSource.急诊)
+            if(ChargeSource == EmChargeSource.医技)
             {
                 ImpArg.CurrExecDeptId = true;
             }
-            else if(ChargeSource == EmChargeSource.门诊)
+            else if(ChargeSource == EmChargeSource.医生站)
             {
                 ImpArg.CurrDocDeptId = true;
             }
@@ -179,7 +177,7 @@ namespace His.Charge
             }
             //首次单号,为收费单号,一直到收费完成
             if(ChargeNo.IsEmpty())
-                ChargeNo = this.GetBNo(EmBNoType.UI门诊诊间结算单号);
+                ChargeNo = this.GetBNo(EmBNoType.门诊结算);
             ImpArg.ChargeNo = ChargeNo;
 
 
@@ -246,7 +244,7 @@ namespace His.Charge
             {
                 SettleType = settleType, // 门诊诊间必须参数,医疗类型
                 SettleNo = ChargeNo,
-                SettleBizType = EmSettleBizType.OPT_CHARGE, // 门诊诊间必须参数
+                SettleBizType = EmSettleBizType.医生缴费, // 门诊诊间必须参数
                 RegMain = CurrReg,      //收费挂号信息
                 PatInfo = null,         //到时候收费时,传患者信息
                 FeeAmount = feeDetails.Sum(s => s.Amount), //费用总金额
@@ -443,7 +441,7 @@ namespace His.Charge
             this.dgvFeeDetail.CheckBoxCellClick = false;
             this.dgvFeeDetail.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFeeDetail.DisplayRowNo = true;
-            this.dgvFeeDetail.DisplayRowNoStyle = GridView.RowNoStyle.Default;
+            this.dgvFeeDetail.DisplayRowNoStyle = GridView.RowNoStyle.CustomColumn;
             this.dgvFeeDetail.Dock = DockStyle.Fill;
             this.dgvFeeDetail.InputEditSkipMode = 0;
             this.dgvFeeDetail.Location = new Point(3, 19);
@@ -492,7 +490,7 @@ namespace His.Charge
             this.dgvFeeExecDept.CheckBoxCellClick = false;
             this.dgvFeeExecDept.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFeeExecDept.DisplayRowNo = false;
-            this.dgvFeeExecDept.DisplayRowNoStyle = GridView.RowNoStyle.Custom;
+            this.dgvFeeExecDept.DisplayRowNoStyle = GridView.RowNoStyle.CustomColumn;
             this.dgvFeeExecDept.Dock = DockStyle.Fill;
             this.dgvFeeExecDept.InputEditSkipMode = 0;
             this.dgvFeeExecDept.Location = new Point(3, 19);
@@ -539,7 +537,7 @@ namespace His.Charge
             this.dgvFeeType.CheckBoxCellClick = false;
             this.dgvFeeType.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFeeType.DisplayRowNo = false;
-            this.dgvFeeType.DisplayRowNoStyle = GridView.RowNoStyle.Custom;
+            this.dgvFeeType.DisplayRowNoStyle = GridView.RowNoStyle.CustomColumn;
             this.dgvFeeType.Dock = DockStyle.Fill;
             this.dgvFeeType.InputEditSkipMode = 0;
             this.dgvFeeType.Location = new Point(3, 19);

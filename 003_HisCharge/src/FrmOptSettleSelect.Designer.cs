@@ -210,7 +210,7 @@ namespace His.Charge
             this.dgvOrder.CheckBoxCellClick = true;
             this.dgvOrder.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrder.DisplayRowNo = false;
-            this.dgvOrder.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.DefaultPage;
+            this.dgvOrder.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrder.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrder.InputEditSkipMode = 0;
             this.dgvOrder.Location = new System.Drawing.Point(3, 18);
@@ -265,7 +265,7 @@ namespace His.Charge
             this.dgvOrderCN.CheckBoxCellClick = false;
             this.dgvOrderCN.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderCN.DisplayRowNo = false;
-            this.dgvOrderCN.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.DefaultPage;
+            this.dgvOrderCN.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderCN.InputEditSkipMode = 0;
             this.dgvOrderCN.Location = new System.Drawing.Point(220, 59);
             this.dgvOrderCN.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -292,7 +292,7 @@ namespace His.Charge
             this.dgvOrderCure.CheckBoxCellClick = false;
             this.dgvOrderCure.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderCure.DisplayRowNo = false;
-            this.dgvOrderCure.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.DefaultPage;
+            this.dgvOrderCure.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderCure.InputEditSkipMode = 0;
             this.dgvOrderCure.Location = new System.Drawing.Point(614, 59);
             this.dgvOrderCure.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -319,7 +319,7 @@ namespace His.Charge
             this.dgvOrderCheck.CheckBoxCellClick = false;
             this.dgvOrderCheck.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderCheck.DisplayRowNo = false;
-            this.dgvOrderCheck.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.DefaultPage;
+            this.dgvOrderCheck.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderCheck.InputEditSkipMode = 0;
             this.dgvOrderCheck.Location = new System.Drawing.Point(350, 59);
             this.dgvOrderCheck.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -346,7 +346,7 @@ namespace His.Charge
             this.dgvOrderTest.CheckBoxCellClick = false;
             this.dgvOrderTest.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderTest.DisplayRowNo = false;
-            this.dgvOrderTest.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.DefaultPage;
+            this.dgvOrderTest.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderTest.InputEditSkipMode = 0;
             this.dgvOrderTest.Location = new System.Drawing.Point(482, 59);
             this.dgvOrderTest.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -373,7 +373,7 @@ namespace His.Charge
             this.dgvOrderWest.CheckBoxCellClick = false;
             this.dgvOrderWest.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderWest.DisplayRowNo = false;
-            this.dgvOrderWest.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.DefaultPage;
+            this.dgvOrderWest.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderWest.InputEditSkipMode = 0;
             this.dgvOrderWest.Location = new System.Drawing.Point(88, 59);
             this.dgvOrderWest.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);

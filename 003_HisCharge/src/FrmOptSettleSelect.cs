@@ -125,12 +125,12 @@ namespace His.Charge
             DataGridView itemView;
             switch (emT)
             {
-                case EmOrderType.西药方: itemView = this.dgvOrderWest; break;
-                case EmOrderType.中草药方: itemView = this.dgvOrderCN; break;
-                case EmOrderType.治疗项目: itemView = this.dgvOrderCure; break;
-                case EmOrderType.检验项目: itemView = this.dgvOrderTest; break;
-                case EmOrderType.检查项目: itemView = this.dgvOrderCheck; break;
-                case EmOrderType.医技项目: itemView = this.dgvOrderCure; break;
+                case EmOrderType.成药处方: itemView = this.dgvOrderWest; break;
+                case EmOrderType.中药处方: itemView = this.dgvOrderCN; break;
+                case EmOrderType.治疗: itemView = this.dgvOrderCure; break;
+                case EmOrderType.检验: itemView = this.dgvOrderTest; break;
+                case EmOrderType.检查: itemView = this.dgvOrderCheck; break;
+                case EmOrderType.其它: itemView = this.dgvOrderCure; break;
                 // An unknown order type shows a message and returns before the detail grids are
                 // reset, so the previous order's items stay on screen.
                 default: MessageBox.Show($"错误的医嘱类型 {order.OrderTypeName} "); itemView = null; return;

@@ -190,7 +190,7 @@ namespace His.Charge
             });
 
             //挂号级别绑定
-            ComBoxEx.BindRegLevel(this.tsCoBoxRegLevel.ComboBox);
+            ComBoxEx.BindRegLevel(this.tsCoBoxRegLevel.ComboBox, true);
             // Keeps the bound level list so fees can be looked up by level Id without another
             // query.
             RegLevelList = this.tsCoBoxRegLevel.ComboBox.DataSource as List<VChr_RegFee>;
@@ -381,7 +381,7 @@ namespace His.Charge
             // 医保挂号
             if (miCardData != null)
             {
-                var mi2 = His.Com.Win.MI.MIAction.OptAction(His.Com.Win.MI.EmMIOptAction.MIReg,
+                var mi2 = His.Com.Win.MI.MIAction.OptAction(His.Com.Win.MI.EmMIOptAction.挂号,
                    data =>
                    {
                        data.SetTagDict("MICardRet", miCardData);
@@ -420,13 +420,13 @@ namespace His.Charge
         {
             // One bill number is used both for the settlement dialog and for every SaveCharge call
             // the dialog makes, including verify-only calls, so they all refer to the same charge.
-            var chargeNo = this.GetBNo(EmBNoType.MzReg);
+            var chargeNo = this.GetBNo(EmBNoType.门诊结算);
             var arg = new His.Com.Win.Settle.SettleOpt.ArgCharge()
             {
                 SettleTypeId = reg.SettleType,
                 SettleType = settleType,
                 SettleNo = chargeNo,
-                SettleBizType = His.Com.Charge.EmSettleBizType.MzReg,
+                SettleBizType = His.Com.Charge.EmSettleBizType.挂号收费,
                 RegMain = reg,
                 PatInfo = null,
                 FeeAmount = reg.AmountReg,
@@ -531,7 +531,7 @@ namespace His.Charge
             }
             var isSure = this.ShowQuestion("确实要进行医保挂号吗？", "医保挂号确认");
             if (!isSure) return;
-            var mi2 = His.Com.Win.MI.MIAction.OptAction(His.Com.Win.MI.EmMIOptAction.MIReg,
+            var mi2 = His.Com.Win.MI.MIAction.OptAction(His.Com.Win.MI.EmMIOptAction.挂号,
                 data =>
                 {
                     data.SetValue("RegId", reg.Id);

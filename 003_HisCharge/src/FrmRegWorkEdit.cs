@@ -8,9 +8,9 @@ namespace His.Charge
     using EvtaVia.Win.Controls;
     using His.Charge.DaBLL;
     using His.Com.BaseInfo;
-    using His.Com.BaseInfo.Dept;
-    using His.Com.BaseInfo.DeptEmp;
-    using His.Com.Charge.RegRoom;
+    using static His.Com.BaseInfo.Dept;
+    using static His.Com.BaseInfo.DeptEmp;
+    using static His.Com.Charge.RegRoom;
     using His.Com.Win;
     using His.DBModel;
 

@@ -1,8 +1,8 @@
 using EvtaVia.Extend;
 using EvtaVia.Win.Extend;
-using His.Com.Charge.RegCore;
+using static His.Com.Charge.RegCore;
 using His.Com.Doc;
-using His.Com.Doc.OptOrder;
+using static His.Com.Doc.OptOrder;
 using His.Com.Win;
 using His.Com.Win.DeepSeek;
 using His.Com.Win.Emr;
@@ -106,31 +106,31 @@ namespace His.Doc
             string text;
             switch (orderType)
             {
-                case EmOrderType.OrderWest:
+                case EmOrderType.成药处方:
                     formName = ConfigServer.Doc.Opt_OrderForm_West;
                     text = "西医处方";
                     break;
-                case EmOrderType.OrderCN:
+                case EmOrderType.中药处方:
                     formName = ConfigServer.Doc.Opt_OrderForm_CN;
                     text = "中医处方";
                     break;
-                case EmOrderType.OrderMat:
+                case EmOrderType.材料:
                     formName = ConfigServer.Doc.Opt_OrderForm_Mat;
                     text = "材料";
                     break;
-                case EmOrderType.OrderTest:
+                case EmOrderType.检验:
                     formName = ConfigServer.Doc.Opt_OrderForm_Test;
                     text = "检验";
                     break;
-                case EmOrderType.OrderCheck:
+                case EmOrderType.检查:
                     formName = ConfigServer.Doc.Opt_OrderForm_Check;
                     text = "检查";
                     break;
-                case EmOrderType.OrderCure:
+                case EmOrderType.治疗:
                     formName = ConfigServer.Doc.Opt_OrderForm_Cure;
                     text = "治疗";
                     break;
-                case EmOrderType.OrderRecord:
+                case EmOrderType.其它:
                     formName = ConfigServer.Doc.Opt_OrderForm_Record;
                     text = "就诊记录";
                     break;
@@ -257,36 +257,36 @@ namespace His.Doc
 
         private void tsBtnOrderWest_Click(object sender, EventArgs e)
         {
-            ShowOrderForm(EmOrderType.OrderWest);
+            ShowOrderForm(EmOrderType.成药处方);
         }
 
         private void tsBtnOrderCN_Click(object sender, EventArgs e)
         {
-            ShowOrderForm(EmOrderType.OrderCN);
+            ShowOrderForm(EmOrderType.中药处方);
         }
         private void tsBtnMat_Click(object sender, EventArgs e)
         {
-            ShowOrderForm(EmOrderType.OrderMat);
+            ShowOrderForm(EmOrderType.材料);
         }
 
         private void tsBtnOrderTest_Click(object sender, EventArgs e)
         {
-            ShowOrderForm(EmOrderType.OrderTest);
+            ShowOrderForm(EmOrderType.检验);
         }
 
         private void tsBtnOrderCheck_Click(object sender, EventArgs e)
         {
-            ShowOrderForm(EmOrderType.OrderCheck);
+            ShowOrderForm(EmOrderType.检查);
         }
 
         private void tsBtnCure_Click(object sender, EventArgs e)
         {
-            ShowOrderForm(EmOrderType.OrderCure);
+            ShowOrderForm(EmOrderType.治疗);
         }
 
         private void tsBtnRecord_Click(object sender, EventArgs e)
         {
-            ShowOrderForm(EmOrderType.OrderRecord);
+            ShowOrderForm(EmOrderType.其它);
         }
 
         private void tsmiEmr_Click(object sender, EventArgs e)
@@ -307,7 +307,7 @@ namespace His.Doc
                 ShowMessage("未接诊");
                 return;
             }
-            var frm = new SelectForm.FrmSelectOrderTpl();
+            var frm = new His.Com.Win.SelectForm.FrmSelectOrderTpl();
             if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 return;
             var tplOrder = frm.SelectedModel;
@@ -336,26 +336,26 @@ namespace His.Doc
                 var type = (EmOrderTpl)item;
                 switch (type)
                 {
-                    case EmOrderTpl.West:
-                        ShowOrderForm(EmOrderType.OrderWest, true);
+                    case EmOrderTpl.西医套餐:
+                        ShowOrderForm(EmOrderType.成药处方, true);
                         break;
-                    case EmOrderTpl.CN:
-                        ShowOrderForm(EmOrderType.OrderCN, true);
+                    case EmOrderTpl.中医套餐:
+                        ShowOrderForm(EmOrderType.中药处方, true);
                         // The herb template is raised only after the CN tab has been opened, so
                         // that tab exists to receive the event.
                         TriggerEvent("载入中医模板", ret.data.HerbTpl);
                         break;
-                    case EmOrderTpl.Mat:
-                        ShowOrderForm(EmOrderType.OrderMat, true);
+                    case EmOrderTpl.材料模板:
+                        ShowOrderForm(EmOrderType.材料, true);
                         break;
-                    case EmOrderTpl.ExamTest:
-                        ShowOrderForm(EmOrderType.OrderTest, true);
+                    case EmOrderTpl.检验项目:
+                        ShowOrderForm(EmOrderType.检验, true);
                         break;
-                    case EmOrderTpl.ExamCheck:
-                        ShowOrderForm(EmOrderType.OrderCheck, true);
+                    case EmOrderTpl.检查项目:
+                        ShowOrderForm(EmOrderType.检查, true);
                         break;
-                    case EmOrderTpl.ExamCure:
-                        ShowOrderForm(EmOrderType.OrderCure, true);
+                    case EmOrderTpl.治疗套餐:
+                        ShowOrderForm(EmOrderType.治疗, true);
                         break;
                     // Template types with no matching tab are ignored.
                     default:
@@ -375,7 +375,7 @@ namespace His.Doc
             if (ShowQuestion("确实要进行结算吗？", "医生结算确认") == false)
                 return;
             // The charge source marks the settlement as coming from the doctor station.
-            var ret = Com.Win.Settle.SettleOpt.OptExecCharge(Com.Charge.EmChargeSource.医生站结算, CurrReg);
+            var ret = Com.Win.Settle.SettleOpt.OptExecCharge(Com.Charge.EmChargeSource.医生站, CurrReg);
             if (ret)
             {
                 ShowMessage("医生站结算成功");

@@ -259,8 +259,8 @@ namespace His.Doc
 
         private void FrmOptOrderCN_Load(object sender, EventArgs e)
         {
-            this.SetDictCoGrid(this.txtOrderUsage, "用法", EmDictType.草药用法);
-            this.SetDictCoGrid(this.txtFrequency, "频次", EmDictType.频次);
+            this.SetDictCoGrid(this.txtOrderUsage, "用法", EmDictType.Herbs_Usage);
+            this.SetDictCoGrid(this.txtFrequency, "频次", EmDictType.Herbs_OrderFrequency);
             this.SetMakeFeeCoGrid(this.txtMakeMode, arg =>
             {
                 arg.MakeType = 1;

@@ -391,7 +391,7 @@ namespace His.Doc
             this.dgvOrderCN.CheckBoxCellClick = false;
             this.dgvOrderCN.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderCN.DisplayRowNo = false;
-            this.dgvOrderCN.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvOrderCN.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderCN.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrderCN.InputEditSkipMode = 0;
             this.dgvOrderCN.Location = new System.Drawing.Point(3, 19);

@@ -1,19 +1,16 @@
 using EvtaVia;
 using EvtaVia.Com;
-using EvtaVia.Data;
 using EvtaVia.Event;
 using EvtaVia.Extend;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using His.Com;
 using His.Com.Charge;
-using His.Com.Charge.MakeFee;
+using static His.Com.Charge.MakeFee;
 using His.Com.Doc;
-using His.Com.Doc.OptOrderCN;
+using static His.Com.Doc.OptOrderCN;
 using His.Com.Enums;
-using His.Com.Setting.ComDept;
-using His.Com.Stock;
-using His.Com.Stock.StoStock;
+using static His.Com.Stock.StoStock;
 using His.Com.Win;
 using His.DBModel;
 using His.Doc;
@@ -143,15 +140,15 @@ namespace His.Doc
 
         private void FrmOptOrderCN_Load(object sender, EventArgs e)
         {
-            this.txtOrderUsage.SetDictCoGrid(this, "用法", EmDictType.医嘱用法);
-            this.txtFrequency.SetDictCoGrid(this, "频次", EmDictType.医嘱频次);
+            this.SetDictCoGrid(this.txtOrderUsage, "用法", EmDictType.Herbs_OrderUsage);
+            this.SetDictCoGrid(this.txtFrequency, "频次", EmDictType.Herbs_OrderFrequency);
             //煎药方式
-            this.txtMakeMode.SetMakeFeeCoGrid(this,arg=> arg.MakeType = 1);
+            this.SetMakeFeeCoGrid(this.txtMakeMode,arg=> arg.MakeType = 1);
             //初始化科室药房
             this.tsCoboxPharmacy.ComboBox.BindStoDept(arg =>
             {
                 arg.CurrRealtDept = true;
-                arg.StoType = (int)EmStoType.药房;
+                arg.StoType = (int)EmStoType.中药;
             });
             //药品名称网格
             var txtDrugName_Init = new ArgInitCoBoxGrid
@@ -161,15 +158,15 @@ namespace His.Doc
             };
             base.InitCoBoxGrid(txtDrugName_Init);
             //用法
-            this.txtUsage.SetDictCoGrid(this, "用法", EmDictType.草药用法).IsSendTabKey = false;
+            this.SetDictCoGrid(this.txtUsage, "用法", EmDictType.Herbs_Usage).IsSendTabKey = false;
             //用法
-            this.txtUsage_Edit.SetDictCoGrid(this, "用法", EmDictType.草药用法).IsSendTabKey = false;
+            this.SetDictCoGrid(this.txtUsage_Edit, "用法", EmDictType.Herbs_Usage).IsSendTabKey = false;
             //行内编辑用法栏位
             this.dgvOrderCN.SetInputEdit<Doc_Opt_OrderCN_Tmp>(nameof(Doc_Opt_OrderCN_Tmp.UsageName), this.txtUsage_Edit, SetGridEdit);
             //行内编辑单次剂量栏位
-            this.dgvOrderCN.SetInputEdit<Doc_Opt_OrderCN_Tmp>(nameof(Doc_Opt_OrderCN_Tmp.OnceDosage), this.txtOnceDosage_Edit, SetGridEdit, isRowNewCell: true);
+            this.dgvOrderCN.SetInputEdit<Doc_Opt_OrderCN_Tmp>(nameof(Doc_Opt_OrderCN_Tmp.OnceDosage), this.txtOnceDosage_Edit, SetGridEdit, enterNext: true);
             //行内编辑排序数栏位
-            this.dgvOrderCN.SetInputEdit<Doc_Opt_OrderCN_Tmp>(nameof(Doc_Opt_OrderCN_Tmp.SortNo), this.txtSortNo_Edit, SetGridEdit, isRowNewCell: true);
+            this.dgvOrderCN.SetInputEdit<Doc_Opt_OrderCN_Tmp>(nameof(Doc_Opt_OrderCN_Tmp.SortNo), this.txtSortNo_Edit, SetGridEdit, enterNext: true);
             // With skip mode 1, inline editing moves only between the editable columns.
             this.dgvOrderCN.InputEditSkipMode = 1;//仅可编辑栏位
             base.SubscribeFormEvent();

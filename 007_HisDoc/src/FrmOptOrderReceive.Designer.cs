@@ -828,9 +828,9 @@ namespace His.Doc
             this.dgvDiag.CheckBoxCellClick = false;
             this.dgvDiag.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDiag.DisplayRowNo = true;
-            this.dgvDiag.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvDiag.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvDiag.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvDiag.InputEditSkipMode = EvtaVia.Win.Controls.Chains.Constants.RowEditSkipMode.EnterKey;
+            this.dgvDiag.InputEditSkipMode = 0;
             this.dgvDiag.Location = new System.Drawing.Point(3, 60);
             this.dgvDiag.MultiSelect = false;
             this.dgvDiag.Name = "dgvDiag";
@@ -936,9 +936,9 @@ namespace His.Doc
             this.dgvDiagSource.CheckBoxCellClick = false;
             this.dgvDiagSource.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDiagSource.DisplayRowNo = false;
-            this.dgvDiagSource.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvDiagSource.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvDiagSource.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvDiagSource.InputEditSkipMode = EvtaVia.Win.Controls.Chains.Constants.RowEditSkipMode.EnterKey;
+            this.dgvDiagSource.InputEditSkipMode = 0;
             this.dgvDiagSource.Location = new System.Drawing.Point(3, 60);
             this.dgvDiagSource.MultiSelect = false;
             this.dgvDiagSource.Name = "dgvDiagSource";

@@ -1,19 +1,15 @@
 using EvtaVia;
 using EvtaVia.Extend;
 using EvtaVia.Win;
-using EvtaVia.Win.Config;
+using static EvtaVia.Win.Config;
 using EvtaVia.Win.Controls;
-using EvtaVia.Win.Controls.Chains;
-using EvtaVia.Win.Controls.Chains.CellEditEx;
-using
-EvtaVia.Win.Controls.Chains.Constants;
 using EvtaVia.Win.Extend;
 using His.Com.BaseInfo;
 using His.Com.Charge;
-using His.Com.Charge.RegCore;
+using static His.Com.Charge.RegCore;
 using His.Com.Doc;
-using His.Com.Doc.DocDiag;
-using His.Com.Doc.OptOrder;
+using static His.Com.Doc.DocDiag;
+using static His.Com.Doc.OptOrder;
 using His.Com.Win;
 using His.Com.Win.Emr;
 using His.Com.Win.MI;
@@ -178,8 +174,8 @@ namespace His.Doc
 
             dgvDiag.SetInputEdit<Doc_Opt_Diag>("CondTypeName", txtCondType, this.SetCellEdit);
             dgvDiag.SetInputEdit<Doc_Opt_Diag>("SortNo", txtSortNo, this.SetCellEdit);
-            dgvDiag.InputEditSkipMode = RowEditSkipMode.AnyKey;
-            CondTypeData = DictHelper.GetDicts(His.Com.Enums.EmDictType.门诊门急诊病情);
+            dgvDiag.InputEditSkipMode = 0;
+            CondTypeData = DictHelper.GetDicts(His.Com.Enums.EmDictType.IptCond);
             var cobjCondType = ComboxGridEx.SetDictCoGrid(base.CoBoxGrid, txtCondType, "病情", search => CondTypeData);
             cobjCondType.IsEnterShow = true;
             cobjCondType.IsSendTabKey = false;
@@ -187,7 +183,7 @@ namespace His.Doc
             InitDiagQuery();
             // The list is filled at start only when the source is not 中医; for that source the user
             // has to search first.
-            if (ComBoxExtend.ToEnum<EmDiagSource>(tsCoBoxDiagSource) != EmDiagSource.中医)
+            if (ComBoxExtend.ToEnum<EmDiagSource>(tsCoBoxDiagSource) != EmDiagSource.诊断字典)
             {
                 DiagQuery.RefreshData();
             }
@@ -252,13 +248,13 @@ namespace His.Doc
             tsTxtDiagSearch.SelectAll();
             // After each add, the category filter switches between preliminary and main diagnosis,
             // so the next search targets the other kind.
-            if (diag.Category == (int)EmDiagCategory.初步诊断)
+            if (diag.Category == (int)EmDiagCategory.中医疾病)
             {
-                tsCoBoxCategory.Text = $"{EmDiagCategory.主诊断}";
+                tsCoBoxCategory.Text = $"{EmDiagCategory.中医证候}";
             }
-            if (diag.Category == (int)EmDiagCategory.主诊断)
+            if (diag.Category == (int)EmDiagCategory.中医证候)
             {
-                tsCoBoxCategory.Text = $"{EmDiagCategory.初步诊断}";
+                tsCoBoxCategory.Text = $"{EmDiagCategory.中医疾病}";
             }
             tsTxtDiagSearch.Focus();
         }
@@ -381,7 +377,7 @@ namespace His.Doc
             CurrReg.IsUseMRBook = chBoxUseMRBook.Checked;
 
             //设置默认值
-            CurrReg.RegSource = (int)EmRegSource.门诊就诊;
+            CurrReg.RegSource = (int)EmRegSource.医生挂号;
 
             CurrReg.RegLevel = coBoxRegLevel.GetSelectedValue();
             CurrReg.IsCD = chBoxIsCD.Checked;
@@ -446,7 +442,7 @@ namespace His.Doc
                 if (miCardData != null)
                 {
                     //医保挂号
-                    var retMI = MIAction.OptAction(EmMIOptAction.门诊挂号,
+                    var retMI = MIAction.OptAction(EmMIOptAction.挂号,
                         data =>
                         {
                             data.SetValue("RegId", CurrReg.Id);
@@ -459,7 +455,7 @@ namespace His.Doc
                         // insurance registration.
                         while (ShowQuestion("医保挂号失败，是否重试？", "医保挂号重试"))
                         {
-                            retMI = MIAction.OptAction(EmMIOptAction.门诊挂号,
+                            retMI = MIAction.OptAction(EmMIOptAction.挂号,
                              data=>
                              {
                                  data.SetValue("RegId", CurrReg.Id);

@@ -6,7 +6,7 @@ using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
 using His.Com;
-using His.Com.Doc.OptOrderWest;
+using static His.Com.Doc.OptOrderWest;
 using His.Com.Sys;
 using His.Com.Win;
 using His.Com.Win.MI;
@@ -843,7 +843,7 @@ namespace His.Doc
         /// <returns></returns>
         private ApiResult MIExecBeforeAnalyze()
         {
-            var ret = MIAction.OptAction(EmMIOptAction.K110_事前分析, data =>
+            var ret = MIAction.OptAction(EmMIOptAction.事前分析, data =>
             {
                 data.SetValue("RegId", CurrReg.Id);
                 // Order type 1 marks this as a prescription for the analysis.

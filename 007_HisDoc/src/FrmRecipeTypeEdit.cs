@@ -111,7 +111,7 @@ namespace His.Doc
             EmDictType[] array;
             if (setModel.OrderType == 1)
             {
-                array = new EmDictType[] { EmDictType.D终_药品类型, EmDictType.D终_药品性质 };
+                array = new EmDictType[] { EmDictType.Drug_Type, EmDictType.Drug_Quality };
                 dicts = DictHelper.GetDicts<EmDictType>(array);
                 // Both dictionary types come back in one call, so each list is split out again by
                 // its DictType.
@@ -120,7 +120,7 @@ namespace His.Doc
             }
             else
             {
-                array = new EmDictType[] { EmDictType.D终_中药药品类型, EmDictType.D终_中药药品性质 };
+                array = new EmDictType[] { EmDictType.Herbs_Type, EmDictType.Herbs_Quality };
                 dicts = DictHelper.GetDicts<EmDictType>(array);
                 this._DrugTypeData = dicts.FindAll(s => s.DictType == 0x9c8);
                 this._DrugQualityData = dicts.FindAll(s => s.DictType == 0x9cb);

@@ -194,9 +194,9 @@ namespace His.Doc
                 GetDataSource = this.SearchDrug
             };
 
-            ComboxGridEx.SetDictCoGrid(this, txtFrequency, "处方频次", EmDictType.M_PublicFrequency);
-            ComboxGridEx.SetDictCoGrid(this, txtOrderUsage, "处方用法", EmDictType.M_OrderUsage);
-            ComboxGridEx.SetDictCoGrid(this, txtUsage, "用法", EmDictType.M_HerbUsageTpl);
+            ComboxGridEx.SetDictCoGrid(this, txtFrequency, "处方频次", EmDictType.Herbs_OrderFrequency);
+            ComboxGridEx.SetDictCoGrid(this, txtOrderUsage, "处方用法", EmDictType.Herbs_OrderUsage);
+            ComboxGridEx.SetDictCoGrid(this, txtUsage, "用法", EmDictType.Herbs_Usage);
             ComboxGridHelper.SetMakeFeeCoGrid(this, txtMakeMode, arg =>
             {
                 //收费类型

@@ -115,9 +115,9 @@ namespace His.Doc
             this.dgvTpl.CheckBoxCellClick = false;
             this.dgvTpl.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTpl.DisplayRowNo = true;
-            this.dgvTpl.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Asc;
+            this.dgvTpl.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvTpl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvTpl.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputEditSkipType.None;
+            this.dgvTpl.InputEditSkipMode = 0;
             this.dgvTpl.Location = new System.Drawing.Point(3, 97);
             this.dgvTpl.MultiSelect = false;
             this.dgvTpl.Name = "dgvTpl";
@@ -315,9 +315,9 @@ namespace His.Doc
             this.dgvTplItem.CheckBoxCellClick = false;
             this.dgvTplItem.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTplItem.DisplayRowNo = false;
-            this.dgvTplItem.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Asc;
+            this.dgvTplItem.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvTplItem.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvTplItem.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputEditSkipType.None;
+            this.dgvTplItem.InputEditSkipMode = 0;
             this.dgvTplItem.Location = new System.Drawing.Point(3, 19);
             this.dgvTplItem.MultiSelect = false;
             this.dgvTplItem.Name = "dgvTplItem";

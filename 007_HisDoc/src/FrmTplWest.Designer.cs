@@ -207,9 +207,9 @@ namespace His.Doc
             this.dgvTpl.CheckBoxCellClick = false;
             this.dgvTpl.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTpl.DisplayRowNo = true;
-            this.dgvTpl.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.省略标题;
+            this.dgvTpl.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvTpl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvTpl.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputEditSkip.左右;
+            this.dgvTpl.InputEditSkipMode = 0;
             this.dgvTpl.Location = new System.Drawing.Point(3, 97);
             this.dgvTpl.MultiSelect = false;
             this.dgvTpl.Name = "dgvTpl";
@@ -879,9 +879,9 @@ namespace His.Doc
             this.dgvTplItem.CheckBoxCellClick = false;
             this.dgvTplItem.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTplItem.DisplayRowNo = false;
-            this.dgvTplItem.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.省略标题;
+            this.dgvTplItem.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvTplItem.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvTplItem.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputEditSkip.左右;
+            this.dgvTplItem.InputEditSkipMode = 0;
             this.dgvTplItem.Location = new System.Drawing.Point(3, 19);
             this.dgvTplItem.MultiSelect = false;
             this.dgvTplItem.Name = "dgvTplItem";

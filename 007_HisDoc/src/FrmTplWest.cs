@@ -4,7 +4,7 @@ using EvtaVia.Extend;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
 using His.Com;
-using His.Com.Doc.TplWest;
+using static His.Com.Doc.TplWest;
 using His.Com.Win;
 using His.Com.Enums;
 using His.DBModel;
@@ -281,7 +281,7 @@ namespace His.Doc
                 GetDataSource = SearchDrug,
             };
             ComboxGridHelper.SetFrequencyCoGrid(this, txtFrequencyCode);
-            ComboxGridEx.SetDictCoGrid(this, txtUsage, "用法", EmDictType.医嘱_用法);
+            ComboxGridEx.SetDictCoGrid(this, txtUsage, "用法", EmDictType.Drug_Usage);
 
             InitCoBoxGrid(arg);
             txtOnceCount.Leave += TxtOnce_Leave;

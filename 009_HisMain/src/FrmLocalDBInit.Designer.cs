@@ -163,7 +163,7 @@ namespace His.Main
             this.txtConnStr.Name = "txtConnStr";
             this.txtConnStr.Size = new System.Drawing.Size(736, 23);
             this.txtConnStr.TabIndex = 2;
-            this.txtConnStr.Text = "Data Source=.\\test;Initial Catalog=master;Integrated Security=SSPI;";
+            this.txtConnStr.Text = "Server=/run/mysqld/mysqld.sock;Protocol=Unix;User ID=root;";
             // 
             // label3
             // 

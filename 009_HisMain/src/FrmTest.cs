@@ -666,7 +666,7 @@ namespace His.Main
                 confData = EvtaVia.Helpers.DEncryptAES.Encrypt($"{sb_conf}", EvtaVia.Helpers.StringHelper.MD5EnString($"{machineId}YOUR_MACHINE_KEY_SALT"), EvtaVia.Helpers.StringHelper.SHA1Encrypt($"{machineId}YOUR_MACHINE_KEY_SALT"));
             }
 
-            var db = new DBContext("Data Source=.;Initial Catalog=as_his;Integrated Security=SSPI;");
+            var db = new DBContext("Server=127.0.0.1;Database=his;User ID=his;Password=his;");
             // Id and OrgCode both take the org code, so a second run with the same code inserts
             // the same Id again.
             db.Insert("Com_Org_Data", new
@@ -709,7 +709,7 @@ namespace His.Main
             string orgCode = cont.GetValue("OrgCode");
             string machineId = cont.GetValue("MachineId");
 
-            var conStr = "Data Source=.;Initial Catalog=as_his;Integrated Security=SSPI;";
+            var conStr = "Server=127.0.0.1;Database=his;User ID=his;Password=his;";
             var db = new DBContext(conStr);
             var r = db.Query("select ConfData,MachineId from Com_Org_Data where Id = {0}", orgCode).ToEntity<Com_Org_Data>();
             string result;
@@ -748,7 +748,7 @@ namespace His.Main
                 return;
             }
             if (!base.ShowQuestion("保存 Conf ??")) return;
-            var conStr = "Data Source=.;Initial Catalog=as_his;Integrated Security=SSPI;";
+            var conStr = "Server=127.0.0.1;Database=his;User ID=his;Password=his;";
             var db = new DBContext(conStr);
 
             var cont = txtInput.Text.JsonToObject<DictExtend>();

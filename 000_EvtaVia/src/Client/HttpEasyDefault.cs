@@ -92,6 +92,17 @@ namespace EvtaVia.Helpers
             return ret.data;
         }
 
+        /// <summary>
+        /// The data of GetResult; the type's default when the call failed (the failure is logged).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected T GetModel<T>(params object[] args)
+        {
+            var ret = Send<ApiResult<T>>(args);
+            if (!ret.IsOk) PrintLog("请求失败：" + LastFullUrl + " " + ret.msg);
+            return ret.data;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         TRet Send<TRet>(object[] args) where TRet : ApiResult, new()
         {

@@ -50,6 +50,31 @@ namespace EvtaVia.Helpers
         {
             return typeof(T).GetProperties().Select(s => s.Name).ToList();
         }
+
+        /// <summary>
+        /// One table of two lists: the properties of T1, then those of T2 a T1 does not have (only
+        /// the names in fields when given); each T1 row with the values of the first T2 that
+        /// matches it.
+        /// </summary>
+        public static System.Data.DataTable ListToTableMerge<T1, T2>(string[] fields, IEnumerable<T1> list1, IEnumerable<T2> list2, System.Func<T1, T2, bool> match)
+        {
+            var table = new System.Data.DataTable();
+            var props1 = typeof(T1).GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && (fields == null || fields.Contains(p.Name))).ToList();
+            var props2 = typeof(T2).GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && (fields == null || fields.Contains(p.Name)) && props1.All(q => q.Name != p.Name)).ToList();
+            foreach (var p in props1.Concat(props2))
+                table.Columns.Add(p.Name, System.Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+            var rows2 = (list2 ?? Enumerable.Empty<T2>()).ToList();
+            foreach (var m1 in list1 ?? Enumerable.Empty<T1>())
+            {
+                var row = table.NewRow();
+                foreach (var p in props1) row[p.Name] = p.GetValue(m1) ?? System.DBNull.Value;
+                var m2 = rows2.FirstOrDefault(s => match(m1, s));
+                if (m2 != null)
+                    foreach (var p in props2) row[p.Name] = p.GetValue(m2) ?? System.DBNull.Value;
+                table.Rows.Add(row);
+            }
+            return table;
+        }
     }
 
     /// <summary>

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using EvtaVia.Win;
 using His.DBModel;
 using His.Com;
-using His.Com.Charge.CardCore;
+using static His.Com.Charge.CardCore;
 using EvtaVia;
 using EvtaVia.Com;
 using EvtaVia.Tools;

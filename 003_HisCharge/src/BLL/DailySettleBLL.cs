@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using His.Com;
-using His.Com.Charge.DailySettle;
+using static His.Com.Charge.DailySettle;
 using His.DBModel;
 using EvtaVia.Win;
 using EvtaVia;

@@ -3,7 +3,7 @@ using EvtaVia.Win;
 using His.DBModel;
 using His.Com;
 using EvtaVia.Com;
-using His.Com.Charge.CardDailySettle;
+using static His.Com.Charge.CardDailySettle;
 
 namespace His.Charge.DaBLL
 {

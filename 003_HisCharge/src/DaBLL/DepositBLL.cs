@@ -3,7 +3,7 @@ using His.DBModel;
 using His.Com;
 using EvtaVia;
 using EvtaVia.Com;
-using His.Com.Ipt.Deposit;
+using static His.Com.Ipt.Deposit;
 
 namespace His.Charge.DaBLL
 {

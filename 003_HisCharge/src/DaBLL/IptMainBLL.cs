@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using His.Com;
-using His.Com.Ipt.IptMain;
+using static His.Com.Ipt.IptMain;
 using His.DBModel;
 using EvtaVia.Win;
 using EvtaVia;

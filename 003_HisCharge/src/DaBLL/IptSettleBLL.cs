@@ -3,7 +3,7 @@ using His.DBModel;
 using EvtaVia.Win;
 using EvtaVia;
 using His.Com;
-using His.Com.Ipt.IptSettle;
+using static His.Com.Ipt.IptSettle;
 using EvtaVia.Com;
 
 namespace His.Charge.DaBLL

@@ -3,7 +3,7 @@ using His.DBModel;
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Charge.MakeFee;
+using static His.Com.Charge.MakeFee;
 
 namespace His.Charge.DaBLL
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using His.Com;
 using EvtaVia.Win;
 using EvtaVia;
-using His.Com.Ipt.BedInfo;
+using static His.Com.Ipt.BedInfo;
 using His.DBModel;
 
 namespace His.Charge.DaBLL

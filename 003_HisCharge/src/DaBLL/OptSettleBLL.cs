@@ -3,8 +3,8 @@ using EvtaVia;
 using EvtaVia.Win;
 using His.DBModel;
 using His.Com;
-using His.Com.Charge.OptSettle;
-using His.Com.Charge.RegCore;
+using static His.Com.Charge.OptSettle;
+using static His.Com.Charge.RegCore;
 using EvtaVia.Com;
 
 namespace His.Charge.DaBLL

@@ -2,7 +2,7 @@ using EvtaVia;
 using EvtaVia.Win;
 using His.DBModel;
 using His.Com;
-using His.Com.Charge.RegCore;
+using static His.Com.Charge.RegCore;
 
 namespace His.Charge.DaBLL
 {

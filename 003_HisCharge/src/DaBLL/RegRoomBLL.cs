@@ -1,7 +1,7 @@
 using EvtaVia.Win;
 using His.DBModel;
 using His.Com;
-using His.Com.Charge.RegRoom;
+using static His.Com.Charge.RegRoom;
 
 namespace His.Charge.DaBLL
 {

@@ -3,7 +3,7 @@ using EvtaVia;
 using EvtaVia.Win;
 using His.DBModel;
 using His.Com;
-using His.Com.Charge.RegWork;
+using static His.Com.Charge.RegWork;
 
 namespace His.Charge.DaBLL
 {

@@ -101,9 +101,9 @@ namespace His.Charge.Ipt
             this.dgvPat.CheckBoxCellClick = false;
             this.dgvPat.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPat.DisplayRowNo = false;
-            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Skip;
+            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvPat.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvPat.InputEditSkipMode = EvtaVia.Win.Controls.GridView.EditSkipModeEnum.Default;
+            this.dgvPat.InputEditSkipMode = 0;
             this.dgvPat.Location = new System.Drawing.Point(3, 59);
             this.dgvPat.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvPat.MultiSelect = false;
@@ -283,9 +283,9 @@ namespace His.Charge.Ipt
             this.dgvDetail.CheckBoxCellClick = false;
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDetail.DisplayRowNo = false;
-            this.dgvDetail.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Skip;
+            this.dgvDetail.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvDetail.InputEditSkipMode = EvtaVia.Win.Controls.GridView.EditSkipModeEnum.Default;
+            this.dgvDetail.InputEditSkipMode = 0;
             this.dgvDetail.Location = new System.Drawing.Point(3, 59);
             this.dgvDetail.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvDetail.MultiSelect = false;

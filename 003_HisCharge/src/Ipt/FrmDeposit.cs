@@ -3,10 +3,10 @@ using EvtaVia.Helpers;
 using EvtaVia.Win.Extend;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.BaseInfo.Dept;
+using static His.Com.BaseInfo.Dept;
 using His.Com.Ipt;
-using His.Com.Ipt.Deposit;
-using His.Com.Ipt.IptMain;
+using static His.Com.Ipt.Deposit;
+using static His.Com.Ipt.IptMain;
 using His.Com.Win;
 using His.DBModel;
 using System;
@@ -169,11 +169,11 @@ namespace His.Charge.Ipt
             });
             if (relt)
             {
-                if (type == EmIptDepositType.押金)
+                if (type == EmIptDepositType.押金缴款)
                 {
                     FormEx.PrintHis(this, (int)baPrintType.住院收据_1, pData);
                 }
-                else if (type == EmIptDepositType.押金退回)
+                else if (type == EmIptDepositType.押金退款)
                 {
                     FormEx.PrintHis(this, (int)baPrintType.住院收据_退_2, pData);
                 }
@@ -207,11 +207,11 @@ namespace His.Charge.Ipt
 
             var pdata = frm.RetSave;
 
-            if (depositType == EmIptDepositType.押金)
+            if (depositType == EmIptDepositType.押金缴款)
             {
                 FormEx.PrintHis(this, (int)baPrintType.住院收据_1, pdata.PrintData);
             }
-            else if (depositType == EmIptDepositType.押金退回)
+            else if (depositType == EmIptDepositType.押金退款)
             {
                 FormEx.PrintHis(this, (int)baPrintType.住院收据_退_2, pdata.PrintData);
             }
@@ -222,12 +222,12 @@ namespace His.Charge.Ipt
 
         private void tsBtnAdd_Click(object sender, EventArgs e)
         {
-            ShowDepositPay(EmIptDepositType.押金);
+            ShowDepositPay(EmIptDepositType.押金缴款);
         }
 
         private void tsBtnCut_Click(object sender, EventArgs e)
         {
-            ShowDepositPay(EmIptDepositType.押金退回);
+            ShowDepositPay(EmIptDepositType.押金退款);
         }
 
         private void tsbtnExit_Click(object sender, EventArgs e)
@@ -248,7 +248,7 @@ namespace His.Charge.Ipt
             // not the dialog state.
             var pdata = BLLObj.GetPrintData(dr.Id);
             // Any record that is not a deposit is reprinted on the refund receipt layout.
-            if (dr.DepositType == (int)EmIptDepositType.押金)
+            if (dr.DepositType == (int)EmIptDepositType.押金缴款)
             {
                 FormEx.PrintHis(this, (int)baPrintType.住院收据_1, pdata);
 

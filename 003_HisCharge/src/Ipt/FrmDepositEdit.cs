@@ -2,13 +2,8 @@ using System;
 using System.Windows.Forms;
 using EvtaVia.Win;
 using EvtaVia.Tools;
-using EvtaVia.Tools.Extend;
-using EvtaVia.Tools.Util;
 using His.Com;
-using His.Com.EFun.ProxyXmlEnt;
-using His.Com.Ipt.Da;
 using His.Com.Win;
-using His.Com.BasicData.Bed;
 
 namespace His.Charge.Ipt
 {

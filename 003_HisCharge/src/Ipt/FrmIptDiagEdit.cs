@@ -7,7 +7,7 @@ using His.Com.BaseInfo;
 using His.Com.Win;
 using EvtaVia.Win.Controls;
 
-using His.Com.Doc.DocDiag;
+using static His.Com.Doc.DocDiag;
 
 namespace His.Charge.Ipt
 {
@@ -54,7 +54,7 @@ namespace His.Charge.Ipt
         {
             coBoxCategory.BindEnum<EmDiagCategory>(false);
             coBoxDiagSource.BindEnum<EmDiagSource>(false);
-            ComBoxEx.BindDict(coBoxCondType, His.Com.Enums.EmDictType.病情类型, null, false);
+            ComBoxEx.BindDict(coBoxCondType, His.Com.Enums.EmDictType.IptCondType, null, false);
             ComboxGridHelper.SetDiagCoGrid(this, txtDiagName, (arg) =>
             {
                 // Read on each search, so changing source or category affects the next lookup

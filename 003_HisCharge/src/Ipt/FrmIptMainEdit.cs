@@ -6,6 +6,7 @@ using EvtaVia.Win.Controls;
 using His.Charge.DaBLL;
 using His.Com;
 using His.Com.Enums;
+using His.Com.Ipt;
 using His.Com.Win;
 using His.Com.Win.MI;
 using His.Com.Win.SelectForm;
@@ -53,7 +54,7 @@ namespace His.Charge.Ipt
         /// </summary>
         private void RefreshIptNo()
         {
-            NewIptNo = this.GetBNo(EmBNoType.入院号);
+            NewIptNo = this.GetBNo(EmBNoType.住院号);
         }
 
         /// <summary>
@@ -143,7 +144,7 @@ namespace His.Charge.Ipt
                         DiagDeptName = reg.DeptName,
                         DiagNo = diag.DiagNo,
                         DiagName = diag.DiagName,
-                        DiagType = (int)EmDiagType.门诊诊断,
+                        DiagType = (int)EmIptDiagType.门诊诊断,
                         DiagNameCust = diag.DiagName,
                         CondType = diag.CondType,
                         CondTypeName = diag.CondTypeName,
@@ -163,7 +164,7 @@ namespace His.Charge.Ipt
                         DiagDeptName = reg.DeptName,
                         DiagNo = diag.DiagNo,
                         DiagName = diag.DiagName,
-                        DiagType = (int)EmDiagType.入院诊断,
+                        DiagType = (int)EmIptDiagType.入院诊断,
                         DiagNameCust = diag.DiagName,
                         CondType = diag.CondType,
                         CondTypeName = diag.CondTypeName,
@@ -215,19 +216,19 @@ namespace His.Charge.Ipt
             #region 数据字典
 
             List<Dict_Common> dicts = DictHelper.GetDicts(new EmDictType[] {
-                    EmDictType.病人性别代码      ,
-                    EmDictType.证件类型      ,
-                    EmDictType.联系人关系      ,
-                    EmDictType.入院方式      ,
-                    EmDictType.入院情况      ,
-                    EmDictType.诊断方式      ,
+                    EmDictType.Sex      ,
+                    EmDictType.IDType      ,
+                    EmDictType.PatRelation      ,
+                    EmDictType.IptWay      ,
+                    EmDictType.IptCond      ,
+                    EmDictType.IptCondType      ,
                 });
-            ComBoxEx.BindDict(coBoxSex, dicts, EmDictType.病人性别代码);
-            ComBoxEx.BindDict(coBoxIDType, dicts, EmDictType.证件类型);
-            ComBoxEx.BindDict(coBoxContactsRelation, dicts, EmDictType.联系人关系);
-            ComBoxEx.BindDict(coBoxIptWay, dicts, EmDictType.入院方式);
-            ComBoxEx.BindDict(coBoxIptCond, dicts, EmDictType.入院情况);
-            ComBoxEx.BindDict(coBoxIptCondType, dicts, EmDictType.诊断方式);
+            ComBoxEx.BindDict(coBoxSex, dicts, EmDictType.Sex);
+            ComBoxEx.BindDict(coBoxIDType, dicts, EmDictType.IDType);
+            ComBoxEx.BindDict(coBoxContactsRelation, dicts, EmDictType.PatRelation);
+            ComBoxEx.BindDict(coBoxIptWay, dicts, EmDictType.IptWay);
+            ComBoxEx.BindDict(coBoxIptCond, dicts, EmDictType.IptCond);
+            ComBoxEx.BindDict(coBoxIptCondType, dicts, EmDictType.IptCondType);
             #endregion
 
             ComBoxEx.BindSettleType(coBoxSettleType, arg =>
@@ -239,11 +240,11 @@ namespace His.Charge.Ipt
             this.SetBoxGrid_AreaDetail(this.txtNativePlace);
             this.SetBoxGrid_AreaDetail(this.txtAreaName2);
             this.SetBoxGrid_AreaDetail(this.txtAreaName3);
-            this.SetDictCoGrid(this.txtNation, "民族", EmDictType.民族);
-            this.SetDictCoGrid(this.txtMaritalStatus, "婚姻状况", EmDictType.婚姻状况);
-            this.SetDictCoGrid(this.txtCountry, "国籍", EmDictType.国籍);
-            this.SetDictCoGrid(this.txtEducation, "文化程度", EmDictType.文化程度);
-            this.SetDictCoGrid(this.txtCareer, "职业", EmDictType.职业);
+            this.SetDictCoGrid(this.txtNation, "民族", EmDictType.Nation);
+            this.SetDictCoGrid(this.txtMaritalStatus, "婚姻状况", EmDictType.MaritalStatus);
+            this.SetDictCoGrid(this.txtCountry, "国籍", EmDictType.Country);
+            this.SetDictCoGrid(this.txtEducation, "文化程度", EmDictType.Education);
+            this.SetDictCoGrid(this.txtCareer, "职业", EmDictType.Career);
             this.SetDeptCoGrid(this.txtDept, arg =>
             {
                 arg.DeptType = 1;
@@ -254,7 +255,7 @@ namespace His.Charge.Ipt
                 // The ward and doctor pickers filter by the department chosen at the time they
                 // open, and the nurse picker by the ward, so choose the department first.
                 arg.RelationDeptId = $"{this.txtDept.ValueItem}";
-                arg.DeptType = (int)EmDeptType.病区;
+                arg.DeptType = (int)EmDeptType.住院护士站;
             });
             this.SetEmpCoGrid(this.txtDoc, arg =>
             {
@@ -290,7 +291,7 @@ namespace His.Charge.Ipt
                     coBoxSettleType.Enabled = false;
                 }
                 // For a discharged patient the department and ward are locked.
-                if (m.IptStatus == (int)EmIptStatus.出院)
+                if (m.IptStatus == (int)EmIptStatus.出院结算)
                 {
                     txtDept.ReadOnly = true;
                     txtWard.ReadOnly = true;
@@ -424,12 +425,12 @@ namespace His.Charge.Ipt
             {
                 // Main diagnoses sort first, then by SortNo; OrderByDescending on a bool puts true
                 // before false.
-                var optDiags = DiagList.FindAll(s => s.DiagType == (int)EmDiagType.门诊诊断).OrderByDescending(s => s.IsMain).ThenBy(s => s.SortNo).ToList();
+                var optDiags = DiagList.FindAll(s => s.DiagType == (int)EmIptDiagType.门诊诊断).OrderByDescending(s => s.IsMain).ThenBy(s => s.SortNo).ToList();
                 this.dgvOptDiag.DataSource = optDiags;
             }
             if (diagMark == 2 || diagMark == 3)
             {
-                var iptDiags = DiagList.FindAll(s => s.DiagType == (int)EmDiagType.入院诊断).OrderByDescending(s => s.IsMain).ThenBy(s => s.SortNo).ToList();
+                var iptDiags = DiagList.FindAll(s => s.DiagType == (int)EmIptDiagType.入院诊断).OrderByDescending(s => s.IsMain).ThenBy(s => s.SortNo).ToList();
                 this.dgvIptDiag.DataSource = iptDiags;
             }
 
@@ -502,7 +503,7 @@ namespace His.Charge.Ipt
         private void DiagAdd(int diagType)
         {
             GridView gv;
-            if (diagType == (int)EmDiagType.门诊诊断)
+            if (diagType == (int)EmIptDiagType.门诊诊断)
             {
                 gv = dgvOptDiag;
             }
@@ -617,7 +618,7 @@ namespace His.Charge.Ipt
 
         private void tsBtnOptDiagAdd_Click(object sender, EventArgs e)
         {
-            DiagAdd((int)EmDiagType.门诊诊断);
+            DiagAdd((int)EmIptDiagType.门诊诊断);
         }
 
         private void tsBtnOptDiagEdit_Click(object sender, EventArgs e)
@@ -638,7 +639,7 @@ namespace His.Charge.Ipt
         #region 住院诊断
         private void tsBtnIptDiagAdd_Click(object sender, EventArgs e)
         {
-            DiagAdd((int)EmDiagType.入院诊断);
+            DiagAdd((int)EmIptDiagType.入院诊断);
         }
 
         private void tsBtnIptDiagEdit_Click(object sender, EventArgs e)
@@ -678,7 +679,7 @@ namespace His.Charge.Ipt
             // A known patient is filled from stored data by ID number. Otherwise the number itself
             // is parsed to fill ID type, birthday, sex and age.
             dtpBirthday.TabStop = false;
-            Pat_Info patInfo = QueryHelper.M.GetPatInfo(EmPatSearchEqual.身份证号, this.txtIDNo.Text);
+            Pat_Info patInfo = QueryHelper.M.GetPatInfo(EmPatSearchEqual.身份证精确查找, this.txtIDNo.Text);
             if (patInfo != null)
             {
                 this.txtPatName.Text = patInfo.PatName;
@@ -789,7 +790,7 @@ namespace His.Charge.Ipt
             selectForm.SetSearch = arg =>
             {
                 // Only requests still waiting for admission are listed.
-                arg.ApplyStatus = (int)EmApplyStatus.待入院;
+                arg.ApplyStatus = (int)EmIptApplyStatus.待入院;
             };
             var r = selectForm.ShowDialog();
             if (r != DialogResult.OK)
@@ -859,7 +860,7 @@ namespace His.Charge.Ipt
             frm.SearchArg = new His.Com.Ipt.BedInfo.ArgSearch
             {
                 WardId = $"{txtWard.ValueItem}",
-                BedStatus = (int)EmBedStatus.闲置
+                BedStatus = (int)EmIptBedStatus.空闲
             };
             frm.Text = frm.Text + " " + txtWard.Text;
             var ret = frm.ShowDialog();
@@ -876,7 +877,7 @@ namespace His.Charge.Ipt
         /// </summary>
         private void tsBtnMICard_Click(object sender, EventArgs e)
         {
-            var ret = MIAction.IptAction(EmMIIptAction.住院医保登记_2201, arg =>
+            var ret = MIAction.IptAction(EmMIIptAction.入院登记, arg =>
             {
                 arg.SetValue("IptNo", txtIptNo.Text);
             });
@@ -902,7 +903,7 @@ namespace His.Charge.Ipt
             txtPatName.Text = m.psn_name;
             // Any gender code other than "1" is shown as female.
             coBoxSex.Text = m.gend == "1" ? "男" : "女";
-            var naty = DictHelper.GetDictValue(EmDictType.民族, m.naty);
+            var naty = DictHelper.GetDictValue(EmDictType.Nation, m.naty);
             txtNation.SetValue(m.naty, naty);
             // brdy is read with .Value, so a registration with no birth date throws here.
             dtpBirthday.Value = m.brdy.Value;

@@ -1,7 +1,7 @@
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Charge.OptQuery;
+using static His.Com.Charge.OptQuery;
 using His.DBModel;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using EvtaVia.Win;
-using His.Com.Doc.DocDiag;
+using static His.Com.Doc.DocDiag;
 using His.DBModel;
 
 namespace His.Doc.DaBLL {

@@ -1,6 +1,6 @@
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Doc.IptDiag;
+using static His.Com.Doc.IptDiag;
 using His.DBModel;
 
 namespace His.Doc.DaBLL {

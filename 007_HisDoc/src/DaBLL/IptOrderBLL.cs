@@ -2,9 +2,8 @@ using System.Collections.Generic;
 using EvtaVia;
 using EvtaVia.Com;
 using EvtaVia.Win;
-using EvtaVia.Win.Comp;
 using His.Com;
-using His.Com.Doc.IptOrder;
+using static His.Com.Doc.IptOrder;
 using His.Com.Ipt;
 using His.DBModel;
 
@@ -104,6 +103,20 @@ namespace His.Doc.DaBLL{
         /// 保存治疗医嘱
         /// </summary>
         public ApiResult<RetPrintData> SaveCure(ArgSaveCure arg){
+            return GetResult<RetPrintData>(arg);
+        }
+
+        /// <summary>
+        /// 保存草药医嘱
+        /// </summary>
+        public ApiResult<RetPrintData> SaveHerb(ArgSaveHerb arg){
+            return GetResult<RetPrintData>(arg);
+        }
+
+        /// <summary>
+        /// 保存材料医嘱
+        /// </summary>
+        public ApiResult<RetPrintData> SaveMat(ArgSaveMat arg){
             return GetResult<RetPrintData>(arg);
         }
 

@@ -1,8 +1,8 @@
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Charge.RegCore;
-using His.Com.Doc.OptOrder;
+using static His.Com.Charge.RegCore;
+using static His.Com.Doc.OptOrder;
 using His.DBModel;
 
 namespace His.Doc.DaBLL {
@@ -95,8 +95,8 @@ namespace His.Doc.DaBLL {
         /// <summary>
         /// 保存增项
         /// </summary>
-        public ApiResult<RetSaveAdd> SaveAdd(ArgSaveAdd arg){
-            return GetResult<RetSaveAdd>(arg);
+        public ApiResult<Com.Doc.OptOrder.RetSaveAdd> SaveAdd(Com.Doc.OptOrder.ArgSaveAdd arg){
+            return GetResult<Com.Doc.OptOrder.RetSaveAdd>(arg);
         }
 
 

@@ -2,7 +2,7 @@ using EvtaVia;
 using EvtaVia.Com;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Doc.OptOrderCN;
+using static His.Com.Doc.OptOrderCN;
 using His.DBModel;
 
 namespace His.Doc.DaBLL {

@@ -1,10 +1,9 @@
 using EvtaVia;
 using EvtaVia.Win;
-using EvtaVia.Win.Comp;
 using His.Com;
-using His.Com.BaseInfo.MedItemCheck;
-using His.Com.Doc.OptOrderCheck;
-using His.Com.Stock.StoOut;
+using static His.Com.BaseInfo.MedItemCheck;
+using static His.Com.Doc.OptOrderCheck;
+using static His.Com.Stock.StoOut;
 using His.DBModel;
 
 namespace His.Doc.DaBLL {

@@ -1,8 +1,8 @@
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.BaseInfo.MedItemCure;
-using His.Com.Doc.OptOrderCure;
+using static His.Com.BaseInfo.MedItemCure;
+using static His.Com.Doc.OptOrderCure;
 using His.DBModel;
 using System.Collections.Generic;
 

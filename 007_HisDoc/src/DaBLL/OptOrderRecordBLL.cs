@@ -4,8 +4,8 @@ using EvtaVia.Tools;
 using EvtaVia.Win;
 using His.DBModel;
 using His.Com;
-using His.Com.Charge.RegCore;
-using His.Com.Doc.OptOrderRecord;
+using static His.Com.Charge.RegCore;
+using static His.Com.Doc.OptOrderRecord;
 
 namespace His.Doc.DaBLL {
     /// <summary>

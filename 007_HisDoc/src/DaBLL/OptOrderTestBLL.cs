@@ -1,10 +1,9 @@
 using EvtaVia;
 using EvtaVia.Win;
-using EvtaVia.Win.Comp;
 using His.DBModel;
-using His.Com.BaseInfo.MedItemTest;
+using static His.Com.BaseInfo.MedItemTest;
 using His.Com;
-using His.Com.Doc.OptOrderTest;
+using static His.Com.Doc.OptOrderTest;
 using System.Collections.Generic;
 
 namespace His.Doc.DaBLL {

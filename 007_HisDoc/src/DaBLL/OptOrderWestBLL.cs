@@ -1,9 +1,8 @@
 using EvtaVia;
 using EvtaVia.Win;
-using EvtaVia.Win.Comp;
 using His.Com;
-using His.Com.Doc.OptOrderWest;
-using His.Com.Stock.StoStock;
+using static His.Com.Doc.OptOrderWest;
+using static His.Com.Stock.StoStock;
 using His.DBModel;
 
 namespace His.Doc.DaBLL {

@@ -1,5 +1,5 @@
 using EvtaVia.Win;
-using His.Com.Doc.RecipeType;
+using static His.Com.Doc.RecipeType;
 using His.DBModel;
 
 namespace His.Doc.DaBLL {

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using EvtaVia;
 using EvtaVia.Win;
-using EvtaVia.Win.Comp;
 using His.Com;
-using His.Com.Doc.TplWest;
+using static His.Com.Doc.TplWest;
 using His.DBModel;
 
 namespace His.Doc.DaBLL {

@@ -916,7 +916,7 @@ namespace His.Doc.Ipt
             this.dgvOptDiag.CheckBoxCellClick = false;
             this.dgvOptDiag.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOptDiag.DisplayRowNo = false;
-            this.dgvOptDiag.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Number;
+            this.dgvOptDiag.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOptDiag.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOptDiag.InputEditSkipMode = 0;
             this.dgvOptDiag.Location = new System.Drawing.Point(3, 57);
@@ -1055,7 +1055,7 @@ namespace His.Doc.Ipt
             this.dgvIptDiag.CheckBoxCellClick = false;
             this.dgvIptDiag.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvIptDiag.DisplayRowNo = false;
-            this.dgvIptDiag.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Number;
+            this.dgvIptDiag.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvIptDiag.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvIptDiag.InputEditSkipMode = 0;
             this.dgvIptDiag.Location = new System.Drawing.Point(3, 57);

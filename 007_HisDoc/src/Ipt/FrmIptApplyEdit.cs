@@ -5,6 +5,7 @@ using His.Com;
 using His.Com.Enums;
 using His.Com.Win;
 using His.Com.Win.SelectForm;
+using His.Charge.Ipt;
 using His.DBModel;
 using His.Doc.DaBLL;
 using System;
@@ -127,22 +128,22 @@ namespace His.Doc.Ipt
             //字典绑定
             var dicts = DictHelper.GetDicts(new EmDictType[]
             {
-                EmDictType.sex,
-                EmDictType.certificate,
-                EmDictType.contactsRelation,
-                EmDictType.iptWay,
-                EmDictType.iptCond,
-                EmDictType.iptCondType
+                EmDictType.Sex,
+                EmDictType.IDType,
+                EmDictType.PatRelation,
+                EmDictType.IptWay,
+                EmDictType.IptCond,
+                EmDictType.IptCondType
             });
-            ComBoxEx.BindDict(coBoxSex, dicts, EmDictType.sex, null, false);
-            ComBoxEx.BindDict(coBoxIDType, dicts, EmDictType.certificate, null, false);
-            ComBoxEx.BindDict(coBoxContactsRelation, dicts, EmDictType.contactsRelation, null, false);
-            ComBoxEx.BindDict(coBoxIptWay, dicts, EmDictType.iptWay, null, false);
-            ComBoxEx.BindDict(coBoxIptCond, dicts, EmDictType.iptCond, null, false);
-            ComBoxEx.BindDict(coBoxIptCondType, dicts, EmDictType.iptCondType, null, false);
+            ComBoxEx.BindDict(coBoxSex, dicts, EmDictType.Sex, null, false);
+            ComBoxEx.BindDict(coBoxIDType, dicts, EmDictType.IDType, null, false);
+            ComBoxEx.BindDict(coBoxContactsRelation, dicts, EmDictType.PatRelation, null, false);
+            ComBoxEx.BindDict(coBoxIptWay, dicts, EmDictType.IptWay, null, false);
+            ComBoxEx.BindDict(coBoxIptCond, dicts, EmDictType.IptCond, null, false);
+            ComBoxEx.BindDict(coBoxIptCondType, dicts, EmDictType.IptCondType, null, false);
 
             this.SetBoxGrid_AreaDetail(txtArea);
-            this.SetDictCoGrid(txtNation, "民族", EmDictType.nation);
+            this.SetDictCoGrid(txtNation, "民族", EmDictType.Nation);
             this.SetDeptCoGrid(txtDept, arg =>
             {
                 arg.DeptType = 1;
@@ -155,7 +156,7 @@ namespace His.Doc.Ipt
                 arg.RelationDeptId = txtDept.ValueItem + "";
                 arg.DeptType = 4;
             });
-            this.SetDictCoGrid(txtCountry, "国籍", EmDictType.country);
+            this.SetDictCoGrid(txtCountry, "国籍", EmDictType.Country);
 
             dgvOptDiag.SetInputEdit<Ipt_ApplyDiag>("SortNo", txtDiagSortOpt, SetDiagSortOpt, null, true);
             dgvIptDiag.SetInputEdit<Ipt_ApplyDiag>("SortNo", txtDiagSortIpt, SetDiagSortIpt, null, true);

@@ -3,18 +3,14 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using EvtaVia;
-using EvtaVia.Tools.Extend;
 using EvtaVia.Win;
-using EvtaVia.Win.API;
 using His.Com;
-using His.Com.Doc.IptOrder;
+using static His.Com.Doc.IptOrder;
 using EvtaVia.Extend;
-using His.Com.Doc.IptDiag;
+using static His.Com.Doc.IptDiag;
 using His.DBModel;
-using His.Com.Med;
 using His.Com.Win;
 using His.Com.Ipt;
-using His.Com.Pub;
 using EvtaVia.Com;
 using His.Com.Doc;
 
@@ -37,8 +33,8 @@ namespace His.Doc.Ipt
             var arg = new Ipt_Order()
             {
                 OrderType = (int)order_type,
-                OrderCategory = (int)EmIptOrderCate.H02,
-                OrderItemType = (int)EmMedType.ZY,
+                OrderCategory = (int)EmIptOrderCategory.常规,
+                OrderItemType = (int)EmIptOrderItemType.诊疗项目,
                 IptMainId = CurrIptMain.Id,
                 ExecDeptId = $"{ txtExecDept.ValueItem}",
                 ExecDeptName = txtExecDept.Text,
@@ -72,7 +68,7 @@ namespace His.Doc.Ipt
             this.txt_ItemMICode.SetDefault();
             this.dtp_OrderTime_Cure.Value = DateTime.Now;
             //刷新医嘱
-            if (order_type == EmIptOrderType.Long_Term)
+            if (order_type == EmIptOrderType.长期医嘱)
                 this.RefreshOrder(1);
             else
                 this.RefreshOrder(2);
@@ -125,7 +121,7 @@ namespace His.Doc.Ipt
             Ipt_Order[] orders;
             // Grouping reads from the grid of the current order type, so rows selected on the
             // other tab are not seen.
-            if (order_type == EmIptOrderType.Long_Term)
+            if (order_type == EmIptOrderType.长期医嘱)
             {
                 orders = this.dgvOrderLong.GetSelectedAllRow<Ipt_Order>();
             }
@@ -245,7 +241,7 @@ namespace His.Doc.Ipt
             if (res)
             {
                 //如果医嘱类型大于10，即非药品医嘱，直接刷新所有记录
-                if (sel_order.OrderCategory >= (int)EmIptOrderCate.S03)
+                if (sel_order.OrderCategory >= (int)EmIptOrderCategory.转科)
                 {
                     this.RefreshOrder(null);
                 }
@@ -339,7 +335,7 @@ namespace His.Doc.Ipt
                 SetModel = order,
                 SaveHandle = ch =>
                 {
-                    return BLLObj.Modify(ch as Ipt_Order);
+                    return BLLObj.EditOrder(ch as Ipt_Order);
                 }
             };
             var result = frm.ShowDialog(arg);
@@ -531,7 +527,7 @@ namespace His.Doc.Ipt
                 {
                     IptMainId = this.CurrIptMain.Id
                 },
-                SaveHandle = s => BLLObj.SaveOut(s as ArgSaveOut)
+                SaveHandle = s => BLLObj.SaveOrderOut(s as ArgSaveOut)
             });
             if (res)
             {

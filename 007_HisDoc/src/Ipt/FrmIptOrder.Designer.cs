@@ -433,7 +433,7 @@ namespace His.Doc.Ipt
             this.dgvOrderLong.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderLong.ContextMenuStrip = this.cMenuOrder;
             this.dgvOrderLong.DisplayRowNo = true;
-            this.dgvOrderLong.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Ordinal;
+            this.dgvOrderLong.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderLong.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrderLong.InputEditSkipMode = 0;
             this.dgvOrderLong.Location = new System.Drawing.Point(3, 2);
@@ -574,7 +574,7 @@ namespace His.Doc.Ipt
             this.dgvOrderTemp.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderTemp.ContextMenuStrip = this.cMenuOrder;
             this.dgvOrderTemp.DisplayRowNo = true;
-            this.dgvOrderTemp.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Ordinal;
+            this.dgvOrderTemp.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderTemp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrderTemp.InputEditSkipMode = 0;
             this.dgvOrderTemp.Location = new System.Drawing.Point(3, 2);

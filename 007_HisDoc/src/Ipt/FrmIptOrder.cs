@@ -1,24 +1,18 @@
-using EvtaVia.Common;
 using EvtaVia.Extend;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
-using His.BLL;
 using His.Doc.Ipt;
 using His.Com;
 using His.Com.Doc;
-using His.Com.DoctorTableHelper;
-using His.Com.Doc.IptOrder;
+using static His.Com.Doc.IptOrder;
 using His.Com.Enums;
 using His.Com.Ipt;
-using His.Com.Stock.StoStock;
-using His.Com.Stock.StoDept;
-using His.Com.BaseInfo.Frequency;
-using His.Com.BaseInfo.MedItem;
-using His.Com.BaseInfo.Dept;
+using static His.Com.Stock.StoStock;
+using static His.Com.Stock.StoDept;
+using static His.Com.BaseInfo.MedItem;
+using static His.Com.BaseInfo.Dept;
 using His.DBModel;
-using His.Doc.LongTable;
-using His.Doc.My;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -184,7 +178,7 @@ namespace His.Doc.Ipt
         /// 当前住院信息
         /// </summary>
         public Ipt_Main CurrIptMain { get; set; }
-        private EmIptOrderType CurrOrderType => tab_OrderList.SelectedIndex == 0 ? EmIptOrderType.长期 : EmIptOrderType.临时;
+        private EmIptOrderType CurrOrderType => tab_OrderList.SelectedIndex == 0 ? EmIptOrderType.长期医嘱 : EmIptOrderType.临时医嘱;
         /// <summary>
         /// 单次剂量工作在取整状态下的用法（按天、按疗程、……）
         /// </summary>
@@ -363,15 +357,15 @@ namespace His.Doc.Ipt
                 ValidStatus = tsCoBoxValidStatus.SelectedIndex,
             };
             var dt = BLLObj.GetOrders(arg);
-            if (orderType == null || orderType == (int)EmIptOrderType.长期)
+            if (orderType == null || orderType == (int)EmIptOrderType.长期医嘱)
             {
                 // One query fetches all orders and they are split client-side by type; a null
                 // result leaves the grid with no data source.
-                dgvOrderLong.DataSource = dt?.FindAll((s) => s.OrderType == (int)EmIptOrderType.长期);
+                dgvOrderLong.DataSource = dt?.FindAll((s) => s.OrderType == (int)EmIptOrderType.长期医嘱);
             }
-            if (orderType == null || orderType == (int)EmIptOrderType.临时)
+            if (orderType == null || orderType == (int)EmIptOrderType.临时医嘱)
             {
-                dgvOrderTemp.DataSource = dt?.FindAll((s) => s.OrderType == (int)EmIptOrderType.临时);
+                dgvOrderTemp.DataSource = dt?.FindAll((s) => s.OrderType == (int)EmIptOrderType.临时医嘱);
             }
         }
 
@@ -386,13 +380,13 @@ namespace His.Doc.Ipt
                     // time, so changing pharmacy affects the next lookup.
                     arg.DeptId = $"{this.coBoxPharmacy.SelectedValue}";
                     arg.SearchVal = search;
-                    arg.StoType = (int)EmSto.西药;
+                    arg.StoType = (int)EmStoType.西药;
                     arg.PageNo = 1;
                     arg.PageSize = 50;
                 });
                 return st;
             });
-            ComboxGridEx.SetDictCoGrid(this, this.txt_Usage, "用法", EmDictType.医嘱_医嘱常用用法);
+            ComboxGridEx.SetDictCoGrid(this, this.txt_Usage, "用法", EmDictType.Drug_Usage);
             ComboxGridHelper.SetFrequencyCoGrid(this, this.txt_Frequency, (arg) =>
             {
                 arg.ReturnTextField = "FrequencyCode";
@@ -400,7 +394,7 @@ namespace His.Doc.Ipt
             ComBoxEx.BindStoDept(this.coBoxPharmacy, (arg) =>
             {
                 arg.CurrRealtDept = true;
-                arg.StoType = (int)EmSto.西药;
+                arg.StoType = (int)EmStoType.西药;
             });
             // This handler and TxtOnce_Leave are both attached to txt_OnceDosage in Load; both
             // recompute the count, and this one also overwrites the dispense quantity with the
@@ -416,7 +410,7 @@ namespace His.Doc.Ipt
         private void InitCrue()
         {
             this.dtp_OrderTime_Cure.Value = DateTime.Now;
-            ComBoxEx.BindDict(this.coBoxItemType, EmDictType.医技类别, "治疗", true);
+            ComBoxEx.BindDict(this.coBoxItemType, EmDictType.MedCure_Category, "治疗", true);
             ComboxGridHelper.SetDeptCoGrid(this, this.txtExecDept, (arg) =>
             {
                 arg.IsIpt = true;
@@ -536,8 +530,8 @@ namespace His.Doc.Ipt
             Ipt_Order dbObj = new Ipt_Order()
             {
                 OrderType = (int)orderType,
-                OrderCategory = (int)IptOrderCategory.医嘱,
-                OrderItemType = (int)IptOrderItemType.西药,
+                OrderCategory = (int)EmIptOrderCategory.常规,
+                OrderItemType = (int)EmIptOrderItemType.药品,
                 IptMainId = CurrIptMain.Id,
                 ExecDeptId = drug.DeptId,
                 ItemId = drug.DrugId,
@@ -577,7 +571,7 @@ namespace His.Doc.Ipt
             this.txt_MICode.SetDefault();
             this.dtp_OrderTime.Value = DateTime.Now;
 
-            if (orderType == EmIptOrderType.长期)
+            if (orderType == EmIptOrderType.长期医嘱)
             {
                 // The saved row is added to the matching grid locally instead of reloading the
                 // list.
@@ -597,8 +591,8 @@ namespace His.Doc.Ipt
             Ipt_Order dbObj = new Ipt_Order()
             {
                 OrderType = (int)orderType,
-                OrderCategory = (int)IptOrderCategory.医嘱,
-                OrderItemType = (int)IptOrderItemType.中药材,
+                OrderCategory = (int)EmIptOrderCategory.常规,
+                OrderItemType = (int)EmIptOrderItemType.中药,
                 IptMainId = CurrIptMain.Id,
                 ExecDeptId = drug.DeptId,
                 ItemId = drug.DrugId,
@@ -616,7 +610,7 @@ namespace His.Doc.Ipt
             this.ShowMessage(ret.msg);
             if (!ret) return;
 
-            if (orderType == EmIptOrderType.长期)
+            if (orderType == EmIptOrderType.长期医嘱)
             {
                 dgvOrderLong.AddDataSource(ret.data);
             }
@@ -632,8 +626,8 @@ namespace His.Doc.Ipt
             Ipt_Order dbObj = new Ipt_Order()
             {
                 OrderType = (int)orderType,
-                OrderCategory = (int)IptOrderCategory.医嘱,
-                OrderItemType = (int)IptOrderItemType.文本,
+                OrderCategory = (int)EmIptOrderCategory.常规,
+                OrderItemType = (int)EmIptOrderItemType.嘱托,
                 OrderCaption = txt_OrderCaption_Text.Text,
                 IptMainId = CurrIptMain.Id,
                 OrderTime = dtp_OrderTime_Text.Value
@@ -649,13 +643,13 @@ namespace His.Doc.Ipt
 
             // Text orders reload only the list they went to rather than appending the returned
             // row.
-            if (orderType == EmIptOrderType.长期)
+            if (orderType == EmIptOrderType.长期医嘱)
             {
-                RefreshOrder((int)EmIptOrderType.长期);
+                RefreshOrder((int)EmIptOrderType.长期医嘱);
             }
             else
             {
-                RefreshOrder((int)EmIptOrderType.临时);
+                RefreshOrder((int)EmIptOrderType.临时医嘱);
             }
         }
     }

@@ -112,9 +112,9 @@ namespace His.Doc.Ipt
             this.dgvPat.CheckBoxCellClick = false;
             this.dgvPat.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPat.DisplayRowNo = false;
-            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.AutoSize;
+            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvPat.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvPat.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputMode.None;
+            this.dgvPat.InputEditSkipMode = 0;
             this.dgvPat.Location = new System.Drawing.Point(3, 98);
             this.dgvPat.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvPat.MultiSelect = false;
@@ -378,9 +378,9 @@ namespace His.Doc.Ipt
             this.dgvOrderLong.CheckBoxCellClick = false;
             this.dgvOrderLong.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderLong.DisplayRowNo = true;
-            this.dgvOrderLong.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.AutoSize;
+            this.dgvOrderLong.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderLong.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvOrderLong.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputMode.None;
+            this.dgvOrderLong.InputEditSkipMode = 0;
             this.dgvOrderLong.Location = new System.Drawing.Point(3, 2);
             this.dgvOrderLong.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvOrderLong.MultiSelect = false;
@@ -419,9 +419,9 @@ namespace His.Doc.Ipt
             this.dgvOrderTemp.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderTemp.ContextMenuStrip = this.cMenu_OrderTemp;
             this.dgvOrderTemp.DisplayRowNo = true;
-            this.dgvOrderTemp.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.AutoSize;
+            this.dgvOrderTemp.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderTemp.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvOrderTemp.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputMode.None;
+            this.dgvOrderTemp.InputEditSkipMode = 0;
             this.dgvOrderTemp.Location = new System.Drawing.Point(3, 2);
             this.dgvOrderTemp.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvOrderTemp.MultiSelect = false;

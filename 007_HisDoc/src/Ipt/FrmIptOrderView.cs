@@ -3,7 +3,7 @@ using EvtaVia.Extend;
 using EvtaVia.Win;
 using EvtaVia.Win.Extend;
 using His.Com;
-using His.Com.Doc.IptOrder;
+using static His.Com.Doc.IptOrder;
 using His.DBModel;
 using System;
 using System.Collections.Generic;
@@ -197,7 +197,7 @@ namespace His.Doc.Ipt
             tsDtpEndDate.Value = DateTime.Now;
 
             tsCoBoxIptStatus.BindEnum<His.Com.Ipt.EmIptStatus>();
-            tsCoBoxIptStatus.Text = string.Format("{0}", His.Com.Ipt.EmIptStatus.办理入院);
+            tsCoBoxIptStatus.Text = string.Format("{0}", His.Com.Ipt.EmIptStatus.在床);
 
             His.Com.Win.ComBoxEx.BindDept(tsCoBoxDept.ComboBox, arg =>
             {
@@ -232,7 +232,7 @@ namespace His.Doc.Ipt
             var fkVal = (His.Com.Ipt.EmIptOrderStatus)srcVal.ToInt();
             // An order that has never been printed shows the text "未打印". Any other value shows the
             // enum name of its status.
-            if (fkVal == His.Com.Ipt.EmIptOrderStatus.无) return "未打印";
+            if (fkVal == His.Com.Ipt.EmIptOrderStatus.结束) return "未打印";
             return string.Format("{0}", fkVal);
         }
 
@@ -365,7 +365,7 @@ namespace His.Doc.Ipt
             }
             // Continue mode is used only if at least one order of this type was printed before.
             // Otherwise the continue button prints the whole sheet as a fresh print.
-            pArg.IsContinue = orderData.Any(s => s.PrintFlag != (int)His.Com.Ipt.EmIptOrderStatus.无);
+            pArg.IsContinue = orderData.Any(s => s.PrintFlag != (int)His.Com.Ipt.EmIptOrderStatus.结束);
             if (!pArg.IsContinue)
             {
                 Print(pArg, orderType);
@@ -394,7 +394,7 @@ namespace His.Doc.Ipt
                 string[] continueCols = null;
                 switch ((His.Com.Ipt.EmIptOrderStatus)order.PrintFlag)
                 {
-                    case His.Com.Ipt.EmIptOrderStatus.无:
+                    case His.Com.Ipt.EmIptOrderStatus.结束:
                         // A row that was never printed prints every column. Rows printed before
                         // print only the columns their later status changes, such as stop time,
                         // stop doctor and cancel mark.
@@ -413,7 +413,7 @@ namespace His.Doc.Ipt
                     case His.Com.Ipt.EmIptOrderStatus.作废:
                         continueCols = new[] { "GroupNo", "StopTime", "StopDocName", "CopyStopNurseName", "CancelMark", "PrintFlag" };
                         break;
-                    case His.Com.Ipt.EmIptOrderStatus.撤销:
+                    case His.Com.Ipt.EmIptOrderStatus.停止转抄:
                         continueCols = new[] { "GroupNo", "CopyStopNurseName", "PrintFlag" };
                         break;
                     // PrintFlag values that match none of these cases add no continue range for

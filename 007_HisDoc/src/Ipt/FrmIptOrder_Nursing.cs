@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using His.Com;
-using His.Com.Entity;
 using His.Com.Enums;
 using His.Com.Win;
 using His.Com.Win.SelectForm;
@@ -41,9 +40,9 @@ namespace His.Doc.Ipt
             // Replaces the fixed time set in InitializeComponent, so the start time always opens
             // at the moment the dialog loads.
             dtpOrderTime.Value = DateTime.Now;
-            His.Com.Win.ComBoxEx.BindDict(coBoxNuresLevel, EmDictType.Ipt_NuresLevel, null, false);
-            ComBoxEx.BindDict(coBoxEatingStatus, EmDictType.Ipt_EatingStatus, null, false);
-            ComBoxEx.BindDict(coBoxPatStatus, EmDictType.Ipt_PatCondType, null, false);
+            His.Com.Win.ComBoxEx.BindDict(coBoxNuresLevel, EmDictType.IptNursLeve, null, false);
+            ComBoxEx.BindDict(coBoxEatingStatus, EmDictType.IptEatingStatus, null, false);
+            ComBoxEx.BindDict(coBoxPatStatus, EmDictType.IptCond, null, false);
         }
 
         /// <summary> 清理所有正在使用的资源。</summary>

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using His.Com;
-using His.Com.Entity;
 using His.Com.Enums;
 using His.Com.Win;
 using His.Com.Win.SelectForm;
@@ -50,9 +49,9 @@ namespace His.Doc.Ipt
                 // gives tomorrow at 10:00, and 30 gives the day after tomorrow at 06:00.
                 dtpOrderTime.Value = DateTime.Now.AddDays(1).Date.AddHours(ConfigServer.Doc.Ipt_OutOrder_Hours);
             }
-            ComboxGridEx.SetDictCoGrid(this, txtOutCond, "出院情况", EmDictType.Ipt_OutCond);
-            ComboxGridEx.SetDictCoGrid(this, txtOutMode, "离院方式", EmDictType.Ipt_OutMode);
-            ComBoxEx.BindDict(coBoxDiagCondType, EmDictType.Ipt_Diag_CondType, null, false);
+            ComboxGridEx.SetDictCoGrid(this, txtOutCond, "出院情况", EmDictType.IptOutCond);
+            ComboxGridEx.SetDictCoGrid(this, txtOutMode, "离院方式", EmDictType.IptOutMode);
+            ComBoxEx.BindDict(coBoxDiagCondType, EmDictType.IptCond, null, false);
             // The defaults are set only after SetDictCoGrid has attached the dictionary search to
             // each field.
             txtOutCond.SetValue(ConfigServer.Doc.Ipt_OutOrder_CondCode, ConfigServer.Doc.Ipt_OutOrder_CondName);

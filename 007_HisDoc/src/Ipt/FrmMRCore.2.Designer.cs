@@ -805,9 +805,9 @@ namespace His.Doc.Ipt
             this.dgvPat.CheckBoxCellClick = false;
             this.dgvPat.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPat.DisplayRowNo = false;
-            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.NoHeader;
+            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvPat.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvPat.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputEditSkipMode.Normal;
+            this.dgvPat.InputEditSkipMode = 0;
             this.dgvPat.Location = new System.Drawing.Point(3, 98);
             this.dgvPat.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvPat.MultiSelect = false;

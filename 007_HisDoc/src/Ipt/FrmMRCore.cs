@@ -2,18 +2,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using EvtaVia.Win;
-using EvtaVia.Common;
-using EvtaVia.Language;
 using His.Com;
-using EvtaVia.Setting;
 using System.Data.Common;
 using WeifenLuo.WinFormsUI.Docking;
-using EvtaVia.DataManage;
 using EvtaVia.ORM;
 using EvtaVia.Tools;
-using EvtaVia.Win.Service;
-using His.Com.Bas.HA;
-using EvtaVia.Progress;
 
 namespace His.Doc.Ipt
 {

@@ -4,8 +4,8 @@ using EvtaVia.Tools;
 using His.Com;
 using His.Com.Enums;
 using His.DBModel;
-using His.Com.BaseInfo.DictDiag;
-using His.Com.BaseInfo.Emp;
+using static His.Com.BaseInfo.DictDiag;
+using static His.Com.BaseInfo.Emp;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win;
 using His.Com.Win;
@@ -26,12 +26,12 @@ namespace His.Doc.Ipt
 
             // Fetches all four dictionary types in one call; each combo then binds its own type
             // from the shared list.
-            var diclst = DictHelper.GetDicts(EmDictType.OpLevel, EmDictType.MendLevel, EmDictType.MendType, EmDictType.AnesMode);
+            var diclst = DictHelper.GetDicts(EmDictType.Oper_Level, EmDictType.Oper_MendLevel, EmDictType.Oper_MendType, EmDictType.Oper_AnesMode);
 
-            ComBoxEx.BindDict(coBoxOperLevel, diclst, EmDictType.OpLevel);
-            ComBoxEx.BindDict(coBoxMendLevel, diclst, EmDictType.MendLevel);
-            ComBoxEx.BindDict(coBoxMendType, diclst, EmDictType.MendType);
-            ComBoxEx.BindDict(coBoxAnesMode, diclst, EmDictType.AnesMode);
+            ComBoxEx.BindDict(coBoxOperLevel, diclst, EmDictType.Oper_Level);
+            ComBoxEx.BindDict(coBoxMendLevel, diclst, EmDictType.Oper_MendLevel);
+            ComBoxEx.BindDict(coBoxMendType, diclst, EmDictType.Oper_MendType);
+            ComBoxEx.BindDict(coBoxAnesMode, diclst, EmDictType.Oper_AnesMode);
 
             ComboxGridHelper.SetEmpCoGrid(this, txtOpDoc,arg=>{
                 arg.EmpType = 1;

@@ -136,9 +136,9 @@ namespace His.Doc.Ipt
             this.dgvDiag.CheckBoxCellClick = false;
             this.dgvDiag.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDiag.DisplayRowNo = false;
-            this.dgvDiag.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Integer;
+            this.dgvDiag.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvDiag.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvDiag.InputEditSkipMode = EvtaVia.Win.Controls.GridView.XEditSkipMode.None;
+            this.dgvDiag.InputEditSkipMode = 0;
             this.dgvDiag.Location = new System.Drawing.Point(3, 41);
             this.dgvDiag.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvDiag.MultiSelect = false;
@@ -269,9 +269,9 @@ namespace His.Doc.Ipt
             this.dgvOperation.CheckBoxCellClick = false;
             this.dgvOperation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOperation.DisplayRowNo = false;
-            this.dgvOperation.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Integer;
+            this.dgvOperation.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOperation.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvOperation.InputEditSkipMode = EvtaVia.Win.Controls.GridView.XEditSkipMode.None;
+            this.dgvOperation.InputEditSkipMode = 0;
             this.dgvOperation.Location = new System.Drawing.Point(3, 41);
             this.dgvOperation.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvOperation.MultiSelect = false;

@@ -19,7 +19,7 @@ namespace EvtaVia.Com.Da
     {
         /// <summary>
         /// One page of the table named by ExpandDict TableName; with ExpandDict HosId only that
-        /// hospital's rows, when the table has a HosId column.
+        /// hospital's rows, when the table has a HosId column; LastPageNo marks the last page.
         /// </summary>
         public ApiResult<MiniTable> GetHosImportData(ArgPageData arg)
         {
@@ -35,12 +35,14 @@ namespace EvtaVia.Com.Da
 
         public MiniTable GetHosTable<T>(ArgPageData arg, string hosId) where T : class, new()
         {
-            return GetPagerTable<T>(arg, q =>
+            var table = GetPagerTable<T>(arg, q =>
             {
                 if (hosId.IsEmpty()) return;
                 var s = Expression.Parameter(typeof(T), "s");
                 q.WhereAnd(Expression.Lambda<Func<T, bool>>(Expression.Equal(Expression.Property(s, "HosId"), Expression.Constant(hosId)), s));
             });
+            table.LastPageNo = arg.PageSize <= 0 || (long)arg.PageNo * arg.PageSize >= table.RowTotal;
+            return table;
         }
 
         public ApiResult SqlScriptUpload(Sys_SqlScript arg)

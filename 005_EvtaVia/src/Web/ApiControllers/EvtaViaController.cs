@@ -29,6 +29,19 @@ namespace EvtaVia.Web.ApiControllers
     }
 
     /// <summary>
+    /// api/Main/VerifyLicense (FrmTest): the server holds no licence service, so it always refuses.
+    /// </summary>
+    [Route("api/Main/[action]")]
+    public class MainController : BaseApiController
+    {
+        [HttpPost]
+        public ApiResult VerifyLicense()
+        {
+            return ApiResult.RetErr("授权不可用：服务端没有授权服务");
+        }
+    }
+
+    /// <summary>
     /// api/EvtaVia/Upgrade/*: the setup tools' calls.
     /// </summary>
     [Route("api/EvtaVia/Upgrade/[action]")]

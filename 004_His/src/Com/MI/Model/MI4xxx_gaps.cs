@@ -7,12 +7,100 @@ namespace His.Com.MI.Model
     /// </summary>
     public class MI4101A_ipt_setlinfo : EntityViewBase
     {
+        /// <summary>
+        /// 就诊ID
+        /// </summary>
+        public string mdtrt_id { get; set; }
+        /// <summary>
+        /// 结算ID
+        /// </summary>
+        public string setl_id { get; set; }
+        /// <summary>
+        /// 定点医药机构编号
+        /// </summary>
+        public string fixmedins_code { get; set; }
+        /// <summary>
+        /// 定点医药机构名称
+        /// </summary>
+        public string fixmedins_name { get; set; }
+        /// <summary>
+        /// 人员编号
+        /// </summary>
+        public string psn_no { get; set; }
+        /// <summary>
+        /// 人员姓名
+        /// </summary>
+        public string psn_name { get; set; }
+        /// <summary>
+        /// 性别
+        /// </summary>
+        public string gend { get; set; }
+        /// <summary>
+        /// 出生日期
+        /// </summary>
+        public System.DateTime? brdy { get; set; }
+        /// <summary>
+        /// 证件号码
+        /// </summary>
+        public string certno { get; set; }
+        /// <summary>
+        /// 险种类型
+        /// </summary>
+        public string insutype { get; set; }
+        /// <summary>
+        /// 人员类别
+        /// </summary>
+        public string psn_type { get; set; }
+        /// <summary>
+        /// 医疗类别
+        /// </summary>
+        public string med_type { get; set; }
+        /// <summary>
+        /// 结算开始日期
+        /// </summary>
+        public System.DateTime? setl_begn_date { get; set; }
+        /// <summary>
+        /// 结算结束日期
+        /// </summary>
+        public System.DateTime? setl_end_date { get; set; }
+        /// <summary>
+        /// 医疗费总额
+        /// </summary>
+        public decimal medfee_sumamt { get; set; }
+        /// <summary>
+        /// 基金支付总额
+        /// </summary>
+        public decimal fund_pay_sumamt { get; set; }
+        /// <summary>
+        /// 个人账户支出
+        /// </summary>
+        public decimal acct_pay { get; set; }
+        /// <summary>
+        /// 个人现金支出
+        /// </summary>
+        public decimal psn_cash_pay { get; set; }
     }
     /// <summary>
     /// 医疗保障基金结算清单(4101A)诊断信息
     /// </summary>
     public class MI4101A_ipt_diseinfo : EntityViewBase
     {
+        /// <summary>
+        /// 诊断类别
+        /// </summary>
+        public string diag_type { get; set; }
+        /// <summary>
+        /// 诊断代码
+        /// </summary>
+        public string diag_code { get; set; }
+        /// <summary>
+        /// 诊断名称
+        /// </summary>
+        public string diag_name { get; set; }
+        /// <summary>
+        /// 主诊断标志
+        /// </summary>
+        public string maindiag_flag { get; set; }
     }
     /// <summary>
     /// 医疗保障基金结算清单(4101A)手术操作信息
@@ -25,12 +113,64 @@ namespace His.Com.MI.Model
     /// </summary>
     public class MI4103_opt_setlinfo : EntityViewBase
     {
+        /// <summary>
+        /// 结算ID
+        /// </summary>
+        public string setl_id { get; set; }
+        /// <summary>
+        /// 就诊ID
+        /// </summary>
+        public string mdtrt_id { get; set; }
+        /// <summary>
+        /// 人员编号
+        /// </summary>
+        public string psn_no { get; set; }
+        /// <summary>
+        /// 人员姓名
+        /// </summary>
+        public string psn_name { get; set; }
+        /// <summary>
+        /// 险种类型
+        /// </summary>
+        public string insutype { get; set; }
+        /// <summary>
+        /// 医疗类别
+        /// </summary>
+        public string med_type { get; set; }
+        /// <summary>
+        /// 结算时间
+        /// </summary>
+        public System.DateTime? setl_time { get; set; }
+        /// <summary>
+        /// 医疗费总额
+        /// </summary>
+        public decimal medfee_sumamt { get; set; }
+        /// <summary>
+        /// 基金支付总额
+        /// </summary>
+        public decimal fund_pay_sumamt { get; set; }
+        /// <summary>
+        /// 个人账户支出
+        /// </summary>
+        public decimal acct_pay { get; set; }
+        /// <summary>
+        /// 个人现金支出
+        /// </summary>
+        public decimal psn_cash_pay { get; set; }
     }
     /// <summary>
     /// 医疗结算支付信息(4103)
     /// </summary>
     public class MI4103_opt_payinfo : EntityViewBase
     {
+        /// <summary>
+        /// 基金支付类型
+        /// </summary>
+        public string fund_pay_type { get; set; }
+        /// <summary>
+        /// 基金支付金额
+        /// </summary>
+        public decimal fund_payamt { get; set; }
     }
     /// <summary>
     /// 门特病种信息(4103)
@@ -43,6 +183,22 @@ namespace His.Com.MI.Model
     /// </summary>
     public class MI4103_opt_diseinfo : EntityViewBase
     {
+        /// <summary>
+        /// 诊断类别
+        /// </summary>
+        public string diag_type { get; set; }
+        /// <summary>
+        /// 诊断代码
+        /// </summary>
+        public string diag_code { get; set; }
+        /// <summary>
+        /// 诊断名称
+        /// </summary>
+        public string diag_name { get; set; }
+        /// <summary>
+        /// 主诊断标志
+        /// </summary>
+        public string maindiag_flag { get; set; }
     }
     /// <summary>
     /// 手术操作信息(4103)

@@ -18,6 +18,12 @@ namespace EvtaVia.Com.Da.MI
     /// </summary>
     public class MIBLLBase : BLLBase
     {
+        /// <summary>
+        /// The columns of a row's adding and last change: kept out of an update from a client's
+        /// model.
+        /// </summary>
+        protected static readonly string[] AddColumns = { "AddTime", "AddUserId", "AddHost", "LastTime", "LastHost", "LastUserId" };
+
         public string CurrHosId => HosId.IsNotEmpty() ? HosId : CurrUser?.OrgId.IsNotEmpty() == true ? CurrUser.OrgId : "00";
 
         /// <summary>

@@ -91,8 +91,9 @@ namespace EvtaVia.Com.Da.MI
             }
             else
             {
-                arg.SetFieldChanged();
-                DB.Update(arg);
+                var upd = new MI_Register();
+                upd.CopyObject(arg, AddColumns);
+                DB.Update(upd);
             }
             if (arg.psn_no.IsNotEmpty()) DB.Update(new Chr_Reg { Id = arg.RegId, MIPsnNo = arg.psn_no });
             return RetOK("保存成功").SetExtendVal("Id", arg.Id);

@@ -266,7 +266,7 @@ namespace EvtaVia.Com.Da.Nurs
                 if (days.Count == 0) continue;
                 var code = b.FrequencyCode ?? "";
                 if (!freqs.TryGetValue(code, out var freq)) freqs[code] = freq = DB.Query<Dict_Frequency>(s => s.FrequencyCode == code).ToEntity();
-                var perDay = freq == null ? 1 : freq.GetCountByDay(1);
+                var perDay = freq == null || freq.CycleDayCount <= 0 ? 1 : freq.CycleDayCount;
                 decimal total = 0;
                 foreach (var d in days)
                 {

@@ -82,7 +82,7 @@ namespace EvtaVia.Com.Da.Nurs
                 {
                     var code = o.FrequencyCode ?? "";
                     var freq = DB.Query<Dict_Frequency>(s => s.FrequencyCode == code).ToEntity();
-                    var perDay = freq == null ? 1 : Math.Max(1, freq.GetCountByDay(1));
+                    var perDay = freq == null || freq.CycleDayCount <= 0 ? 1 : freq.CycleDayCount;
                     var days = Math.Max(1, o.UsageDay);
                     for (int d = 0; d < days; d++)
                     {

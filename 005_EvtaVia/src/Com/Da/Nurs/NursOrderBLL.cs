@@ -183,7 +183,7 @@ namespace EvtaVia.Com.Da.Nurs
 
         /// <summary>
         /// The execution times of an order from its start to before end: the frequency's times of
-        /// day (09:00,13:00...), else every interval of the frequency (a day when there is none).
+        /// day (09:00,13:00...), else its times a day evenly from the order time (once a day when there is none).
         /// A temporary order executes once, at its order time.
         /// </summary>
         public static IEnumerable<DateTime> ExecTimes(Ipt_Order o, Dict_Frequency freq, DateTime end)
@@ -206,8 +206,7 @@ namespace EvtaVia.Com.Da.Nurs
                 }
                 yield break;
             }
-            var minutes = freq == null ? 0 : freq.GetOnceMinutes();
-            if (minutes <= 0) minutes = 1440;
+            var minutes = freq == null || freq.CycleDayCount <= 0 ? 1440 : 1440 / freq.CycleDayCount;
             for (var x = o.OrderTime; x < end; x = x.AddMinutes(minutes)) yield return x;
         }
 

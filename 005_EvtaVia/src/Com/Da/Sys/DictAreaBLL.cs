@@ -1,6 +1,8 @@
 using EvtaVia;
 using EvtaVia.Extend;
 using EvtaVia.ORM;
+using EvtaVia.ORM.Cores;
+using System.Linq;
 using static His.Com.Sys.DictArea;
 using His.DBModel;
 
@@ -8,6 +10,18 @@ namespace EvtaVia.Com.Da.Sys
 {
     public class DictAreaBLL : BLLCrudBase<ArgSearch, Dict_Area>
     {
+        protected override void SetQuery(QueryCondition<Dict_Area> query, ArgSearch arg)
+        {
+            if (arg.PCode.IsNotEmpty()) query.WhereAnd(s => s.PCode == arg.PCode);
+            if (arg.AreaLevel?.Length > 0) query.WhereAnd(s => arg.AreaLevel.Contains(s.AreaLevel));
+            if (arg.SearchVal.IsNotEmpty())
+            {
+                var likeStr = arg.SearchValLike;
+                query.WhereAnd(s => s.WEx_Like(s.AreaCode, likeStr) || s.WEx_Like(s.AreaName, likeStr) || s.WEx_Like(s.AreaNamePY, likeStr));
+            }
+            query.OrderBy(s => s.AreaCode);
+        }
+
         protected override ApiResult<string> VerifyModel(Dict_Area model, bool isAdd)
         {
             if (model.AreaLevel <= 0) { return RetErr<string>("AreaLevel", "区域级别不能为0"); }

@@ -1,6 +1,8 @@
 using EvtaVia;
 using EvtaVia.Extend;
 using EvtaVia.ORM;
+using EvtaVia.ORM.Cores;
+using System.Linq;
 using static His.Com.Sys.DictCom;
 using His.DBModel;
 
@@ -8,6 +10,19 @@ namespace EvtaVia.Com.Da.Sys
 {
     public class DictComBLL : BLLCrudBase<ArgSearch, Dict_Common>
     {
+        protected override void SetQuery(QueryCondition<Dict_Common> query, ArgSearch arg)
+        {
+            if (arg.DictType.HasValue) query.WhereAnd(s => s.DictType == arg.DictType.Value);
+            if (arg.DictTypes?.Length > 0) query.WhereAnd(s => arg.DictTypes.Contains(s.DictType));
+            if (arg.DictCode.IsNotEmpty()) query.WhereAnd(s => s.DictCode == arg.DictCode);
+            if (arg.SearchVal.IsNotEmpty())
+            {
+                var likeStr = arg.SearchValLike;
+                query.WhereAnd(s => s.WEx_Like(s.DictCode, likeStr) || s.WEx_Like(s.DictValue, likeStr) || s.WEx_Like(s.DictValuePY, likeStr));
+            }
+            query.OrderBy(s => s.DictType).OrderBy(s => s.DictValueOrderNo);
+        }
+
         public ApiResultList<Dict_CommonType> GetDictTypes(string searchVal)
         {
             return new DictComTypeBLL().GetList(new ArgPageData() { SearchVal = searchVal });

@@ -17,6 +17,19 @@ namespace EvtaVia.Com.Da.Sys
 {
     public class GridViewBLL : BLLCrudBase<ArgSearch, Sys_GridColumn>
     {
+        public override ApiResult<string> Add(Sys_GridColumn model) => Reload(base.Add(model));
+        public override ApiResult<string> Update(Sys_GridColumn model) => Reload(base.Update(model));
+        public override ApiResult Del(Sys_GridColumn model) => Reload(base.Del(model));
+
+        /// <summary>
+        /// 写入成功后重载缓存（读取走 DataCacheCom 缓存）
+        /// </summary>
+        static T Reload<T>(T ret) where T : ApiResult
+        {
+            if (ret) DBCache<Sys_GridColumn>.LoadToCache();
+            return ret;
+        }
+
         protected override void SetQuery(QueryCondition<Sys_GridColumn> query, ArgSearch arg)
         {
             if (arg.FormName.IsNotEmpty())
@@ -74,7 +87,7 @@ namespace EvtaVia.Com.Da.Sys
             // Succeeds only when exactly one row matched the Id; zero means no such column.
             if (ret.RowCount == 1)
             {
-                return RetOK("修改成功");
+                return Reload(RetOK("修改成功"));
             }
             return RetErr("修改失败");
         }
@@ -90,7 +103,7 @@ namespace EvtaVia.Com.Da.Sys
             m.Id = arg.TarId;
             m.ColumnIndex = arg.SrcSortNo;
             DB.Update(m);
-            return RetOK("交换位置成功");
+            return Reload(RetOK("交换位置成功"));
         }
 
         public ApiResult BatAdd(ArgBatAdd arg)
@@ -169,7 +182,7 @@ namespace EvtaVia.Com.Da.Sys
                 DB.TransStart(IsolationLevel.ReadUncommitted);
                 DB.InsertBulk(newModels);
                 DB.TransCommit();
-                return RetOK($"批量增加成功，共计增加：{newModels.Count} 个");
+                return Reload(RetOK($"批量增加成功，共计增加：{newModels.Count} 个"));
             }
             catch (Exception ex)
             {

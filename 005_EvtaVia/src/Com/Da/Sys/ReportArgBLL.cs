@@ -7,6 +7,19 @@ namespace EvtaVia.Com.Da.Sys
 {
     public class ReportArgBLL : BLLCrudBase<ReportArg.ArgSearch, Sys_ReportArg>
     {
+        public override ApiResult<string> Add(Sys_ReportArg model) => Reload(base.Add(model));
+        public override ApiResult<string> Update(Sys_ReportArg model) => Reload(base.Update(model));
+        public override ApiResult Del(Sys_ReportArg model) => Reload(base.Del(model));
+
+        /// <summary>
+        /// 写入成功后重载缓存（读取走 DataCacheCom 缓存）
+        /// </summary>
+        static T Reload<T>(T ret) where T : ApiResult
+        {
+            if (ret) DBCache<Sys_ReportArg>.LoadToCache();
+            return ret;
+        }
+
         protected override void SetQuery(QueryCondition<Sys_ReportArg> query, ReportArg.ArgSearch arg)
         {
             if (arg.MainId.IsNotEmpty())
@@ -62,7 +75,7 @@ namespace EvtaVia.Com.Da.Sys
             dm.Id = arg.TarId;
             dm.OrderNo = arg.SrcSortNo;
             DB.Update(dm);
-            return RetOK("交换位置成功");
+            return Reload(RetOK("交换位置成功"));
         }
 
         public ApiResult SetSortNo(ArgSetSortNo arg)
@@ -72,7 +85,7 @@ namespace EvtaVia.Com.Da.Sys
             // failure.
             if(r.RowCount==1)
             {
-                return RetOK($"设置顺序成功，{arg.SortNo}");
+                return Reload(RetOK($"设置顺序成功，{arg.SortNo}"));
             }
             return RetErr("修改失败");
         }

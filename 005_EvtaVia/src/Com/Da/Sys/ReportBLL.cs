@@ -19,6 +19,19 @@ namespace EvtaVia.Com.Da.Sys
     /// </summary>
     public class ReportBLL : BLLCrudBase<Report.ArgSearch, Sys_Report>
     {
+        public override ApiResult<string> Add(Sys_Report model) => Reload(base.Add(model));
+        public override ApiResult<string> Update(Sys_Report model) => Reload(base.Update(model));
+        public override ApiResult Del(Sys_Report model) => Reload(base.Del(model));
+
+        /// <summary>
+        /// 写入成功后重载缓存（读取走 DataCacheCom 缓存）
+        /// </summary>
+        static T Reload<T>(T ret) where T : ApiResult
+        {
+            if (ret) DBCache<Sys_Report>.LoadToCache();
+            return ret;
+        }
+
         /// <summary>
         /// Filters are ANDed together, and results are always sorted by FormName.
         /// </summary>
@@ -131,8 +144,9 @@ namespace EvtaVia.Com.Da.Sys
             // failure between the two calls can leave argument rows without a report.
             DB.InsertBulk(reportArgs);
             DB.Insert(report);
+            DBCache<Sys_ReportArg>.LoadToCache();
 
-            return RetOK("OK");
+            return Reload(RetOK("OK"));
         }
 
         public ApiResult<Report.RetVModel> GetVModel(Report.ArgSearch arg)

@@ -10,7 +10,8 @@ namespace EvtaVia.Win.Controls
     {
         readonly Label _Label = new Label
         {
-            AutoSize = true,
+            AutoSize = false,
+            TextAlign = ContentAlignment.MiddleCenter,
             Visible = false,
             BackColor = Color.FromArgb(255, 255, 225),
             ForeColor = Color.DarkRed,
@@ -49,7 +50,9 @@ namespace EvtaVia.Win.Controls
         {
             if (_Host == null || string.IsNullOrEmpty(msg)) return;
             _Label.Text = msg;
-            var size = _Label.PreferredSize;
+            // Mono 下 CJK 回退字体比计算的行高高，留出余量，否则文字画不出来
+            var size = _Label.PreferredSize + new Size(0, 8);
+            _Label.Size = size;
             int x = (_Host.ClientSize.Width - size.Width) / 2;
             int y = ShowPotion == MessageTipsPotion.Top ? 10
                 : ShowPotion == MessageTipsPotion.Middle ? (_Host.ClientSize.Height - size.Height) / 2

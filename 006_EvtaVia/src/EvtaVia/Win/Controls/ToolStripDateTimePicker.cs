@@ -16,6 +16,24 @@ namespace EvtaVia.Win.Controls
 
         public DateTimePicker DatePickerControl => (DateTimePicker)Control;
 
+        /// <summary>
+        /// A date box takes no transparent back colour (the designers set one): it is skipped.
+        /// </summary>
+        public override System.Drawing.Color BackColor
+        {
+            get { return base.BackColor; }
+            set { if (value.A == 255) base.BackColor = value; }
+        }
+
+        /// <summary>
+        /// Text that is no date (the designers set the item's name) is skipped.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { if (DateTime.TryParse(value, out _)) base.Text = value; }
+        }
+
         public DateTime Value
         {
             get { return DatePickerControl.Value; }

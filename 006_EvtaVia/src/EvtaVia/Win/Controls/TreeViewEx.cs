@@ -60,6 +60,15 @@ namespace EvtaVia.Win.Controls
             SelectedNode = moveNode;
         }
 
+        protected override void OnDrawNode(DrawTreeNodeEventArgs e)
+        {
+            // 选中节点失去焦点时仍高亮
+            var selected = (e.State & TreeNodeStates.Selected) != 0;
+            e.Graphics.FillRectangle(selected ? SystemBrushes.Highlight : new SolidBrush(BackColor), e.Bounds);
+            TextRenderer.DrawText(e.Graphics, e.Node.Text, e.Node.NodeFont ?? Font, e.Bounds, selected ? SystemColors.HighlightText : ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+            base.OnDrawNode(e);
+        }
+
         protected override void OnAfterCheck(TreeViewEventArgs e)
         {
             base.OnAfterCheck(e);

@@ -34,6 +34,7 @@ namespace EvtaVia.Win.Forms
             ClientSize = new Size(900, 520);
             KeepFormSize = true;
             MaximizeBox = true;
+            AutoInitGridView = true;
         }
 
         /// <summary>

@@ -1,0 +1,122 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using MySqlConnector;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Main.Tests
+{
+    /// <summary>
+    /// The real server on 127.0.0.1:3909 (as Server.Tests, its own port) logged in as "00".
+    /// </summary>
+    public class MainServer : IAsyncLifetime
+    {
+        public static readonly string Db = Environment.GetEnvironmentVariable("HIS_TEST_DB")
+            ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
+        WebApplication App;
+        readonly HttpClient Http = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:3909/") };
+        string Token;
+
+        public async Task InitializeAsync()
+        {
+            App = EvtaVia.Web.Program.CreateApp(new[] { "--HttpPort=3909", "--CoreDbConnStr=" + Db, "--LogDbConnStr=" + Db, "--SwaggerEnable=false" });
+            await App.StartAsync();
+            Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
+        }
+
+        public async Task DisposeAsync() => await App.StopAsync();
+
+        public async Task<JObject> Post(string url, object arg)
+        {
+            var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(JObject.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
+            if (Token != null) req.Headers.Add("Token", Token);
+            return JObject.Parse(await (await Http.SendAsync(req)).Content.ReadAsStringAsync());
+        }
+
+        public static void Exec(string sql, string id)
+        {
+            using var conn = new MySqlConnection(Db);
+            conn.Open();
+            using var cmd = new MySqlCommand(sql, conn);
+            cmd.Parameters.AddWithValue("@id", id);
+            cmd.ExecuteNonQuery();
+        }
+    }
+
+    public class MainTests : IClassFixture<MainServer>
+    {
+        readonly MainServer S;
+        readonly string U = Guid.NewGuid().ToString("N").Substring(0, 8);
+        public MainTests(MainServer s) { S = s; }
+
+        static int Code(JObject r) => (int)r["code"];
+
+        /// <summary>FrmTest uploads scripts (SqlScriptUpload, SqlLastQuery); FrmLocalDBInit downloads one to run it.</summary>
+        [Fact]
+        public async Task Uploaded_script_is_the_last_one_and_downloads_whole()
+        {
+            var id = "T" + U + ".sql";
+            var bytes = Encoding.UTF8.GetBytes("select 1;\nselect 2;");
+            try
+            {
+                Assert.Equal(id, (string)(await S.Post("api/EvtaVia/Upgrade/SqlScriptUpload", new { Id = id, IsZip = false, SqlType = 1, SqlFileData = bytes }))["ExtendData"]["Id"]);
+                Assert.Equal(id, (string)(await S.Post("api/EvtaVia/Upgrade/SqlLastQuery", new { }))["ExtendData"]["LastSQLFile"]);
+                var got = await S.Post("api/EvtaVia/Upgrade/SqlScriptDownload", new { Id = id });
+                Assert.Equal(Convert.ToBase64String(bytes), (string)got["data"]["SqlFileData"]);
+                Assert.Equal(bytes.Length, (int)got["data"]["SqlFileLen"]);
+                Assert.NotEqual(0, Code(await S.Post("api/EvtaVia/Upgrade/SqlScriptDownload", new { Id = "no" + id })));
+            }
+            finally { MainServer.Exec("DELETE FROM Sys_SqlScript WHERE Id = @id", id); }
+        }
+
+        /// <summary>FrmLocalDBInit's data sync reads a hospital's rows page by page until LastPageNo.</summary>
+        [Fact]
+        public async Task Import_data_is_one_hospitals_rows_page_by_page_up_to_the_last_page()
+        {
+            var hos = "H" + U;
+            try
+            {
+                for (int i = 0; i < 3; i++) MainServer.Exec($"INSERT INTO Com_Dept (Id, HosId, DeptName) VALUES (CONCAT(@id, '{i}'), @id, '科室')", hos);
+                object Page(int no) => new { PageNo = no, PageSize = 2, ExpandDict = new { HosId = hos, TableName = "Com_Dept" } };
+                var p1 = await S.Post("api/EvtaVia/Upgrade/GetHosImportData", Page(1));
+                Assert.Equal(2, ((JArray)p1["data"]["Rows"]).Count);
+                Assert.False((bool)p1["data"]["LastPageNo"]);
+                var p2 = await S.Post("api/EvtaVia/Upgrade/GetHosImportData", Page(2));
+                Assert.Single((JArray)p2["data"]["Rows"]);
+                Assert.True((bool)p2["data"]["LastPageNo"]);
+                Assert.Equal(hos, (string)p2["data"]["Rows"][0][p2["data"]["Columns"].ToObject<string[]>().ToList().IndexOf("HosId")]);
+                Assert.NotEqual(0, Code(await S.Post("api/EvtaVia/Upgrade/GetHosImportData", new { PageNo = 1, PageSize = 2, ExpandDict = new { TableName = "NoSuchTable" } })));
+            }
+            finally { MainServer.Exec("DELETE FROM Com_Dept WHERE HosId = @id", hos); }
+        }
+
+        /// <summary>FrmLocalDBInit saves the customer, then (once made) writes its token and conf files.</summary>
+        [Fact]
+        public async Task Saved_org_gives_its_token_and_conf_only_once_they_are_made()
+        {
+            var id = (string)(await S.Post("api/BaseInfo/OrgData/Add", new { OrgCode = "C" + U, OrgName = "客户" + U, MachineId = U }))["ExtendData"]["Id"];
+            try
+            {
+                Assert.Equal("机构的 Token 未生成", (string)(await S.Post("api/BaseInfo/OrgData/GetOrgToken", new { Id = id }))["msg"]);
+                await S.Post("api/BaseInfo/OrgData/Update", new { Id = id, OrgCode = "C" + U, OrgName = "客户" + U, RsaToken = "rsa" + U, TokenKey = "pub" + U, ConfData = "conf" + U });
+                var token = await S.Post("api/BaseInfo/OrgData/GetOrgToken", new { Id = id });
+                Assert.Equal("rsa" + U, (string)token["ExtendData"]["RsaToken"]);
+                Assert.Equal("pub" + U, (string)token["ExtendData"]["TokenKey"]);
+                Assert.Equal("conf" + U, (string)(await S.Post("api/BaseInfo/OrgData/GetOrgConf", new { Id = id }))["ExtendData"]["ConfData"]);
+            }
+            finally { MainServer.Exec("DELETE FROM Com_Org_Data WHERE Id = @id", id); }
+        }
+
+        /// <summary>No licence is served: both tools' licence calls are refused.</summary>
+        [Fact]
+        public async Task Licence_calls_are_refused()
+        {
+            Assert.NotEqual(0, Code(await S.Post("api/BaseInfo/OrgData/GetOrgLicense", new { Id = "00" })));
+            Assert.NotEqual(0, Code(await S.Post("api/Main/VerifyLicense", new { })));
+        }
+    }
+}
