@@ -9,6 +9,7 @@ using His.Com.Win.Emr;
 using His.DBModel;
 using His.Doc.DaBLL;
 using System;
+using System.Linq;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace His.Doc
@@ -21,6 +22,8 @@ namespace His.Doc
         public FrmOptOrder()
         {
             InitializeComponent();
+            // DockPanelSuite shows no document without a theme: the main window's one is used.
+            dockPanel1.Theme = System.Windows.Forms.Application.OpenForms.OfType<EvtaVia.Win.FrmMDIMain>().FirstOrDefault()?.DockPanelControl.Theme ?? dockPanel1.Theme;
         }
 
         public static FrmOptOrder OrderMain { get; set; }

@@ -25,6 +25,8 @@ namespace His.Emr
         public FrmRecord()
         {
             this.InitializeComponent();
+            // DockPanelSuite shows no document without a theme: the main window's one is used.
+            dockPanel1.Theme = Application.OpenForms.OfType<FrmMDIMain>().FirstOrDefault()?.DockPanelControl.Theme ?? dockPanel1.Theme;
         }
         public ArgEmrLoad LoadArg { get; set; }
         private void RefreshData()

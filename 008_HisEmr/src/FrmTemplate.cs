@@ -58,6 +58,8 @@ namespace His.Emr
         public FrmTemplate()
         {
             InitializeComponent();
+            // DockPanelSuite shows no document without a theme: the main window's one is used.
+            dockPanel1.Theme = Application.OpenForms.OfType<FrmMDIMain>().FirstOrDefault()?.DockPanelControl.Theme ?? dockPanel1.Theme;
         }
 
         #endregion 构造函数

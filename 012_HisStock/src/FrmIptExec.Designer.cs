@@ -309,7 +309,7 @@ namespace His.Stock
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDetail.ContextMenuStrip = this.cMenuSplit;
             this.dgvDetail.DisplayRowNo = true;
-            this.dgvDetail.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvDetail.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail.InputEditSkipMode = 0;
             this.dgvDetail.Location = new System.Drawing.Point(3, 2);
@@ -387,7 +387,7 @@ namespace His.Stock
             this.dgvDrug.CheckBoxCellClick = false;
             this.dgvDrug.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDrug.DisplayRowNo = true;
-            this.dgvDrug.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvDrug.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvDrug.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDrug.InputEditSkipMode = 0;
             this.dgvDrug.Location = new System.Drawing.Point(3, 2);
@@ -427,7 +427,7 @@ namespace His.Stock
             this.dgvIpt.CheckBoxCellClick = false;
             this.dgvIpt.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvIpt.DisplayRowNo = true;
-            this.dgvIpt.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvIpt.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvIpt.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvIpt.InputEditSkipMode = 0;
             this.dgvIpt.Location = new System.Drawing.Point(3, 2);

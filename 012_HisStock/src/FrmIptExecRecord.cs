@@ -3,9 +3,9 @@ using EvtaVia.Extend;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
-using His.Com.BaseInfo.Dept;
-using His.Com.Stock.IptExec;
-using His.Com.Stock.StoDept;
+using static His.Com.BaseInfo.Dept;
+using static His.Com.Stock.IptExec;
+using static His.Com.Stock.StoDept;
 using His.Com.Win;
 using His.DBModel;
 using System;
@@ -143,7 +143,7 @@ namespace His.Stock
             // The ward box lists only departments of the ward type.
             ComBoxEx.BindDept(tsCoBoxWard.ComboBox, arg =>
             {
-                arg.DeptType = DeptType.病区.GetHashCode();
+                arg.DeptType = Com.Enums.EmDeptType.住院护士站.GetHashCode();
             });
             // The pharmacy box is bound with CurrDept and IsExec set.
             ComBoxEx.BindStoDept(tsCoBoxPharmacy.ComboBox, arg =>

@@ -1,18 +1,18 @@
 using EvtaVia.Win;
 using EvtaVia.Com;
-using His.Com.Doc.OptOrderRecord;
+using static His.Com.Doc.OptOrderRecord;
 using His.Com.Win;
 using His.DBModel;
 using His.Stock.DaBLL;
 using EvtaVia.Win.Controls;
 using EvtaVia.Extend;
-using His.Com.Stock.OptExec;
+using static His.Com.Stock.OptExec;
 using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using EvtaVia.Win.Extend;
-using His.Com.Stock.StoDept;
+using static His.Com.Stock.StoDept;
 using System.Linq;
 using ArgSearch = His.Com.Doc.OptOrderRecord.ArgSearch;
 namespace His.Stock
@@ -358,7 +358,7 @@ namespace His.Stock
                 var list = new List<string>();
                 for (int i = 0; i < dgvFeeDetail.Rows.Count; i++)
                 {
-                    var barcode = dgvFeeDetail.GetCellValue<string>(i, nameof(Sto_FeeType.BarCode));
+                    var barcode = dgvFeeDetail.GetCellValue<string>(i, nameof(Med_Drug.BarCode));
                     // Rows with no bar code are neither collected nor counted, so only items that
                     // have a bar code have to be scanned.
                     if (barcode.IsEmpty()) continue;

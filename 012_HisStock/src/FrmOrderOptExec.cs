@@ -6,23 +6,19 @@ using System.Text;
 using System.Windows.Forms;
 using EvtaVia;
 using EvtaVia.Win;
-using His.BP;
-using His.Cache;
 using His.Com;
 using His.Com.Doc;
-using His.Com.Doc.OptOrderRecord;
-using His.Com.Stock.OptExec;
+using static His.Com.Doc.OptOrderRecord;
+using static His.Com.Stock.OptExec;
 using His.Com.Win;
 using His.Com.Win.Emr;
 using His.DBModel;
 using EvtaVia.Tools;
 using EvtaVia.Win.Controls;
 using EvtaVia.Com;
-using His.Com.Charge.OptSettle;
+using static His.Com.Charge.OptSettle;
 using EvtaVia.Win.Extend;
 using His.Com.Charge;
-using His.Com.Win.PrintHis;
-using static EvtaVia.Win.Extend.QueryPrint;
 
 namespace His.Stock
 {
@@ -150,13 +146,13 @@ namespace His.Stock
                 });
                 switch ((EmOrderType)(CurrOrder.OrderType))
                 {
-                    case EmOrderType.诊断化验:
+                    case EmOrderType.检验:
                         dgv = dgvOrderTest;
                         break;
-                    case EmOrderType.诊断检查:
+                    case EmOrderType.检查:
                         dgv = dgvOrderCheck;
                         break;
-                    case EmOrderType.门诊处置:
+                    case EmOrderType.治疗:
                         dgv = dgvOrderCure;
                         break;
                     default:
@@ -188,7 +184,7 @@ namespace His.Stock
                 arg.IsOpt = true;
                 arg.IsCurrUser=true;
                 arg.IsExecDept = true;
-            }, allowNull: false);
+            });
             tsCoBoxExecDept.ComboBox.SelectedValue = CurrDeptId;
             tsCoBoxChargeStatus.SelectedIndex = 0;
             tsDtpStartDate.Value = tsDtpEndDate.Value = DateTime.Now;

@@ -4,11 +4,11 @@ using EvtaVia.ORM;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
-using His.Com.BaseInfo.Dept;
+using static His.Com.BaseInfo.Dept;
 using His.Com.Stock;
-using His.Com.Stock.OtherInOut;
-using His.Com.Stock.OtherInOutType;
-using His.Com.Stock.StoStock;
+using static His.Com.Stock.OtherInOut;
+using static His.Com.Stock.OtherInOutType;
+using static His.Com.Stock.StoStock;
 using His.Com.Win;
 using His.DBModel;
 using His.Stock.DaBLL;
@@ -170,15 +170,15 @@ namespace His.Stock
 
             // The types are narrowed further by the department's stock kind. Other stock kinds set
             // no kind flag.
-            if (CurrStoDept.StoType == (int)DBModel.EmStoType.药品库存)
+            if (CurrStoDept.StoType == (int)Com.Enums.EmStoType.西药)
             {
                 arg.IsDrug = true;
             }
-            else if (CurrStoDept.StoType == (int)DBModel.EmStoType.草药库存)
+            else if (CurrStoDept.StoType == (int)Com.Enums.EmStoType.中药)
             {
                 arg.IsHerb = true;
             }
-            else if (CurrStoDept.StoType == (int)DBModel.EmStoType.卫材库存)
+            else if (CurrStoDept.StoType == (int)Com.Enums.EmStoType.材料)
             {
                 arg.IsMat = true;
             }
@@ -221,7 +221,7 @@ namespace His.Stock
         /// </summary>
         private void RefreshAmount()
         {
-            var detail = dgv.GetDataSource<Sto_RecordTmp>();
+            var detail = dgv.GetDataSource<Sto_RecordTmp>(s => true);
             // An empty or unbound grid totals zero. C4 shows four decimal places in the current
             // culture's currency.
             var buyTotal = detail?.Sum(s => s.BuyAmount) ?? 0;

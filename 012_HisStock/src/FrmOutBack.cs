@@ -6,7 +6,7 @@ using His.DBModel;
 using His.Stock.DaBLL;
 using His.Com.Win;
 using His.Com.Stock;
-using His.Com.Stock.OutBack;
+using static His.Com.Stock.OutBack;
 using EvtaVia.Extend;
 
 namespace His.Stock

@@ -1,21 +1,11 @@
 using System;
 using System.Windows.Forms;
-using EvtaVia.Enums;
-using EvtaVia.Orm;
 using EvtaVia.Tools;
 using EvtaVia.Win;
 using His.Com.Enums;
 using His.Com.Win;
 using His.Com;
-using His.Com.Win.UI;
-using His.FrameWork.Alg;
-using His.Com.Order;
-using His.Com.Entitys;
-using His.Com.Rules;
-using His.Com.Zl;
-using His.Com.OrderExec.Win;
 using EvtaVia.Win.Controls;
-using His.Com.Win.PublicDialog.ChckDept;
 using His.Com.Stock;
 
 namespace His.Stock

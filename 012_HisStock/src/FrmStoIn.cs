@@ -5,16 +5,14 @@ using System.Windows.Forms;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
-using His.Stock.SqlBLL;
 using His.DBModel;
 using His.Com.Win;
 using His.Com.Enums;
-using His.Com.BaseInfo.Supplier;
+using static His.Com.BaseInfo.Supplier;
 using His.Stock.DaBLL;
 using His.Com.Stock;
-using His.Com.Stock.StoIn;
-using His.Com.Busin;
-using His.Com.BaseInfo.MedDrug;
+using static His.Com.Stock.StoIn;
+using static His.Com.BaseInfo.MedDrug;
 using EvtaVia;
 using EvtaVia.Extend;
 
@@ -70,7 +68,7 @@ namespace His.Stock
 
             // The first-stock checkbox is visible and checked only for that record type. Its state
             // is passed to item search.
-            tsChBox_IsFirstInStock.Checked = tsChBox_IsFirstInStock.Visible = RecordType == EmStoRecordType.首次入库;
+            tsChBox_IsFirstInStock.Checked = tsChBox_IsFirstInStock.Visible = RecordType == EmStoRecordType.期初入库;
 
             ComBoxEx.BindStoDept(tsCoBoxDept.ComboBox, arg => { arg.CurrDept = true; });   //科室 
 
@@ -91,9 +89,9 @@ namespace His.Stock
                 var stoType = (EmStoType)CurrStoDept.StoType;
                 switch (stoType)
                 {
-                    case EmStoType.药品: arg.IsDrug = true; break;
+                    case EmStoType.西药: arg.IsDrug = true; break;
                     case EmStoType.中药: arg.IsHerb = true; break;
-                    case EmStoType.材料: case EmStoType.办公用品: arg.IsMaterial = true; break;
+                    case EmStoType.材料: case EmStoType.物资: arg.IsMaterial = true; break;
                 }
             });
 
@@ -251,7 +249,7 @@ namespace His.Stock
 
             // The barcode field gets focus only when barcode entry is configured and the
             // department stocks drugs.
-            if (ConfigServer.Stock.Drug_BarcodeIn && CurrStoDept?.StoType == (int)EmStoType.药品)
+            if (ConfigServer.Stock.Drug_BarcodeIn && CurrStoDept?.StoType == (int)EmStoType.西药)
                 txtBarCode.Focus();//Drug_BarcodeIn + 药品
             else
                 txtDrug.Focus();

@@ -1,8 +1,8 @@
 using EvtaVia.Win;
 using His.Com.Stock;
-using His.Com.Stock.StoDept;
-using His.Com.Stock.StoOut;
-using His.Com.Stock.StoStock;
+using static His.Com.Stock.StoDept;
+using static His.Com.Stock.StoOut;
+using static His.Com.Stock.StoStock;
 using His.Com.Win;
 using His.DBModel;
 using His.Stock.DaBLL;
@@ -214,7 +214,7 @@ namespace His.Stock
             if (ret)
             {
                 //添加新数据
-                this.dgv.AddDataSource(ret.data.AddModel, reload: false);
+                this.dgv.AddDataSource(ret.data.AddModel);
                 this.InitDrugInput();
                 this.RefreshAmount();
             }

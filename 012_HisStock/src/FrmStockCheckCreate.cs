@@ -40,17 +40,17 @@ namespace His.Stock
             // both lists with the placeholder items from the designer.
             switch ((EmStoType)CurrDept.StoType)
             {
-                case EmStoType.Pharmacy:
-                    drugTypes = EvtaVia.Win.DictHelper.GetDicts(EmDictType.药剂类别);
-                    drugQualitys = EvtaVia.Win.DictHelper.GetDicts(EmDictType.药品管理类别);
+                case EmStoType.西药:
+                    drugTypes = EvtaVia.Win.DictHelper.GetDicts(EmDictType.Drug_Type);
+                    drugQualitys = EvtaVia.Win.DictHelper.GetDicts(EmDictType.Drug_Quality);
                     break;
-                case EmStoType.Storeroom:
-                    drugTypes = EvtaVia.Win.DictHelper.GetDicts(EmDictType.药库类别);
-                    drugQualitys = EvtaVia.Win.DictHelper.GetDicts(EmDictType.药库药品性质);
+                case EmStoType.中药:
+                    drugTypes = EvtaVia.Win.DictHelper.GetDicts(EmDictType.Herbs_Type);
+                    drugQualitys = EvtaVia.Win.DictHelper.GetDicts(EmDictType.Herbs_Quality);
                     break;
-                case EmStoType.Material:
-                    drugTypes = EvtaVia.Win.DictHelper.GetDicts(EmDictType.材料分类);
-                    drugQualitys = EvtaVia.Win.DictHelper.GetDicts(EmDictType.材料性质);
+                case EmStoType.材料:
+                    drugTypes = EvtaVia.Win.DictHelper.GetDicts(EmDictType.Mat_Type);
+                    drugQualitys = EvtaVia.Win.DictHelper.GetDicts(EmDictType.Mat_Quality);
                     break;
                 default:
                     ShowMessageBox("错误的库存类别");

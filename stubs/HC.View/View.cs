@@ -1191,6 +1191,9 @@ namespace HC.View
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Invalidate(); }
         protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); Invalidate(); }
 
+        /// <summary>Every typed character is text, never a menu or button mnemonic.</summary>
+        protected override bool IsInputChar(char charCode) => true;
+
         protected override bool IsInputKey(Keys keyData)
         {
             switch (keyData & Keys.KeyCode)

@@ -3,7 +3,7 @@ using EvtaVia.Com;
 using EvtaVia.Win;
 using System.Windows.Forms;
 
-using His.Com.Nurs.IptPrint;
+using static His.Com.Nurs.IptPrint;
 
 namespace His.Nurs.DaBLL
 {

@@ -1,7 +1,7 @@
 using EvtaVia.Win;
 using System.Collections.Generic;
 
-using His.Com.Nurs.NursCore;
+using static His.Com.Nurs.NursCore;
 
 namespace His.Nurs.DaBLL
 {

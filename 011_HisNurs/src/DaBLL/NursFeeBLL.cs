@@ -2,7 +2,7 @@ using EvtaVia.Com;
 using EvtaVia.Win;
 using System.Collections.Generic;
 
-using His.Com.Nurs.NursFee;
+using static His.Com.Nurs.NursFee;
 
 namespace His.Nurs.DaBLL
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 using EvtaVia.Com;
 using EvtaVia.Win;
-using His.Com.Nurs.NursOrder;
+using static His.Com.Nurs.NursOrder;
 
 namespace His.Nurs.DaBLL
 {

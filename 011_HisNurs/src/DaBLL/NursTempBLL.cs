@@ -1,5 +1,5 @@
 using EvtaVia.Win;
-using His.Com.Nurs.NursTemp;
+using static His.Com.Nurs.NursTemp;
 
 namespace His.Nurs.DaBLL
 {

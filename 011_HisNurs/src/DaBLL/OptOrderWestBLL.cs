@@ -2,7 +2,7 @@ using EvtaVia;
 using EvtaVia.Com;
 using EvtaVia.Win;
 
-using His.Com.Nurs.NursOptOrder;
+using static His.Com.Nurs.NursOptOrder;
 
 namespace His.Nurs.DaBLL
 {

@@ -1,8 +1,7 @@
 using EvtaVia.Extend;
 using His.Com;
-using His.Com.BaseInfo.Dept;
-using His.Com.Nurs.NursOrder;
-using His.Com.Nurs.Query;
+using static His.Com.BaseInfo.Dept;
+using static His.Com.Nurs.NursOrder;
 using His.Com.Win;
 using His.DBModel;
 using His.Nurs.DaBLL;
@@ -141,7 +140,7 @@ namespace His.Nurs.Ipt
         private void FrmNursCopy_Load(object sender, EventArgs e)
         {
             //加载病区列表
-            tsCoBoxWard.ComboBox.BindDept(cArg: arg =>
+            tsCoBoxWard.ComboBox.BindDept(arg =>
             {
                 arg.IsCurrUser = true;
                 arg.DeptType = 4;

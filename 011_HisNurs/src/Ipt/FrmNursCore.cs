@@ -1,8 +1,7 @@
 using EvtaVia.Extend;
 using EvtaVia.Helpers;
 using His.Com.Ipt;
-using His.Com.MX.NurRpt;
-using His.Com.Nurs.NursCore;
+using static His.Com.Nurs.NursCore;
 using His.Com.Win;
 using His.Com.Win.Emr;
 using His.Com.Win.UcBedCard;

@@ -317,7 +317,7 @@ namespace His.Nurs.Ipt
             this.dgvPat.CheckBoxCellClick = false;
             this.dgvPat.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPat.DisplayRowNo = false;
-            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvPat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPat.InputEditSkipMode = 0;
             this.dgvPat.Location = new System.Drawing.Point(3, 100);
@@ -521,7 +521,7 @@ namespace His.Nurs.Ipt
             this.dgvNursLong_Fee.CheckBoxCellClick = false;
             this.dgvNursLong_Fee.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvNursLong_Fee.DisplayRowNo = false;
-            this.dgvNursLong_Fee.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvNursLong_Fee.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvNursLong_Fee.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvNursLong_Fee.InputEditSkipMode = 0;
             this.dgvNursLong_Fee.Location = new System.Drawing.Point(3, 59);
@@ -632,7 +632,7 @@ namespace His.Nurs.Ipt
             this.dgvNursLong.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvNursLong.ContextMenuStrip = this.cMenu_Select;
             this.dgvNursLong.DisplayRowNo = false;
-            this.dgvNursLong.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvNursLong.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvNursLong.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvNursLong.InputEditSkipMode = 0;
             this.dgvNursLong.Location = new System.Drawing.Point(3, 59);
@@ -853,7 +853,7 @@ namespace His.Nurs.Ipt
             this.dgvNursTemp_Fee.CheckBoxCellClick = false;
             this.dgvNursTemp_Fee.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvNursTemp_Fee.DisplayRowNo = false;
-            this.dgvNursTemp_Fee.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvNursTemp_Fee.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvNursTemp_Fee.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvNursTemp_Fee.InputEditSkipMode = 0;
             this.dgvNursTemp_Fee.Location = new System.Drawing.Point(3, 59);
@@ -964,7 +964,7 @@ namespace His.Nurs.Ipt
             this.dgvNursTemp.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvNursTemp.ContextMenuStrip = this.cMenu_Select;
             this.dgvNursTemp.DisplayRowNo = false;
-            this.dgvNursTemp.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvNursTemp.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvNursTemp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvNursTemp.InputEditSkipMode = 0;
             this.dgvNursTemp.Location = new System.Drawing.Point(3, 59);
@@ -1154,7 +1154,7 @@ namespace His.Nurs.Ipt
             this.dgvOrderLong_Fee.CheckBoxCellClick = false;
             this.dgvOrderLong_Fee.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderLong_Fee.DisplayRowNo = false;
-            this.dgvOrderLong_Fee.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvOrderLong_Fee.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderLong_Fee.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrderLong_Fee.InputEditSkipMode = 0;
             this.dgvOrderLong_Fee.Location = new System.Drawing.Point(3, 59);
@@ -1264,7 +1264,7 @@ namespace His.Nurs.Ipt
             this.dgvOrderLong.CheckBoxCellClick = false;
             this.dgvOrderLong.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderLong.DisplayRowNo = false;
-            this.dgvOrderLong.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvOrderLong.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderLong.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrderLong.InputEditSkipMode = 0;
             this.dgvOrderLong.Location = new System.Drawing.Point(3, 57);
@@ -1364,7 +1364,7 @@ namespace His.Nurs.Ipt
             this.dgvOrderTemp_Fee.CheckBoxCellClick = false;
             this.dgvOrderTemp_Fee.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderTemp_Fee.DisplayRowNo = false;
-            this.dgvOrderTemp_Fee.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvOrderTemp_Fee.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderTemp_Fee.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrderTemp_Fee.InputEditSkipMode = 0;
             this.dgvOrderTemp_Fee.Location = new System.Drawing.Point(3, 59);
@@ -1474,7 +1474,7 @@ namespace His.Nurs.Ipt
             this.dgvOrderTemp.CheckBoxCellClick = false;
             this.dgvOrderTemp.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderTemp.DisplayRowNo = false;
-            this.dgvOrderTemp.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvOrderTemp.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderTemp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrderTemp.InputEditSkipMode = 0;
             this.dgvOrderTemp.Location = new System.Drawing.Point(3, 57);
@@ -1560,7 +1560,7 @@ namespace His.Nurs.Ipt
             this.dgvFeeGroup.CheckBoxCellClick = false;
             this.dgvFeeGroup.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFeeGroup.DisplayRowNo = false;
-            this.dgvFeeGroup.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvFeeGroup.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvFeeGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvFeeGroup.InputEditSkipMode = 0;
             this.dgvFeeGroup.Location = new System.Drawing.Point(3, 43);
@@ -1656,7 +1656,7 @@ namespace His.Nurs.Ipt
             this.dgvFeeDetail.CheckBoxCellClick = false;
             this.dgvFeeDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFeeDetail.DisplayRowNo = false;
-            this.dgvFeeDetail.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomStyle;
+            this.dgvFeeDetail.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvFeeDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvFeeDetail.InputEditSkipMode = 0;
             this.dgvFeeDetail.Location = new System.Drawing.Point(3, 43);

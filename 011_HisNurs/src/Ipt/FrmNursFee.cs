@@ -1,8 +1,8 @@
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Nurs.NursFee;
-using His.Com.Ipt.IptMain;
+using static His.Com.Nurs.NursFee;
+using static His.Com.Ipt.IptMain;
 using His.Com.Win;
 using His.DBModel;
 using System;
@@ -10,10 +10,9 @@ using System.Collections.Generic;
 using His.Nurs.DaBLL;
 using System.Windows.Forms;
 using EvtaVia.Win.Extend;
-using His.Com.Doc.IptOrder;
+using static His.Com.Doc.IptOrder;
 using His.Com.Ipt;
 using EvtaVia.Extend;
-using EvtaVia.Entity;
 using EvtaVia.ORM;
 using System.Linq;
 
@@ -314,10 +313,10 @@ namespace His.Nurs.Ipt
             // tabs.
             if (this.tabPage.SelectedTab == this.tabPage_NursLong || this.tabPage.SelectedTab == this.tabPage_OrderLong)
             {
-                return EmIptOrderType.长期;
+                return EmIptOrderType.长期医嘱;
             }
             else
-                return EmIptOrderType.临时;
+                return EmIptOrderType.临时医嘱;
         }
 
         /// <summary>
@@ -453,7 +452,7 @@ namespace His.Nurs.Ipt
 
             // A grouped charge is named by its group name when one exists, otherwise by its item
             // name.
-            if (base.ShowQuestion($"确实要冲正账单【{(dr.ItemGroupName.NotEmpty() ? dr.ItemGroupName : dr.ItemName)} {dr.FeeTime:yyyy-MM-dd HH:mm}】吗？", "冲正确认") == false)
+            if (base.ShowQuestion($"确实要冲正账单【{(dr.ItemGroupName.IsNotEmpty() ? dr.ItemGroupName : dr.ItemName)} {dr.FeeTime:yyyy-MM-dd HH:mm}】吗？", "冲正确认") == false)
                 return;
 
             var result = this.BLLObj.Cancel(dr.Id);
@@ -510,7 +509,7 @@ namespace His.Nurs.Ipt
             arg.WardId = CurrIptMain.WardId;
             arg.IptMainId = CurrIptMain.Id;
             arg.NursFeeIds = ss;
-            arg.FeeType = this.GetOrderType() == EmIptOrderType.长期 ? 1 : 2;
+            arg.FeeType = this.GetOrderType() == EmIptOrderType.长期医嘱 ? 1 : 2;
             // IsAll is true only when every row in the grid is checked. Example: 5 checked of 5
             // rows.
             arg.IsAll = ss.Length == dgv.RowCount;
@@ -563,7 +562,7 @@ namespace His.Nurs.Ipt
         {
             if (this.grpLeft.Visible)
             {
-                ComBoxEx.BindDept(this.tsCoBoxWard.ComboBox, arg: (_arg) =>
+                ComBoxEx.BindDept(this.tsCoBoxWard.ComboBox, (_arg) =>
                 {
                     _arg.DeptType = 4;
                     _arg.IsIpt = true;// 病区
@@ -572,7 +571,7 @@ namespace His.Nurs.Ipt
                 this.tsCoBoxIptStatus.BindEnum<EmIptStatus>(true);  //患者状态
                 // Setting the default status text happens before the handlers below are attached.
                 // Otherwise it would refresh a QueryFormIpt that does not exist yet.
-                tsCoBoxIptStatus.Text = $"{EmIptStatus.在院}";
+                tsCoBoxIptStatus.Text = $"{EmIptStatus.在床}";
 
                 //患者查询
                 this.InitPatQuery();
@@ -685,7 +684,7 @@ namespace His.Nurs.Ipt
             }
 
             // Undoing a ward discharge is allowed only for a patient already in the 出区 state.
-            if (CurrIptMain.IptStatus != (int)EmIptStatus.出区)
+            if (CurrIptMain.IptStatus != (int)EmIptStatus.出区未结算)
             {
                 this.ShowMessage($"状态：{CurrIptMain.IptStatusName} 不可操作撤销出区");
                 return;
@@ -717,7 +716,7 @@ namespace His.Nurs.Ipt
 
             // Discharge posting is allowed only for a patient in the 在院 state, and only when a
             // transfer or discharge order exists.
-            if (CurrIptMain.IptStatus != (int)EmIptStatus.在院)
+            if (CurrIptMain.IptStatus != (int)EmIptStatus.在床)
             {
                 this.ShowMessage($"状态：{CurrIptMain.IptStatusName} 不可操作出区停帐");
                 return;

@@ -2,7 +2,7 @@ using EvtaVia.ORM;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using His.Com;
-using His.Com.BaseInfo.MedItem;
+using static His.Com.BaseInfo.MedItem;
 using His.Com.Enums;
 using His.Com.Win;
 using His.DBModel;
@@ -55,7 +55,7 @@ namespace His.Nurs.Ipt
         private void FrmNursFeeAdd_Load(object sender, EventArgs e)
         {
             //绑定收费项目类型
-            ComBoxEx.BindDict(this.coBoxItemType, EmDictType.收费项目类型, "", true);
+            ComBoxEx.BindDict(this.coBoxItemType, EmDictType.MedItem_Type, "", true);
             //药品名称绑定检索
             InitCoBoxGrid(txtItemName, search =>
             {

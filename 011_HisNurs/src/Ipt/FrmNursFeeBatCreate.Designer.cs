@@ -269,9 +269,9 @@ namespace His.Nurs.Ipt
             this.dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv.ContextMenuStrip = this.cMenuOrder;
             this.dgv.DisplayRowNo = false;
-            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Rows;
+            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgv.InputEditSkipMode = EvtaVia.Win.Controls.GridView.EditSkipMode.EnterThenOrgSkipNext;
+            this.dgv.InputEditSkipMode = 0;
             this.dgv.Location = new System.Drawing.Point(3, 18);
             this.dgv.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgv.MultiSelect = false;

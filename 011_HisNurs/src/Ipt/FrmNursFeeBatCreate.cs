@@ -4,18 +4,15 @@ using System.Linq;
 using System.Windows.Forms;
 using EvtaVia.Tools;
 using EvtaVia.Extend;
-using EvtaVia.EntityUtil;
-using His.Com.Nurs.NursFee;
+using static His.Com.Nurs.NursFee;
 using His.Nurs.DaBLL;
 using His.DBModel;
 using EvtaVia.ORM;
 using EvtaVia.ORM.Entitys;
 using His.Com.Win;
-using His.Com.BaseInfo.User;
 using His.Com.BaseInfo;
-using His.Com.BaseInfo.Dept;
+using static His.Com.BaseInfo.Dept;
 using His.Com;
-using His.Com.BaseInfo.HosBed;
 
 namespace His.Nurs.Ipt
 {
@@ -153,7 +150,7 @@ namespace His.Nurs.Ipt
         {
             ComBoxEx.BindDept(tsCoBoxWard.ComboBox, arg =>
             {
-                arg.DeptType = ORM.DeptInfo.DeptType.Ward;
+                arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站;
                 arg.IsCurrUser = true;
             });
             if (DefWardId.IsNotEmpty())

@@ -4,11 +4,11 @@ using His.DBModel;
 using His.Nurs.DaBLL;
 using System;
 using System.Windows.Forms;
-using His.Com.BaseInfo.Dept;
+using static His.Com.BaseInfo.Dept;
 using EvtaVia;
 using EvtaVia.Win;
-using His.Com.Doc.IptOrder;
-using His.Com.Nurs.NursOrder;
+using static His.Com.Doc.IptOrder;
+using static His.Com.Nurs.NursOrder;
 
 namespace His.Nurs.Ipt
 {
@@ -114,7 +114,7 @@ namespace His.Nurs.Ipt
             this.dgvOrder.AddViewColumn("OrderType", "2", "临");
 
             this.tsCoBoxIptStatus.BindEnum<EmIptStatus>(false);
-            this.tsCoBoxIptStatus.Text = $"{EmIptStatus.在科}";
+            this.tsCoBoxIptStatus.Text = $"{EmIptStatus.在床}";
             this.tsCoBoxIptStatus.Enabled = false;
             // Only departments of type 4 available to the current user are offered as wards.
             this.tsCoBoxWard.ComboBox.BindDept((arg) =>
@@ -131,7 +131,7 @@ namespace His.Nurs.Ipt
             // search.
             this.tsCoBoxWard.SelectedIndexChanged += TsCoBoxWard_SelectedIndexChanged;
 
-            dgvOrder.SetDoubleBuffered();
+            dgvOrder.SetDoubleBuffered(true);
             GridViewEx.SetIptOrderGridViewGroup(dgvOrder);
 
             // Default range is the last month up to today.

@@ -1,7 +1,7 @@
 using EvtaVia.Extend;
 using His.Com;
-using His.Com.BaseInfo.Dept;
-using His.Com.Nurs.NursOrder;
+using static His.Com.BaseInfo.Dept;
+using static His.Com.Nurs.NursOrder;
 using His.Com.Win;
 using His.DBModel;
 using His.Nurs.DaBLL;
@@ -134,7 +134,7 @@ namespace His.Nurs.Ipt
         private void FrmNursSplit_Load(object sender, EventArgs e)
         {
             //病区
-            Com.Win.ComBoxEx.BindDept(this.tsCoBoxWard.ComboBox, arg => { arg.IsCurrUser = true; arg.DeptType = (int)ColDept.DeptTypeEnum.病房; });
+            Com.Win.ComBoxEx.BindDept(this.tsCoBoxWard.ComboBox, arg => { arg.IsCurrUser = true; arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站; });
             if (DefWardId.IsNotEmpty())
             {
                 this.tsCoBoxWard.ComboBox.SelectedValue = DefWardId;

@@ -3,7 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using EvtaVia.Win;
-using His.Com.Nurs.NursOrder;
+using static His.Com.Nurs.NursOrder;
 using His.Nurs.DaBLL;
 using His.DBModel;
 namespace His.Nurs.Ipt
@@ -372,7 +372,7 @@ namespace His.Nurs.Ipt
             this.dgv.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv.ContextMenuStrip = this.contextMenuStrip1;
             this.dgv.DisplayRowNo = false;
-            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.BorderHeader;
+            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgv.Dock = DockStyle.Fill;
             this.dgv.InputEditSkipMode = 0;
             this.dgv.Location = new System.Drawing.Point(0, 39);

@@ -141,9 +141,9 @@ namespace His.Nurs.Ipt
             this.dgvPat.CheckBoxCellClick = false;
             this.dgvPat.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPat.DisplayRowNo = false;
-            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.显示全局序号;
+            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvPat.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvPat.InputEditSkipMode = EvtaVia.Win.Controls.GridView.EmInputEditSkipMode.无;
+            this.dgvPat.InputEditSkipMode = 0;
             this.dgvPat.Location = new System.Drawing.Point(3, 59);
             this.dgvPat.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvPat.MultiSelect = false;
@@ -321,9 +321,9 @@ namespace His.Nurs.Ipt
             this.dgvTemp.CheckBoxCellClick = false;
             this.dgvTemp.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTemp.DisplayRowNo = true;
-            this.dgvTemp.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.显示全局序号;
+            this.dgvTemp.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvTemp.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvTemp.InputEditSkipMode = EvtaVia.Win.Controls.GridView.EmInputEditSkipMode.无;
+            this.dgvTemp.InputEditSkipMode = 0;
             this.dgvTemp.Location = new System.Drawing.Point(3, 43);
             this.dgvTemp.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgvTemp.MultiSelect = false;

@@ -1,12 +1,10 @@
-using EvtaVia.DbCommon;
 using EvtaVia.Extend;
 using EvtaVia.Helpers;
-using EvtaVia.Orm.Attributes;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
 using His.Com.Ipt;
-using His.Com.Nurs.NursTemp;
+using static His.Com.Nurs.NursTemp;
 using His.Com.Win;
 using His.DBModel;
 using His.Nurs.DaBLL;
@@ -269,12 +267,12 @@ namespace His.Nurs.Ipt
         private void FrmNursTemp_Load(object sender, System.EventArgs e)
         {
             tsCoBoxIptStatus.BindEnum<EmIptStatus>(false);
-            tsCoBoxIptStatus.Text = $"{EmIptStatus.在院_正常出院医嘱在开}";
+            tsCoBoxIptStatus.Text = $"{EmIptStatus.在床}";
 
             ComBoxEx.BindDept(tsCoBoxWard.ComboBox, (arg) =>
             {
                 arg.IsCurrUser = true;
-                arg.DeptType = (int)His.Com.BaseInfo.Dept.EmDeptType.住院护理;
+                arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站;
             });
 
             InitPatQuery();
@@ -384,7 +382,7 @@ namespace His.Nurs.Ipt
             dgvTemp.SetInputEdit("InCount", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
             dgvTemp.SetInputEdit("OutCount", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
             dgvTemp.SetInputEdit("Other1", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.InputEditSkipMode = GridView.EmInputEditSkipMode.向下Col;
+            dgvTemp.InputEditSkipMode = 1;
 
             // The batch date defaults to today, with no time part.
             tsDtpBatTempDate.Value = DateTime.Now.Date;

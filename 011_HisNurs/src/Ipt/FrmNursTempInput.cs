@@ -1,7 +1,7 @@
 using EvtaVia.Extend;
 using EvtaVia.Win;
 using His.Com.Enums;
-using His.Com.Nurs.NursTemp;
+using static His.Com.Nurs.NursTemp;
 using His.Com.Win;
 using His.DBModel;
 using His.Nurs.DaBLL;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using His.Nurs.DaBLL;
 using EvtaVia.Com;
 using His.DBModel;
-using His.Com.Nurs.NursOptOrder;
+using static His.Com.Nurs.NursOptOrder;
 using His.Com.Win;
 
 namespace His.Nurs.Opt
@@ -191,7 +191,7 @@ namespace His.Nurs.Opt
                    arg.DeptType = 1;
                    //门诊科室
                    arg.IsOpt = true;
-               }, isSetValue: true);
+               }, isSearch: true);
 
             var resUsage = BLLObj.GetSplitUsages();
             if (!resUsage)

@@ -128,9 +128,9 @@ namespace His.Nurs.Opt
             this.dgvReg.CheckBoxCellClick = false;
             this.dgvReg.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvReg.DisplayRowNo = false;
-            this.dgvReg.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Auto;
+            this.dgvReg.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvReg.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvReg.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputEditSkipModeEnm.None;
+            this.dgvReg.InputEditSkipMode = 0;
             this.dgvReg.Location = new System.Drawing.Point(3, 99);
             this.dgvReg.MultiSelect = false;
             this.dgvReg.Name = "dgvReg";
@@ -301,9 +301,9 @@ namespace His.Nurs.Opt
             this.dgvSplit.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSplit.ContextMenuStrip = this.cMenuSplit;
             this.dgvSplit.DisplayRowNo = false;
-            this.dgvSplit.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Auto;
+            this.dgvSplit.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvSplit.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvSplit.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputEditSkipModeEnm.None;
+            this.dgvSplit.InputEditSkipMode = 0;
             this.dgvSplit.Location = new System.Drawing.Point(3, 60);
             this.dgvSplit.MultiSelect = false;
             this.dgvSplit.Name = "dgvSplit";
@@ -524,9 +524,9 @@ namespace His.Nurs.Opt
             this.dgvOrderWest.CheckBoxCellClick = false;
             this.dgvOrderWest.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderWest.DisplayRowNo = false;
-            this.dgvOrderWest.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Auto;
+            this.dgvOrderWest.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrderWest.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvOrderWest.InputEditSkipMode = EvtaVia.Win.Controls.GridView.InputEditSkipModeEnm.None;
+            this.dgvOrderWest.InputEditSkipMode = 0;
             this.dgvOrderWest.Location = new System.Drawing.Point(3, 58);
             this.dgvOrderWest.MultiSelect = false;
             this.dgvOrderWest.Name = "dgvOrderWest";

@@ -1,29 +1,19 @@
 using EvtaVia.Com;
-using EvtaVia.Com.Manage.Request;
-using EvtaVia.Com.Member;
-using EvtaVia.DBModel.Sys;
 using EvtaVia.Tools;
-using EvtaVia.UserHelper;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
-using His.Bus.InHospital;
-using His.Bus.UseDrug;
 using His.Com;
-using His.Com.BaseInfo.Dept;
-using His.Com.Charge.RegCore;
-using His.Com.ExamPacs;
+using static His.Com.BaseInfo.Dept;
+using static His.Com.Charge.RegCore;
 using His.Com.Win;
 using His.DBModel;
-using His.DBModel.Api;
-using His.Nurs.OperatRecord;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using EvtaVia.Com.Report;
-using EvtaVia.Win.Extend.WebControl;
+using static EvtaVia.Com.Report;
 
 namespace His.Nurs.Opt
 {
@@ -158,7 +148,7 @@ namespace His.Nurs.Opt
                     DetailData = item.Value
                 });
             }
-            this.PrintHisView(panelView, printArg);
+            this.PrintHisView(panelView, printArg, 0);
         }
 
         private void tsBtnRefeshView_Click(object sender, EventArgs e)
@@ -243,7 +233,7 @@ namespace His.Nurs.Opt
             this.dgv.CheckBoxCellClick = false;
             this.dgv.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv.DisplayRowNo = false;
-            this.dgv.DisplayRowNoStyle = GridView.RowNoStyle.CustomStyle;
+            this.dgv.DisplayRowNoStyle = GridView.RowNoStyle.CustomColumn;
             this.dgv.Dock = DockStyle.Fill;
             this.dgv.InputEditSkipMode = 0;
             this.dgv.Location = new Point(3, 100);

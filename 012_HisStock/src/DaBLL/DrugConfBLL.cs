@@ -1,7 +1,7 @@
 using EvtaVia;
 using EvtaVia.Win;
-using His.Com.Stock.DrugConf;
-using His.Com.Stock.StoDept;
+using static His.Com.Stock.DrugConf;
+using static His.Com.Stock.StoDept;
 using His.DBModel;
 
 namespace His.Stock.DaBLL
@@ -11,7 +11,7 @@ namespace His.Stock.DaBLL
 		/// <summary>
 		/// GetStoDepts carries its own StoDept route. The other calls rely on this controller name.
 		/// </summary>
-		protected override string ControllerName { get; } = "Stock/DrugConf";
+		protected override string ControllerName => "Stock/DrugConf";
 
 		[WebApi("api/Stock/StoDept/GetList")]
 		public ApiResultList<Sto_Dept> GetStoDepts(His.Com.Stock.StoDept.ArgSearch arg)

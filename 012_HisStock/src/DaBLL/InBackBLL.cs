@@ -3,7 +3,7 @@ using EvtaVia.Com;
 using EvtaVia.ORM;
 using EvtaVia.Tools;
 using EvtaVia.Win;
-using His.Com.Stock.InBack;
+using static His.Com.Stock.InBack;
 using His.DBModel;
 using System.Collections.Generic;
 

@@ -1,7 +1,7 @@
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Stock.IptExec;
+using static His.Com.Stock.IptExec;
 using His.DBModel;
 using System.IO.Ports;
 using System.Windows.Forms;
@@ -15,7 +15,7 @@ namespace His.Stock.DaBLL
 	{
 
 
-		protected override string ControllerName { get; } = "Stock/IptExec";
+		protected override string ControllerName => "Stock/IptExec";
 
 		public ApiResultList<Ipt_OrderSplit> GetSplitData(ArgSplitData arg)
 		{

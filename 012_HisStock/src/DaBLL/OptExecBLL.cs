@@ -2,8 +2,8 @@ using EvtaVia;
 using EvtaVia.Com;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Doc.OptOrderRecord;
-using His.Com.Stock.OptExec;
+using static His.Com.Doc.OptOrderRecord;
+using static His.Com.Stock.OptExec;
 using His.DBModel;
 using System.Data;
 
@@ -11,7 +11,7 @@ namespace His.Stock.DaBLL
 {
 	class OptExecBLL : BaseStoBLL
 	{
-		protected override string ControllerName { get; } = "Stock/OptExec";
+		protected override string ControllerName => "Stock/OptExec";
 
 		/// <summary>
 		/// Order lookups and order print data route to Doc OptOrderRecord rather than

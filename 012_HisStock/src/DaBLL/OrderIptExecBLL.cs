@@ -1,7 +1,7 @@
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Stock.IptExec;
+using static His.Com.Stock.IptExec;
 using His.DBModel;
 
 namespace His.Stock.DaBLL
@@ -11,7 +11,7 @@ namespace His.Stock.DaBLL
 	/// </summary>
 	class OrderIptExecBLL : BaseStoBLL
 	{
-		protected override string ControllerName { get; } = "Stock/IptExec";
+		protected override string ControllerName => "Stock/IptExec";
 
 
 

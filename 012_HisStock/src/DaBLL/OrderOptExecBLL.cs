@@ -2,8 +2,8 @@ using EvtaVia;
 using EvtaVia.Com;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Doc.OptOrderRecord;
-using His.Com.Stock.OptExec;
+using static His.Com.Doc.OptOrderRecord;
+using static His.Com.Stock.OptExec;
 using His.DBModel;
 using System.Data;
 
@@ -14,7 +14,7 @@ namespace His.Stock.DaBLL
 	/// </summary>
 	class OrderOptExecBLL : BaseStoBLL
 	{
-		protected override string ControllerName { get; } = "Stock/OptExec";
+		protected override string ControllerName => "Stock/OptExec";
 
 		/// <summary>
 		/// Order data and order print data come from Doc OptOrderRecord routes, not the stock

@@ -3,8 +3,8 @@ using EvtaVia.Com;
 using EvtaVia.ORM;
 using EvtaVia.Tools;
 using EvtaVia.Win;
-using His.Com.Stock.OtherInOut;
-using His.Com.Stock.OtherInOutType;
+using static His.Com.Stock.OtherInOut;
+using static His.Com.Stock.OtherInOutType;
 using His.DBModel;
 using System.Collections.Generic;
 

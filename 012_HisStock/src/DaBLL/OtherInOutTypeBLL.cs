@@ -2,7 +2,7 @@ using EvtaVia.Com;
 using EvtaVia.ORM;
 using EvtaVia.Tools;
 using EvtaVia.Win;
-using His.Com.Stock.OtherInOutType;
+using static His.Com.Stock.OtherInOutType;
 using His.DBModel;
 
 namespace His.Stock.DaBLL

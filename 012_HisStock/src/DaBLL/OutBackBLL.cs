@@ -2,7 +2,7 @@ using EvtaVia;
 using EvtaVia.Com;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Stock.OutBack;
+using static His.Com.Stock.OutBack;
 using His.DBModel;
 using System.Collections.Generic;
 
@@ -10,7 +10,7 @@ namespace His.Stock.DaBLL
 {
 	class OutBackBLL : BaseStoActionBLL
 	{
-		protected override string ControllerName { get; } = "Stock/OutBack";
+		protected override string ControllerName => "Stock/OutBack";
 
 		public ApiResult<RetPrintData> Save(ArgSave arg)
 		{

@@ -2,8 +2,8 @@ using EvtaVia;
 using EvtaVia.Com;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.Stock.OutBack;
-using His.Com.Stock.OutBackReceive;
+using static His.Com.Stock.OutBack;
+using static His.Com.Stock.OutBackReceive;
 using His.DBModel;
 
 namespace His.Stock.DaBLL
@@ -13,7 +13,7 @@ namespace His.Stock.DaBLL
 	/// </summary>
 	class OutBackReceiveBLL : BaseStoBLL
 	{
-		protected override string ControllerName { get; } = "Stock/OutBackReceive";
+		protected override string ControllerName => "Stock/OutBackReceive";
 
 
 		/// <summary>

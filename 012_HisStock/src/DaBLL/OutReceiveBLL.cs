@@ -4,8 +4,7 @@ using EvtaVia.Tools;
 using EvtaVia.Win;
 using EvtaVia.Com;
 using His.DBModel;
-using His.Com.Stock.OutReceive;
-using His.Com.Stock.Common;
+using static His.Com.Stock.OutReceive;
 
 namespace His.Stock.DaBLL
 {

@@ -5,8 +5,7 @@ using EvtaVia.Win;
 using EvtaVia.Com;
 using His.DBModel;
 using His.Com.Stock;
-using His.Com.Stock.PriceAlter;
-using His.Com.Stock.Common;
+using static His.Com.Stock.PriceAlter;
 
 namespace His.Stock.DaBLL
 {

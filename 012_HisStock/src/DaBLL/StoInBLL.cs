@@ -3,7 +3,7 @@ using EvtaVia.Com;
 using EvtaVia.ORM;
 using EvtaVia.Tools;
 using EvtaVia.Win;
-using His.Com.Stock.StoIn;
+using static His.Com.Stock.StoIn;
 using His.DBModel;
 
 namespace His.Stock.DaBLL

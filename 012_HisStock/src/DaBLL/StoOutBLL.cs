@@ -4,7 +4,7 @@ using EvtaVia.Tools;
 using EvtaVia.Win;
 using EvtaVia.Com;
 using His.DBModel;
-using His.Com.Stock.StoOut;
+using static His.Com.Stock.StoOut;
 
 namespace His.Stock.DaBLL
 {

@@ -4,8 +4,7 @@ using EvtaVia.ORM;
 using EvtaVia.Tools;
 using EvtaVia.Win;
 using His.DBModel;
-using His.Com.Stock.Common;
-using His.Com.Stock.StoSettle;
+using static His.Com.Stock.StoSettle;
 using EvtaVia.Com;
 
 namespace His.Stock.DaBLL

@@ -10,13 +10,11 @@ using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Forms;
 using EvtaVia.Win.Extend;
-using EvtaVia.Win.Extend.Forms;
-using His.Com.Stock.StoQuery;
+using static His.Com.Stock.StoQuery;
 using His.DBModel;
-using EvtaVia.Extention;
-using His.Com.BaseInfo.Supplier;
+using static His.Com.BaseInfo.Supplier;
 using His.Com.Win;
-using His.Com.Stock.StoDept;
+using static His.Com.Stock.StoDept;
 using His.Com.Enums;
 
 namespace His.Stock.Query
@@ -112,10 +110,9 @@ namespace His.Stock.Query
                 if (objSelected == null) return;
                 switch ((EmStoType)objSelected.StoType)
                 {
-                    case EmStoType.药品: arg.IsDrug = true; break;
-                    case EmStoType.草药: arg.IsHerb = true; break;
-                    case EmStoType.卫材: arg.IsMaterial = true; break;
-                    case EmStoType.系统: break;
+                    case EmStoType.西药: arg.IsDrug = true; break;
+                    case EmStoType.中药: arg.IsHerb = true; break;
+                    case EmStoType.材料: arg.IsMaterial = true; break;
                     default: break;
                 }
             });

@@ -2,7 +2,7 @@ using EvtaVia;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
-using His.Com.Stock.StoQuery;
+using static His.Com.Stock.StoQuery;
 using His.DBModel;
 using System;
 using System.Linq;

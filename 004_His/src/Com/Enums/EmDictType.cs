@@ -352,7 +352,9 @@ namespace His.Com.Enums
         /// 护士站住院打印（护理）
         /// </summary>
         [Description("住院打印")]
-        NursIptPrint = 9002
+        NursIptPrint = 9002,
+
+        护理体温单时间类型 = 9003
         #endregion
         #endregion
     }

@@ -347,6 +347,7 @@ namespace EvtaVia.Win
 
         private void Form_KeyDown(object sender, KeyEventArgs e)
         {
+System.Console.WriteLine("DBGKEY " + e.KeyCode + " " + Control.ModifierKeys + " " + GetType());
             if (this.Modal)
             {
                 // ModifierKeys must equal Control alone, so Ctrl+Shift+arrow does not move the

@@ -1187,6 +1187,13 @@ namespace EvtaVia.Win.Controls
             // This is reset after the text is loaded, so loading the cell value does not count as
             // a user change.
             arg.TextChanaged = false;
+            // An empty cell of a copy-top column starts with the value of the cell above, as a
+            // change of the user's.
+            if (arg.AllowCopyTop && string.IsNullOrEmpty(ctl.Text) && rowIndex > 0)
+            {
+                ctl.Text = Rows[rowIndex - 1].Cells[columnIndex].Value?.ToString();
+                arg.TextChanaged = !string.IsNullOrEmpty(ctl.Text);
+            }
             (ctl as TextBox)?.SelectAll();
             ctl.Focus();
             this.Rows[rowIndex].Selected = true;
@@ -1332,7 +1339,8 @@ namespace EvtaVia.Win.Controls
         /// <param name="SetCellValue">用户验证并设置单元格值</param>
         /// <param name="EditVerify">编辑前验证,可以空</param>
         /// <param name="enterNext">敲击回车是否移到下一个单元格并打开输入编辑</param>
-        public void SetInputEdit(string columnName, EditText editControl, Func<object, EditText, bool> SetCellValue, Func<object, bool> EditVerify, bool enterNext = true)
+        /// <param name="allowCopyTop">空单元格打开编辑时带入上一行的值</param>
+        public void SetInputEdit(string columnName, EditText editControl, Func<object, EditText, bool> SetCellValue, Func<object, bool> EditVerify = null, bool enterNext = true, bool allowCopyTop = false)
         {
             if (!Columns.Contains(columnName))
             {
@@ -1372,19 +1380,20 @@ namespace EvtaVia.Win.Controls
             }
             arg.InputControl = editControl;
             arg.EnterNext = enterNext;
+            arg.AllowCopyTop = allowCopyTop;
             arg.LastRowIndex = -1;
             arg.EditVerifyHandle = EditVerify;
             arg.SetCellValueHandle = SetCellValue;
         }
 
-        public void SetInputEdit<TRowData>(string columnName, EditText editControl, Func<TRowData, EditText, bool> SetCellValue, Func<TRowData, bool> EditVerify = null, bool enterNext = true) where TRowData : class, new()
+        public void SetInputEdit<TRowData>(string columnName, EditText editControl, Func<TRowData, EditText, bool> SetCellValue, Func<TRowData, bool> EditVerify = null, bool enterNext = true, bool allowCopyTop = false) where TRowData : class, new()
         {
             Func<object, bool> fObjectEditVerify = null;
             if (EditVerify != null)
             {
                 fObjectEditVerify = (model) => EditVerify(model as TRowData);
             }
-            SetInputEdit(columnName, editControl, (model, ctl) => SetCellValue(model as TRowData, ctl), fObjectEditVerify, enterNext);
+            SetInputEdit(columnName, editControl, (model, ctl) => SetCellValue(model as TRowData, ctl), fObjectEditVerify, enterNext, allowCopyTop);
         }
 
         public class InuptEditArg
@@ -1394,6 +1403,7 @@ namespace EvtaVia.Win.Controls
             public int LastRowIndex { get; set; }
             public Func<object, bool> EditVerifyHandle { get; set; }
             public bool EnterNext { get; set; }
+            public bool AllowCopyTop { get; set; }
             public Func<object, EditText, bool> SetCellValueHandle { get; set; }
             public bool TextChanaged { get; set; }
         }

@@ -178,6 +178,43 @@ namespace EvtaVia.Win.Forms
                 MessageBox.Show("未配置报表主目，需管理员 Ctrl + 3 进行配置 ");
                 return;
             }
+            tsTxtSearch.Visible = ReportMain.IsSearchTxt;
+            tsbtnPrint.Visible = ReportMain.IsPrint;
+            tsbtnExport.Visible = ReportMain.IsOut;
+        }
+
+        private void tsbtnQuery_Click(object sender, EventArgs e)
+        {
+            QueryArg.SearchValue = tsTxtSearch.Text;
+            var ret = GetReportData();
+            if (!ret)
+            {
+                ShowMessage(ret.msg);
+                return;
+            }
+            dgv.DataSource = ret.data.DetailData?.ToDataTable();
+        }
+
+        /// <summary>
+        /// 按本窗体的打印设置（Ctrl + 2）打印，设置为预览时先预览
+        /// </summary>
+        private void tsbtnPrint_Click(object sender, EventArgs e)
+        {
+            var ret = GetPrintData();
+            if (!ret)
+            {
+                ShowMessage(ret.msg);
+                return;
+            }
+            Print(ret.data.DetailData, ret.data.Args);
+        }
+
+        private void tsbtnExport_Click(object sender, EventArgs e)
+        {
+            if (dgv.DataSource is System.Data.DataTable dt)
+            {
+                ExcelNPOI.SaveAsXlsx(dt, Text);
+            }
         }
 
         private void FrmViewReport_KeyDown(object sender, KeyEventArgs e)
