@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using EvtaVia.Win;
 using EvtaVia.Tools;
-using EvtaVia.Tools.db;
 using His.Com.Enums;
 using His.BaseInfo.DaBLL;
-using His.Com.Dal;
 using His.Com.Win;
 using His.Com;
 

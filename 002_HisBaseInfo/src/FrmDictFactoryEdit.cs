@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using EvtaVia.Com;
 using EvtaVia.Tools;
-using EvtaVia.Attri;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 

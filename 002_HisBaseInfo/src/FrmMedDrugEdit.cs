@@ -1,14 +1,11 @@
 using EvtaVia.Extend;
-using EvtaVia.Model.Tool;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using His.BaseInfo.DaBLL;
-using His.BaseInfo.Dict;
-using His.BaseInfo.Factory;
 using His.Com;
 using His.Com.BaseInfo;
-using His.Com.BaseInfo.DictFactory;
-using His.Com.BaseInfo.MedFeeType;
+using static His.Com.BaseInfo.DictFactory;
+using static His.Com.BaseInfo.MedFeeType;
 using His.Com.Enums;
 using His.Com.MI.Model;
 using His.Com.Win;
@@ -53,14 +50,14 @@ namespace His.BaseInfo
         /// </summary>
         private void InitControl()
         {
-            ComboxGridEx.SetDictCoGrid(this, txtDrugType, "药品类别", EmDictType.药品类别);
-            ComboxGridEx.SetDictCoGrid(this, txtDrugQuality, "药品性质", EmDictType.药品性质);
-            ComboxGridEx.SetDictCoGrid(this, txtDoseUnit, "剂量单位", EmDictType.剂量单位);
-            ComboxGridEx.SetDictCoGrid(this, txtPackUnit, "包装单位", EmDictType.包装单位);
+            ComboxGridEx.SetDictCoGrid(this, txtDrugType, "药品类别", EmDictType.Drug_Type);
+            ComboxGridEx.SetDictCoGrid(this, txtDrugQuality, "药品性质", EmDictType.Drug_Quality);
+            ComboxGridEx.SetDictCoGrid(this, txtDoseUnit, "剂量单位", EmDictType.Drug_DosageUnit);
+            ComboxGridEx.SetDictCoGrid(this, txtPackUnit, "包装单位", EmDictType.Drug_Unit);
             // The min unit picks from the same pack-unit dictionary as the pack unit.
-            ComboxGridEx.SetDictCoGrid(this, txtMinUnit, "最小单位", EmDictType.包装单位);
-            ComboxGridEx.SetDictCoGrid(this, txtDoseName, "药品剂型", EmDictType.药品剂型);
-            ComboxGridEx.SetDictCoGrid(this, txtUsage, "用法", EmDictType.用法);
+            ComboxGridEx.SetDictCoGrid(this, txtMinUnit, "最小单位", EmDictType.Drug_Unit);
+            ComboxGridEx.SetDictCoGrid(this, txtDoseName, "药品剂型", EmDictType.Drug_DosageForm);
+            ComboxGridEx.SetDictCoGrid(this, txtUsage, "用法", EmDictType.Drug_Usage);
             ComboxGridHelper.SetFactoryCoGrid(this, txtFactory, arg =>
             {
                 arg.IsDrug = true;
@@ -69,13 +66,13 @@ namespace His.BaseInfo
             // The name fields feed their mnemonic-code boxes as the user types.
             EasyCode.SetEasyCode(txtDrugName, txtTradeNamePY);
             EasyCode.SetEasyCode(txtRegularName, txtRegularNamePY);
-            ComBoxEx.BindDict(coBoxItemGrade, EmDictType.项目等级);
-            ComBoxEx.BindDict(coBoxAntibioticLv, EmDictType.抗生素等级);
+            ComBoxEx.BindDict(coBoxItemGrade, EmDictType.MedItem_Grade);
+            ComBoxEx.BindDict(coBoxAntibioticLv, EmDictType.Drug_AntibioticLv);
             // The labels show the classify enum names, so each label matches the classify filter
             // of the fee-type list beside it.
-            lb_FeeType1.Text = $"{EmFeeTypeClassify.甲}";
-            lb_FeeType2.Text = $"{EmFeeTypeClassify.乙}";
-            lb_FeeType3.Text = $"{EmFeeTypeClassify.丙}";
+            lb_FeeType1.Text = $"{EmFeeTypeClassify.病案费别}";
+            lb_FeeType2.Text = $"{EmFeeTypeClassify.备用1费别}";
+            lb_FeeType3.Text = $"{EmFeeTypeClassify.备用2费别}";
             ComboxGridHelper.SetFeeTypeCoGrid(this, txtFeeType, arg =>
             {
                 // Classify 0 lists fee types not split by class, for the main fee-type field.
@@ -85,17 +82,17 @@ namespace His.BaseInfo
 
             ComboxGridHelper.SetFeeTypeCoGrid(this, txtFeeType1Name, arg =>
             {
-                arg.Classify = (int)EmFeeTypeClassify.甲;
+                arg.Classify = (int)EmFeeTypeClassify.病案费别;
                 arg.IsDrugWest = true;
             });
             ComboxGridHelper.SetFeeTypeCoGrid(this, txtFeeType2Name, arg =>
             {
-                arg.Classify = (int)EmFeeTypeClassify.乙;
+                arg.Classify = (int)EmFeeTypeClassify.备用1费别;
                 arg.IsDrugWest = true;
             });
             ComboxGridHelper.SetFeeTypeCoGrid(this, txtFeeType3Name, arg =>
             {
-                arg.Classify = (int)EmFeeTypeClassify.丙;
+                arg.Classify = (int)EmFeeTypeClassify.备用2费别;
                 arg.IsDrugWest = true;
             });
         }

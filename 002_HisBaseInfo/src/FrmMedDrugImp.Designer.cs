@@ -152,9 +152,9 @@ namespace His.BaseInfo
             this.dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv.ContextMenuStrip = this.contextMenuStrip1;
             this.dgv.DisplayRowNo = false;
-            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Auto;
+            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgv.InputEditSkipMode = EvtaVia.Win.Controls.GridView.EnInputEditSkipMode.Disable;
+            this.dgv.InputEditSkipMode = 0;
             this.dgv.Location = new System.Drawing.Point(0, 41);
             this.dgv.MultiSelect = false;
             this.dgv.Name = "dgv";

@@ -2,21 +2,13 @@ using System;
 using System.Windows.Forms;
 using EvtaVia;
 using EvtaVia.Extend;
-using EvtaVia.OrmDapper.QuickQuery;
 using EvtaVia.Tools;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using His.BaseInfo;
-using His.BaseInfo.Base;
 using His.Com;
-using His.Com.Base;
-using His.Com.BaseInfo.DictDiagnosisIcd;
 using His.Com.Enums;
-using His.Com.Exceptions;
 using His.Com.MI.Model;
-using His.Com.BaseInfo.MedDrugs;
-using EvtaVia.OrmDapper;
-using EvtaVia.Win.Imaging;
 using His.Com.BaseInfo;
 using His.Com.Win;
 using His.Com.Win.MI;
@@ -41,13 +33,13 @@ namespace His.BaseInfo
         {
             //建立关联
             EasyCode.SetEasyCode(txtDrugName, txtEasyCode);
-            ComboxGridEx.SetDictCoGrid(this, txtDosageForm, "剂型", EmDictType.剂型);//绑定剂型
+            ComboxGridEx.SetDictCoGrid(this, txtDosageForm, "剂型", EmDictType.Herbs_DosageForm);//绑定剂型
             //绑定费用类别
             ComboxGridHelper.SetFeeTypeCoGrid(this,txtFeeType, arg =>
                                                                	{
                                                                		// Restricts the fee type list to drug classes for
                                                                		// Chinese herbal items.
-                                                               		arg.Classify = EmMedFeeTypeClassify.药品;
+                                                               		arg.Classify = (int)EmFeeTypeClassify.默认费别;
                                                                		arg.IsDrugCN = true;
                                                                	});
             //绑定厂家
@@ -57,11 +49,11 @@ namespace His.BaseInfo
                                                                	});
 
             //绑定单位
-            ComboxGridEx.SetDictCoGrid(this, txtUnit, "草药单位", EmDictType.草药单位);
-            ComboxGridEx.SetDictCoGrid(this, txtPackUnit, "草药单位", EmDictType.草药单位);
-            ComBoxEx.BindDict(coBoxDrugType, EmDictType.药品类别);
-            ComBoxEx.BindDict(coBoxItemGrade, EmDictType.项目等级);
-            ComBoxEx.BindDict(coBoxDrugQuality, EmDictType.药品性质);
+            ComboxGridEx.SetDictCoGrid(this, txtUnit, "草药单位", EmDictType.Herbs_Unit);
+            ComboxGridEx.SetDictCoGrid(this, txtPackUnit, "草药单位", EmDictType.Herbs_Unit);
+            ComBoxEx.BindDict(coBoxDrugType, EmDictType.Drug_Type);
+            ComBoxEx.BindDict(coBoxItemGrade, EmDictType.MedItem_Grade);
+            ComBoxEx.BindDict(coBoxDrugQuality, EmDictType.Drug_Quality);
         }
 
         void FrmMedHerbsEdit_Load(object sender, EventArgs e)

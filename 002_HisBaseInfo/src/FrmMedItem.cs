@@ -5,8 +5,8 @@ using EvtaVia.Win.Controls;
 using EvtaVia.Win.Extend;
 using His.BaseInfo.DaBLL;
 using His.Com.BaseInfo;
-using His.Com.BaseInfo.MedDrug;
-using His.Com.BaseInfo.MedItem;
+using static His.Com.BaseInfo.MedDrug;
+using static His.Com.BaseInfo.MedItem;
 using His.Com.Enums;
 using His.Com.Win.MI;
 using His.Com.MI.Model;
@@ -224,7 +224,7 @@ namespace His.BaseInfo
 
         private void FrmMedItem_Load(object sender, EventArgs e)
         {
-            tsCoBoxItemType.ComboBox.BindDict(EmDictType.ItemType);
+            tsCoBoxItemType.ComboBox.BindDict(EmDictType.MedItem_Type);
             // The status combo order is 全部, 有效, 无效, and its index is passed straight through as
             // ValidStatus. Index 1 makes the default view show valid items only.
             tsCoBoxValidStatus.SelectedIndex = 1;

@@ -3,8 +3,7 @@ using System.Windows.Forms;
 using EvtaVia.Win;
 using EvtaVia.Tools;
 using System.Linq.Expressions;
-using His.Com.DbModel;
-using His.Com.BaseInfo.Dept;
+using static His.Com.BaseInfo.Dept;
 
 namespace His.BaseInfo
 {
@@ -23,7 +22,7 @@ namespace His.BaseInfo
         /// </summary>
         private void InitControl()
         {
-            His.Com.Win.ComBoxEx.BindDict(this.coBoxCategory, Com.Enums.EmDictType.检查大类);
+            His.Com.Win.ComBoxEx.BindDict(this.coBoxCategory, Com.Enums.EmDictType.MedCheck_Category);
             His.Com.Win.ComBoxEx.BindDept(this.coBoxExecDept , s => { s.IsCheckDept = true; } );
 
             // The lookup code is derived from what is typed into the group name box.

@@ -26,7 +26,7 @@ namespace His.BaseInfo
             // Typing a name in txtGroupName fills txtGroupNamePY with its mnemonic code, so the
             // code field stays in step with the name.
             EasyCode.SetEasyCode(txtGroupName, txtGroupNamePY);
-            ComBoxEx.BindDict(coBoxCategory, EmDictType.治疗类型);
+            ComBoxEx.BindDict(coBoxCategory, EmDictType.MedCure_Category);
             // Only departments flagged as treatment departments are offered when choosing the
             // default executing department.
             ComboxGridHelper.SetDeptCoGrid(this, txtExecDept, arg => arg.IsCureDept = true);

@@ -1,4 +1,3 @@
-using His.DBModel.Mapping;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -75,10 +74,10 @@ namespace His.BaseInfo
                 arg.SearchVal = this.txtFeeType.Text;
             });
 
-            this.SetDictCoGrid(txtUnit, "项目单位", EmDictType.项目单位);
+            this.SetDictCoGrid(txtUnit, "项目单位", EmDictType.MedItem_Unit);
 
-            coBoxItemType.BindDict(EmDictType.检查类型, "未指定", false);
-            coBoxItemGrade.BindDict(EmDictType.检验类型, "未指定", false);
+            coBoxItemType.BindDict(EmDictType.MedItem_Type, "未指定", false);
+            coBoxItemGrade.BindDict(EmDictType.MedItem_Grade, "未指定", false);
 
             this.txtItemName.SetEasyCode(txtEasyCode);
 
@@ -91,9 +90,9 @@ namespace His.BaseInfo
             InitCoBoxGrid(x, y, z);
             #endregion
 
-            lb_FeeType1.Text = string.Format("{0}", EmFeeTypeClassify.药品);
-            lb_FeeType2.Text = string.Format("{0}", EmFeeTypeClassify.剂型);
-            lb_FeeType3.Text = string.Format("{0}", EmFeeTypeClassify.费别);
+            lb_FeeType1.Text = string.Format("{0}", EmFeeTypeClassify.病案费别);
+            lb_FeeType2.Text = string.Format("{0}", EmFeeTypeClassify.备用1费别);
+            lb_FeeType3.Text = string.Format("{0}", EmFeeTypeClassify.备用2费别);
 
             this.SetFeeTypeCoGrid(txtFeeType1Name, arg =>
             {

@@ -2,7 +2,7 @@ using His.DBModel;
 using His.Com.Enums;
 using His.Com.Win;
 using His.Com;
-using His.Com.BaseInfo.Dept;
+using static His.Com.BaseInfo.Dept;
 
 namespace His.BaseInfo
 {
@@ -21,13 +21,13 @@ namespace His.BaseInfo
             // One dictionary fetch covers all three lists; each combo box then filters by its own
             // type.
             var lsItemCategory = EvtaVia.Win.DictHelper.GetDicts(
-                EmDictType.Item_TestTube,
-                EmDictType.Item_TestSpecimen,
-                EmDictType.Item_Category
+                EmDictType.MedTest_Tube,
+                EmDictType.MedTest_Specimen,
+                EmDictType.MedTest_Category
             );
-            ComBoxEx.BindDict(coBoxCategory, lsItemCategory, EmDictType.Item_Category);
-            ComBoxEx.BindDict(coBoxSpecimen, lsItemCategory, EmDictType.Item_TestSpecimen);
-            ComBoxEx.BindDict(coBoxTestTube, lsItemCategory, EmDictType.Item_TestTube);
+            ComBoxEx.BindDict(coBoxCategory, lsItemCategory, EmDictType.MedTest_Category);
+            ComBoxEx.BindDict(coBoxSpecimen, lsItemCategory, EmDictType.MedTest_Specimen);
+            ComBoxEx.BindDict(coBoxTestTube, lsItemCategory, EmDictType.MedTest_Tube);
             // Only departments flagged as test departments are offered as executing department, so
             // a non-lab department cannot be saved for a test item.
             ComBoxEx.BindDept(coBoxExecDept, search => search.IsTestDept = true);

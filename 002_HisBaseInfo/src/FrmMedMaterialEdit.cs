@@ -58,9 +58,9 @@ namespace His.BaseInfo
             });
             // Fills the mnemonic code from the material name as the name is edited.
             EvtaVia.Win.EasyCode.SetEasyCode(this.txtMatName, this.txtEasyCode, null);
-            this.coBoxMatType.BindDict(EmDictType.材料分类);
-            this.coBoxDrugQuality.BindDict(EmDictType.药品性质);
-            this.coBoxUnit.BindDict(EmDictType.计价单位);
+            this.coBoxMatType.BindDict(EmDictType.Mat_Type);
+            this.coBoxDrugQuality.BindDict(EmDictType.Drug_Quality);
+            this.coBoxUnit.BindDict(EmDictType.Mat_Unit);
             // Restricts the fee-type picker to classify 0 entries that apply to materials and
             // medical items.
             this.SetFeeTypeCoGrid(this.txtFeeType, p =>

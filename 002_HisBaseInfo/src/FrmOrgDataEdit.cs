@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using EvtaVia.DBUtility;
-using His.DBService;
 using EvtaVia.Win;
 using EvtaVia.Tools;
 using EvtaVia.Win.Controls;
@@ -487,7 +485,7 @@ namespace His.BaseInfo
             // reflects what is on screen, saved or not.
             dcm.GetObjectByControl(model);
             List<Cfg_Global> list = model.ToLicenseList();
-            string sql = list.GetInsertSQL<Cfg_Global>("");
+            string sql = SqlScriptTool.GetInsertSQL(list, "");
             if (StringExtend.IsEmpty(sql))
             {
                 ShowMessage("没有可复制的数据");

@@ -31,7 +31,7 @@ namespace His.Emr
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
-            if (CurRecord == null && !DesignMode)
+            if (CurRecord == null && MenuArgs != null && !DesignMode)
             {
                 var arg = FrmSelectPat.SelectPat(this, MenuArgs);
                 var ret = arg == null ? null : EmrLoad(arg);

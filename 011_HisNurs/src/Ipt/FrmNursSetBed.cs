@@ -96,6 +96,7 @@ namespace His.Nurs.Ipt
             this.dgvPat.ReadOnly = true;
             this.dgvPat.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvPat.CellDoubleClick += (s, e) => btnOK_Click(s, e);
+            this.dgvPat.Columns.AddRange(GridView.CreateTextBox("住院号", "IptNo"), GridView.CreateTextBox("姓名", "PatName"), GridView.CreateTextBox("性别", "SexName"), GridView.CreateTextBox("年龄", "AgeCaption"), GridView.CreateTextBox("科室", "DeptName"), GridView.CreateTextBox("诊断", "DiagName"));
             this.lbDoc.AutoSize = true;
             this.lbDoc.Location = new System.Drawing.Point(8, 14);
             this.lbDoc.Text = "医生：";
