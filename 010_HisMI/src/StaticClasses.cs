@@ -1,7 +1,7 @@
 using EvtaVia;
 using EvtaVia.Extend;
 using EvtaVia.Win;
-using EvtaVia.Win.Config;
+using static EvtaVia.Win.Config;
 using His.Com.Enums;
 using His.Com.MI.Model;
 using His.Com.Win;

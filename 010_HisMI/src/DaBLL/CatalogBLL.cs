@@ -3,7 +3,7 @@ using EvtaVia;
 namespace His.MI.DaBLL
 {
     using EvtaVia.Win;
-    using His.Com.MI.MICatalog;
+    using static His.Com.MI.MICatalog;
     using His.DBModel;
 
     /// <summary>

@@ -5,7 +5,7 @@ namespace His.MI.DaBLL
     using EvtaVia.Tools;
     using EvtaVia.Win;
     using His.Com.MI;
-    using His.Com.MI.MICatalog;
+    using static His.Com.MI.MICatalog;
     using His.DBModel;
     using System.Collections.Generic;
 

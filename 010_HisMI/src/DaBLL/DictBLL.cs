@@ -4,7 +4,7 @@ namespace His.MI.DaBLL
 {
     using EvtaVia.Win;
     using His.Com;
-    using His.Com.MI.MIDict;
+    using static His.Com.MI.MIDict;
     using His.DBModel;
 
     /// <summary>

@@ -5,7 +5,7 @@ namespace His.MI.DaBLL
     using EvtaVia.Com;
     using EvtaVia.Win;
     using His.Com;
-    using His.Com.MI.MIIpt;
+    using static His.Com.MI.MIIpt;
     using His.Com.MI.Model;
     using His.DBModel;
 

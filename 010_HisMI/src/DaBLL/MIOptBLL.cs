@@ -5,8 +5,8 @@ namespace His.MI.DaBLL
     using EvtaVia.Com;
     using EvtaVia.Win;
     using His.Com;
-    using His.Com.MI.MIAnalyze;
-    using His.Com.MI.MIOpt;
+    using static His.Com.MI.MIAnalyze;
+    using static His.Com.MI.MIOpt;
     using His.Com.MI.Model;
     using His.DBModel;
 

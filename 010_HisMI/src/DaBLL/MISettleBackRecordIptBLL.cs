@@ -5,7 +5,7 @@ namespace His.MI.DaBLL
     using EvtaVia.Win;
     using His.Com;
     using His.Com.MI;
-    using His.Com.MI.MISettleBackRecord;
+    using static His.Com.MI.MISettleBackRecord;
     using His.DBModel;
 
     /// <summary>

@@ -6,7 +6,7 @@ namespace His.MI.DaBLL
     using EvtaVia.Win;
     using His.Com;
     using His.Com.MI;
-    using His.Com.MI.MISettleRecord;
+    using static His.Com.MI.MISettleRecord;
     using His.DBModel;
 
     /// <summary>

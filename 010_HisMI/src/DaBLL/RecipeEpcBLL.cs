@@ -2,14 +2,14 @@ using System.Collections.Generic;
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.BaseInfo.MedDrug;
+using static His.Com.BaseInfo.MedDrug;
 using His.Com.MI;
-using His.Com.MI.RecipeEpc;
+using static His.Com.MI.RecipeEpc;
 using His.DBModel;
 
 namespace His.MI.DaBLL
 {
-    using His.Com.MI.RecipeEpc;
+    using static His.Com.MI.RecipeEpc;
 
     /// <summary>
     /// Electronic prescription client; the drug search is routed to the base-info controller.

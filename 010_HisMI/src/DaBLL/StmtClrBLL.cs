@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com;
-using His.Com.MI.StmtClr;
+using static His.Com.MI.StmtClr;
 using His.DBModel;
 
 namespace His.MI.DaBLL

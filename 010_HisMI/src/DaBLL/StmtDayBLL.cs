@@ -2,14 +2,14 @@ using System.Collections.Generic;
 using EvtaVia;
 using EvtaVia.Win;
 using His.Com.MI.Model;
-using His.Com.MI.StmtDay;
+using static His.Com.MI.StmtDay;
 using His.DBModel;
 
 namespace His.MI.DaBLL
 {
     using EvtaVia.Tools;
     using His.Com.MI.Model;
-    using His.Com.MI.StmtDay;
+    using static His.Com.MI.StmtDay;
 
     /// <summary>
     /// Daily statement client for building statement files and reading back results.

@@ -1,7 +1,7 @@
 using EvtaVia;
 using EvtaVia.Tools;
 using EvtaVia.Win;
-using His.Com.MI.StmtTotal;
+using static His.Com.MI.StmtTotal;
 
 namespace His.MI.DaBLL
 {

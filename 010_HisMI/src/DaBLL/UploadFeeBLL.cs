@@ -5,7 +5,7 @@ namespace His.MI.DaBLL
     using EvtaVia.Tools;
     using EvtaVia.Win;
     using His.Com;
-    using His.Com.MI.UploadFee;
+    using static His.Com.MI.UploadFee;
     using His.DBModel;
     using System.Collections.Generic;
     /// <summary>

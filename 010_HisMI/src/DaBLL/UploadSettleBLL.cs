@@ -6,7 +6,7 @@ namespace His.MI.DaBLL
     using EvtaVia.Win;
     using His.Com;
     using His.Com.MI;
-    using His.Com.MI.UploadSettle;
+    using static His.Com.MI.UploadSettle;
     using His.DBModel;
     using System.Collections.Generic;
 

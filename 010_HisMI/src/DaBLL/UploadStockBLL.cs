@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using EvtaVia;
 using His.Com;
 using His.Com.MI.Model;
-using His.Com.MI.UploadStock;
+using static His.Com.MI.UploadStock;
 using EvtaVia.Tools;
 namespace His.MI.DaBLL
 {

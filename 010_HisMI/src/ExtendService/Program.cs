@@ -45,7 +45,7 @@ namespace His.MI.ExtendService
             if (confFileName.IsEmpty()) { confFileName = "Conf_MIService.json"; }
             var confFullName = FileHelper.GetFullName(confFileName);
             var jsonConf = FileHelper.TextFileRead(confFullName);
-            var confDict = JsonHelper.JsonToObject<DictExtend>(jsonConf);
+            var confDict = EvtaVia.Win.JsonHelper.JsonToObject<DictExtend>(jsonConf);
 
             var arg = new His.Com.Login.ArgLogin();
             arg.LoginName = confDict.GetValue("LoginName");

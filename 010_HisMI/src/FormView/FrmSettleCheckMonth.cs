@@ -1,8 +1,7 @@
 using EvtaVia.Tools;
-using His.Com.Contract;
 using His.Com.MI;
 using His.Com.MI.Model;
-using His.Com.MI.SettleCheck;
+using static His.Com.MI.SettleCheck;
 using His.MI.Lib;
 using System;
 using System.Collections.Generic;

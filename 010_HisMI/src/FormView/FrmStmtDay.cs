@@ -10,7 +10,7 @@ using EvtaVia.Tools;
 using His.DBModel;
 using His.Com.MI;
 using His.Com.MI.Model;
-using His.Com.MI.StmtDay;
+using static His.Com.MI.StmtDay;
 using EvtaVia.Extend;
 using His.MI.Lib;
 

@@ -3,7 +3,7 @@ using EvtaVia.Extend;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
 using His.Com.MI.Model;
-using His.Com.MI.UploadFee;
+using static His.Com.MI.UploadFee;
 using His.MI.DaBLL;
 using His.MI.Lib;
 using System;

@@ -5,7 +5,7 @@ using EvtaVia.Win.Controls;
 using His.Com;
 using His.Com.Enums;
 using His.Com.MI;
-using His.Com.MI.UploadStock;
+using static His.Com.MI.UploadStock;
 using His.Com.Stock;
 using His.Com.Win;
 using His.DBModel;

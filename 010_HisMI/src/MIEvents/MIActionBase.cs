@@ -6,7 +6,6 @@ using EvtaVia.Win;
 using His.Com;
 using His.Com.MI;
 using His.Com.MI.Model;
-using His.Com.Revise;
 using His.Com.Win.MI;
 using His.MI.FormCom;
 using His.MI.FormView;
@@ -75,17 +74,17 @@ namespace His.MI.MIEvents
             // NotImplementedException, so a subclass must override Execute to add more.
             switch ((EmMIAction)arg.Type)
             {
-                case EmMIAction.ReadCard:
+                case EmMIAction.医保读卡:
                     return ReadCard(data);
-                case EmMIAction.QueryCD:
+                case EmMIAction.慢病查询:
                     return QueryCD(data);
-                case EmMIAction.ViewDrugDetail:
+                case EmMIAction.医保目录详情查看:
                     return ViewDrugDetail(data);
-                case EmMIAction.SearchList:
+                case EmMIAction.医保目录查询:
                     return SearchList(data);
-                case EmMIAction.SearchLmtPrice:
+                case EmMIAction.医保限价查询:
                     return SearchLmtPrice(data);
-                case EmMIAction.ELS_GetDrugInfoByTraceCode:
+                case EmMIAction.追溯码映射信息:
                     return GetDrugInfoByTraceCode(data);
                 default:
                     throw new NotImplementedException($"为实现的类型：{arg.Type}");

@@ -2,7 +2,7 @@ using EvtaVia;
 using EvtaVia.Extend;
 using His.Com;
 using His.Com.Charge;
-using His.Com.MI.MIIpt;
+using static His.Com.MI.MIIpt;
 using His.Com.MI.Model;
 using His.Com.Win;
 using His.Com.Win.MI;
@@ -28,16 +28,16 @@ namespace His.MI.MIEvents
             DictExtend data = arg.Data;
             switch ((EmMIIptAction)arg.Type)
             {
-                case EmMIIptAction.住院登记: return IptRegister(data);
-                case EmMIIptAction.医保住院: return IptNew(data);
-                case EmMIIptAction.医保住院撤销: return IptNewCancel(data); 
+                case EmMIIptAction.入院登记: return IptRegister(data);
+                case EmMIIptAction.入院办理: return IptNew(data);
+                case EmMIIptAction.入院撤销: return IptNewCancel(data); 
                 case EmMIIptAction.费用上传: return IptFee(data);
-                case EmMIIptAction.费用上传撤销: return IptFeeCancel(data);
-                case EmMIIptAction.医保出院: return IptOut(data);
-                case EmMIIptAction.医保出院撤销: return IptOutCancel(data);
-                case EmMIIptAction.住院信息变更: return IptEdit(data);
-                case EmMIIptAction.结算撤销: return SettleCancel(data);
-                case EmMIIptAction.查看费用明细: return ViewFeeDetails(data);
+                case EmMIIptAction.费用撤销: return IptFeeCancel(data);
+                case EmMIIptAction.出院办理: return IptOut(data);
+                case EmMIIptAction.出院撤销: return IptOutCancel(data);
+                case EmMIIptAction.入院信息变更: return IptEdit(data);
+                case EmMIIptAction.冲正: return SettleCancel(data);
+                case EmMIIptAction.查询费用明细: return ViewFeeDetails(data);
             }
             return ApiResult.RetErr("错误的执行类型");
         }

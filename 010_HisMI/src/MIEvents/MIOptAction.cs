@@ -3,11 +3,10 @@ using EvtaVia.Extend;
 using EvtaVia.Helpers;
 using His.Com;
 using His.Com.Charge;
-using His.Com.MI.MIAnalyze;
-using His.Com.MI.MIOpt;
-using His.Com.MI.MISettleInvo;
+using static His.Com.MI.MIAnalyze;
+using static His.Com.MI.MIOpt;
+using static His.Com.MI.MISettleInvo;
 using His.Com.MI.Model;
-using His.Com.Todo;
 using His.Com.Win;
 using His.Com.Win.MI;
 using His.Com.Win.Settle;
@@ -47,25 +46,25 @@ namespace His.MI.MIEvents
             EmMIOptAction eType = (EmMIOptAction)arg.Type;
             switch (eType)
             {
-                case EmMIOptAction.ReadCard:
+                case EmMIOptAction.医保读卡:
                     return ReadCard(1, false);
-                case EmMIOptAction.Register:
+                case EmMIOptAction.挂号:
                     {
                         return Register(data);
                     }
-                case EmMIOptAction.BeforeAnalyze:
+                case EmMIOptAction.事前分析:
                     {
                         return BeforeAnalyze(data);
                     }
-                case EmMIOptAction.RegisterSave:
+                case EmMIOptAction.登记保存:
                     {
                         return RegisterSave(data);
                     }
-                case EmMIOptAction.RegisterCancel:
+                case EmMIOptAction.挂号撤销:
                     {
                         return RegisterCancel(data);
                     }
-                case EmMIOptAction.FeeCancel:
+                case EmMIOptAction.费用撤销:
                     {
                         return FeeCancel(data);
                     }
@@ -444,7 +443,7 @@ namespace His.MI.MIEvents
                 ChargeNo = chargeNo
             };
             ApiResult<RetSettleData> retSettleData;
-            if (arg.SettleBizType == EmSettleBizType.Register)
+            if (arg.SettleBizType == EmSettleBizType.挂号收费)
             {
                 retSettleData = BLLObj.GetSettleReg(argData);
             }
@@ -804,7 +803,7 @@ namespace His.MI.MIEvents
         {
             SettleOpt settleOpt = null;
             string feeMainId = arg.SettleModel.Id;
-            bool isRegRefund = arg.SettleBizType == EmSettleBizType.RegisterRefund;
+            bool isRegRefund = arg.SettleBizType == EmSettleBizType.挂号退费;
             string regId = arg.SettleModel.RegId;
 
             // The card is read before the refund so the refunding person can be checked against

@@ -1,18 +1,13 @@
 using EvtaVia;
 using EvtaVia.Extend;
 using EvtaVia.Helpers;
-using EvtaVia.LogHelper;
-using EvtaVia.Orm.Dapper;
+using static EvtaVia.LogHelper;
 using His.Com;
 using His.Com.Charge;
 using His.Com.MI;
 using His.Com.MI.Model;
-using His.Com.MI.MIOpt;
-using His.Com.Model;
-using His.Com.MR;
-using His.Com.Print;
+using static His.Com.MI.MIOpt;
 using His.Com.Win;
-using His.Com.Win.Print;
 using His.Com.Win.Settle;
 using His.DBModel;
 using His.MI.DaBLL;
@@ -113,7 +108,7 @@ namespace His.MI.MIEvents
             };
 
             ApiResult<RetSettleData> retSettleData;
-            if (arg.SettleBizType == Com.Charge.EmSettleBizType.Register)
+            if (arg.SettleBizType == Com.Charge.EmSettleBizType.挂号收费)
             {
                 retSettleData = BLLObj.GetSettleReg(argData);
             }

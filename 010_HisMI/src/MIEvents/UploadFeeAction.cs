@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using His.Com.MI.UploadFee;
-using EvtaVia.LogHelper;
+using static His.Com.MI.UploadFee;
+using static EvtaVia.LogHelper;
 using His.DBModel;
 using His.MI.DaBLL;
 using His.Com.MI.Model;

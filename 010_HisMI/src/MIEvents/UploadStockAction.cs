@@ -3,7 +3,7 @@ using System.Text;
 using EvtaVia;
 using His.Com.MI;
 using His.Com.MI.Model;
-using His.Com.MI.UploadStock;
+using static His.Com.MI.UploadStock;
 using His.MI.DaBLL;
 
 

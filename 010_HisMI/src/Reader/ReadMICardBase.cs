@@ -1,11 +1,9 @@
 using EvtaVia;
 using EvtaVia.Win;
-using His.Com.MI.QRCode;
 using His.Com.Win.MI;
 using System.IO.Ports;
 using System.Windows.Forms;
 using EvtaVia.Extend;
-using His.Com.DeviceInterface;
 using His.MI.FormCom;
 using His.MI.Lib;
 
@@ -61,13 +59,13 @@ namespace His.MI.Reader
         {
             switch (arg.CardType)
             {
-                case EmMICardType.医保卡:
+                case EmMICardType.实体卡:
                     return ReadCard();
-                case EmMICardType.电子医保码:
+                case EmMICardType.电子医保卡:
                     return ReadQRCode();
                 case EmMICardType.刷脸:
                     return ReadFace();
-                case EmMICardType.身份证:
+                case EmMICardType.身份证号:
                     return ReadInputID();
                 default:
                     return ApiResult.RetErr<MICardRet>("错误的医保卡类型！未实现");

@@ -401,7 +401,11 @@ namespace EvtaVia.Com.Da.MI
 
         MI_Ipt_Settle SettleOfHis(string hisSettleId)
         {
-            return DB.Query<MI_Ipt_Settle>(s => (s.HisSettleId == hisSettleId || s.Id == hisSettleId) && !s.IsCancel && !s.IsBack).ToList().FirstOrDefault();
+            var m = DB.Query<MI_Ipt_Settle>(s => (s.HisSettleId == hisSettleId || s.Id == hisSettleId) && !s.IsCancel && !s.IsBack).ToList().FirstOrDefault();
+            if (m != null) return m;
+            // A HIS settlement the MI one was not linked to: the same admission and settle number.
+            var his = DB.Query<Ipt_Settle>(s => s.Id == hisSettleId).ToEntity();
+            return his == null ? null : DB.Query<MI_Ipt_Settle>(s => s.IptMainId == his.IptMainId && s.HisSettleNo == his.SettleNo && !s.IsCancel && !s.IsBack).ToList().FirstOrDefault();
         }
 
         /// <summary>

@@ -299,6 +299,13 @@ namespace EvtaVia.Com.Da.MI
         public ApiResult<RetOrderRefundData> GetRefundData(ArgRefundData arg)
         {
             var m = DB.Query<MI_Settle>(s => s.FeeMainId == arg.FeeMainId && !s.IsCancel && !s.IsBack && s.medfee_sumamt >= 0).ToList().FirstOrDefault();
+            if (m == null)
+            {
+                // A HIS settlement the MI one was not linked to: the same visit and charge number.
+                var his = DB.Query<Chr_OptSettle>(s => s.Id == arg.FeeMainId).ToEntity();
+                if (his != null)
+                    m = DB.Query<MI_Settle>(s => s.RegId == his.RegId && s.ChargerNo == his.ChargeNo && !s.IsCancel && !s.IsBack && s.medfee_sumamt >= 0).ToList().FirstOrDefault();
+            }
             if (m == null) return RetErr<RetOrderRefundData>("未找到医保结算记录");
             return RetOK(new RetOrderRefundData
             {

@@ -1583,7 +1583,29 @@ namespace EvtaVia.Win.Controls
         public enum RowNoStyle
         {
             Header,
-            CustomColumn
+            CustomColumn,
+
+            // The same two styles under the names the designers of the parts use.
+            RowHeader = Header,
+            HeaderCell = Header,
+            Custom = CustomColumn,
+            CustomCellBackColor = CustomColumn,
+            End = CustomColumn,
+            Multi = CustomColumn
+        }
+
+        /// <summary>
+        /// Values of InputEditSkipMode under the names the designers use: 0 moves right across
+        /// the row, then to the next row.
+        /// </summary>
+        public static class SkipMode
+        {
+            public const int None = 0;
+        }
+
+        public static class InputEditStyle
+        {
+            public const int NewRowSkip = 0;
         }
 
         /// <summary>

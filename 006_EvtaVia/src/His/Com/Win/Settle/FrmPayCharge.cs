@@ -27,6 +27,8 @@ namespace His.Com.Win.Settle
         readonly ToolStripStatusLabel tsAddAmount = new ToolStripStatusLabel();
         List<Chr_SettlePay> SettlePays;
 
+        public Action MI_ShowFeeDetails { get; set; }
+
         protected FrmPayCharge(SettleArgChargeBase arg)
         {
             ChargeArg = arg;
@@ -37,7 +39,11 @@ namespace His.Com.Win.Settle
             var btnExit = new ToolStripButton("退出");
             btnOk.Click += (s, e) => Settle();
             btnExit.Click += (s, e) => Close();
-            bar.Items.AddRange(new ToolStripItem[] { btnOk, btnExit });
+            // The MI fee details, where the settlement gives a way to show them.
+            var btnFeeDetail = new ToolStripButton("医保费用明细");
+            btnFeeDetail.Click += (s, e) => MI_ShowFeeDetails?.Invoke();
+            Load += (s, e) => btnFeeDetail.Visible = MI_ShowFeeDetails != null;
+            bar.Items.AddRange(new ToolStripItem[] { btnOk, btnFeeDetail, btnExit });
             var top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 70, Padding = new Padding(4) };
             top.Controls.AddRange(new Control[]
             {
