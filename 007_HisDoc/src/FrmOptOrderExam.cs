@@ -16,8 +16,8 @@ namespace His.Doc
     /// </summary>
     public abstract class FrmOptOrderExam<TItem, TTmp> : FrmBase, IOrderForm where TItem : class, new() where TTmp : class, new()
     {
-        protected readonly GridView dgvItem = new GridView { Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
-        protected readonly GridView dgvTmp = new GridView { Dock = DockStyle.Bottom, Height = 220, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        protected readonly GridView dgvItem = new GridView { AutoGenerateColumns = true, Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        protected readonly GridView dgvTmp = new GridView { AutoGenerateColumns = true, Dock = DockStyle.Bottom, Height = 220, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
         protected readonly ToolStrip toolStrip = new ToolStrip();
         readonly ToolStripTextBox tsTxtSearch = new ToolStripTextBox();
 

@@ -14,8 +14,8 @@ namespace His.Doc
     /// </summary>
     public class FrmOptOrderRecord : FrmBase, IOrderForm
     {
-        readonly GridView dgvOrder = new GridView { Dock = DockStyle.Fill, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
-        readonly GridView dgvItem = new GridView { Dock = DockStyle.Bottom, Height = 220, ReadOnly = true };
+        readonly GridView dgvOrder = new GridView { AutoGenerateColumns = true, Dock = DockStyle.Fill, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        readonly GridView dgvItem = new GridView { AutoGenerateColumns = true, Dock = DockStyle.Bottom, Height = 220, ReadOnly = true };
         readonly OptOrderRecordBLL BLLObj = new OptOrderRecordBLL();
         Chr_Reg CurrReg;
 
@@ -30,7 +30,10 @@ namespace His.Doc
             var tsBtnLoad = new ToolStripButton("复制到暂存");
             var tsBtnGroup = new ToolStripButton("成组");
             var tsBtnGroupCancel = new ToolStripButton("取消成组");
-            Controls.Add(new ToolStrip(new ToolStripItem[] { tsBtnRefresh, tsBtnCancel, tsBtnPrint, tsBtnLoad, tsBtnGroup, tsBtnGroupCancel }));
+            var toolStrip = new ToolStrip();
+            Controls.Add(toolStrip);
+            // Mono shows no items given to the ToolStrip before it has a parent.
+            toolStrip.Items.AddRange(new ToolStripItem[] { tsBtnRefresh, tsBtnCancel, tsBtnPrint, tsBtnLoad, tsBtnGroup, tsBtnGroupCancel });
             dgvOrder.SelectionChanged += (s, e) => RefreshItem();
             tsBtnRefresh.Click += (s, e) => RefreshOrder();
             tsBtnCancel.Click += (s, e) => Run(o => ShowQuestion($"确实要作废医嘱：{o.OrderTypeName} 吗？", "作废确认") ? BLLObj.SetCancel(o.Id) : null);

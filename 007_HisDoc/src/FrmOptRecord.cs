@@ -16,8 +16,8 @@ namespace His.Doc
     /// </summary>
     public class FrmOptRecord : FrmBaseModal
     {
-        readonly GridView dgvReg = new GridView { Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
-        readonly GridView dgvDiag = new GridView { Dock = DockStyle.Bottom, Height = 160, ReadOnly = true };
+        readonly GridView dgvReg = new GridView { AutoGenerateColumns = true, Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        readonly GridView dgvDiag = new GridView { AutoGenerateColumns = true, Dock = DockStyle.Bottom, Height = 160, ReadOnly = true };
         readonly UcPageNav ucPageNav = new UcPageNav { Dock = DockStyle.Bottom };
         readonly ToolStripTextBox tsTxtSearch = new ToolStripTextBox();
         readonly ToolStripButton tsBtnSearch = new ToolStripButton("查询"), tsBtnSelect = new ToolStripButton("选择");
@@ -31,7 +31,10 @@ namespace His.Doc
             Controls.Add(dgvReg);
             Controls.Add(ucPageNav);
             Controls.Add(dgvDiag);
-            Controls.Add(new ToolStrip(new ToolStripItem[] { new ToolStripLabel("姓名/证件号"), tsTxtSearch, tsBtnSearch, tsBtnSelect }));
+            var toolStrip = new ToolStrip();
+            Controls.Add(toolStrip);
+            // Mono shows no items given to the ToolStrip before it has a parent.
+            toolStrip.Items.AddRange(new ToolStripItem[] { new ToolStripLabel("姓名/证件号"), tsTxtSearch, tsBtnSearch, tsBtnSelect });
             dgvReg.SelectionChanged += (s, e) =>
             {
                 var reg = dgvReg.GetSelectedClassData<Chr_Reg>();

@@ -16,7 +16,7 @@ namespace His.Doc
     public class UcOrderCNItem : UserControl
     {
         readonly EditText txtDrug = new EditText { Name = "txtDrug", Location = new Point(2, 2), Width = 120, EmptyTextTip = "药名检索" };
-        readonly EditNumber txtOnceDosage = new EditNumber { Location = new Point(124, 2), Width = 50, PrefixSign = "", FormatString = "0.##" };
+        readonly EditNumber txtOnceDosage = new EditNumber { Location = new Point(124, 2), Width = 50, PrefixSign = "", FormatString = "0.00" };
         readonly Label lbUnit = new Label { Location = new Point(176, 5), Width = 24 };
         readonly EditText txtUsage = new EditText { Location = new Point(202, 2), Width = 60, EmptyTextTip = "用法" };
         readonly Button btnDel = new Button { Location = new Point(264, 1), Width = 24, Text = "×" };
@@ -59,6 +59,7 @@ namespace His.Doc
                 CurrModel.DrugId = st.DrugId;
                 CurrModel.DrugName = st.DrugName;
                 CurrModel.Unit = st.MinUnit;
+                CurrModel.SellPrice = st.SellPrice;
                 txtDrug.Text = st.DrugName;
                 lbUnit.Text = st.MinUnit;
                 if (txtOnceDosage.Value <= 0) txtOnceDosage.Value = st.OnceDosage > 0 ? st.OnceDosage : 1;

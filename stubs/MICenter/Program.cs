@@ -1,6 +1,9 @@
 // Stand-in for the national medical insurance (MI) centre: the real centre can't be had here.
 // A small HTTP program on 127.0.0.1 answering the transactions the client sends
 // (POST /mi/{infno} with the BaseInput envelope, POST /mi/ec.query for an electronic MI code),
+// and, as the card reader service (the client's MI_ReaderURL, POST /data?type=...), the card in the
+// reader: the text "social security number,name[,insured area]" of the file MICenter.card in the
+// current directory (an empty number is a card that gives none; no file, no card),
 // every answer computed from what it was sent and from what earlier transactions left in its
 // state (visits, fees, settlements, uploaded files and records), kept in MICenter.state.json.
 //
@@ -107,6 +110,7 @@ class Center
         try
         {
             if (infno == "ec.query") return QRCode(Data(req)).ToJsonString(Center.Opt);
+            if (infno == "data") return Card().ToJsonString(Center.Opt);
             Env = req;
             if (!Empty(S(req, "infno")) && S(req, "infno") != infno) throw new Fail($"交易编号不符：{S(req, "infno")}");
             if (Empty(S(req, "msgid"))) throw new Fail("报文ID(msgid)为空");
@@ -254,6 +258,18 @@ class Center
                 ["insuplc_admdvs"] = admdvs,
                 ["emp_name"] = insutype == "310" ? "参保单位" : "",
             }),
+        };
+    }
+
+    static JsonObject Card()
+    {
+        if (!File.Exists("MICenter.card")) return new JsonObject { ["code"] = 1, ["msg"] = "读卡器中没有卡" };
+        var parts = File.ReadAllText("MICenter.card").Trim().Split(',');
+        return new JsonObject
+        {
+            ["code"] = 0,
+            ["msg"] = "OK",
+            ["ExtendData"] = new JsonObject { ["社会保障号码"] = parts[0].Trim(), ["姓名"] = parts.Length > 1 ? parts[1].Trim() : "", ["参保地区划码"] = parts.Length > 2 ? parts[2].Trim() : "330100", ["卡识别码"] = "CARD" + parts[0].Trim() },
         };
     }
 

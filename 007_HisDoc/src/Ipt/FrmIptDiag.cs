@@ -15,7 +15,7 @@ namespace His.Doc.Ipt
     /// </summary>
     public class FrmIptDiag : FrmBaseModal
     {
-        readonly GridView dgv = new GridView { Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        readonly GridView dgv = new GridView { AutoGenerateColumns = true, Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
         IptDiagBLL BLLObj { get; } = new IptDiagBLL();
 
         public FrmIptDiag()
@@ -27,7 +27,10 @@ namespace His.Doc.Ipt
             var tsBtnEdit = new ToolStripButton("修改");
             var tsBtnDel = new ToolStripButton("移除");
             var tsBtnRefresh = new ToolStripButton("刷新");
-            Controls.Add(new ToolStrip(new ToolStripItem[] { tsBtnAdd, tsBtnEdit, tsBtnDel, tsBtnRefresh }));
+            var toolStrip = new ToolStrip();
+            Controls.Add(toolStrip);
+            // Mono shows no items given to the ToolStrip before it has a parent.
+            toolStrip.Items.AddRange(new ToolStripItem[] { tsBtnAdd, tsBtnEdit, tsBtnDel, tsBtnRefresh });
             tsBtnAdd.Click += (s, e) => Edit(null);
             tsBtnEdit.Click += (s, e) => Edit(dgv.GetSelectedClassData<Ipt_Diag>());
             dgv.CellDoubleClick += (s, e) => Edit(dgv.GetSelectedClassData<Ipt_Diag>());

@@ -16,8 +16,8 @@ namespace His.Doc.Ipt
     /// </summary>
     public abstract class FrmIptOrderPick<TItem, TSel> : FrmBaseModal where TItem : class, new() where TSel : class, new()
     {
-        protected readonly GridView dgvItem = new GridView { Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
-        protected readonly GridView dgvSel = new GridView { Dock = DockStyle.Bottom, Height = 200, AllowUserToAddRows = false };
+        protected readonly GridView dgvItem = new GridView { AutoGenerateColumns = true, Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        protected readonly GridView dgvSel = new GridView { AutoGenerateColumns = true, Dock = DockStyle.Bottom, Height = 200, AllowUserToAddRows = false };
         protected readonly ToolStrip toolStrip = new ToolStrip();
         readonly ToolStripTextBox tsTxtSearch = new ToolStripTextBox();
         readonly DateTimePicker dtpOrderTime = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm", Width = 140 };

@@ -13,15 +13,15 @@ namespace His.MI.FormCom
     public class FrmMIDialog : FrmBaseModal
     {
         protected Panel Body { get; } = new Panel { Dock = DockStyle.Fill, Padding = new Padding(6) };
-        protected Button BtnOK { get; } = new Button { Text = "确定(&O)", Width = 90 };
-        protected Button BtnCancel { get; } = new Button { Text = "取消(&C)", Width = 90, DialogResult = DialogResult.Cancel };
+        protected Button BtnOK { get; } = new Button { Text = "确定(&O)", Width = 90, Height = 30 };
+        protected Button BtnCancel { get; } = new Button { Text = "取消(&C)", Width = 90, Height = 30, DialogResult = DialogResult.Cancel };
 
         public FrmMIDialog()
         {
             StartPosition = FormStartPosition.CenterScreen;
             ClientSize = new Size(520, 360);
             MinimizeBox = false;
-            var bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(4) };
+            var bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 44, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(4) };
             bar.Controls.Add(BtnCancel);
             bar.Controls.Add(BtnOK);
             Controls.Add(Body);

@@ -140,7 +140,7 @@ namespace His.MI.FormView
     public class FrmSettleFee : FrmMIDialog
     {
         readonly GridView dgv = NewGrid();
-        readonly Button btnPre = new Button { Text = "预结算(&P)", Width = 90, Visible = false };
+        readonly Button btnPre = new Button { Text = "预结算(&P)", Width = 90, Height = 30, Visible = false };
         readonly Label lblRemark = new Label { Dock = DockStyle.Top, Height = 40 };
 
         public FrmSettleFee()

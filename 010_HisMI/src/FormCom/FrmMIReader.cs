@@ -24,7 +24,7 @@ namespace His.MI.FormCom
         public const string MsgNoCardNo = "未读取到卡号（就诊凭证编号），请重新读卡";
 
         readonly ComboBox coBoxCardType = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-        readonly Button btnRead = new Button { Text = "读卡(&R)", Width = 90 };
+        readonly Button btnRead = new Button { Text = "读卡(&R)", Width = 90, Height = 30 };
         readonly ComboBox coBoxInsutype = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         readonly ComboBox coBoxMedType = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         readonly ComboBox coBoxSetlway = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
@@ -36,7 +36,7 @@ namespace His.MI.FormCom
             Text = "医保读卡";
             ClientSize = new Size(620, 460);
             coBoxCardType.DataSource = Enum.GetValues(typeof(EmMICardType));
-            var top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 130, FlowDirection = FlowDirection.TopDown };
+            var top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 146, FlowDirection = FlowDirection.TopDown };
             var readRow = Row("凭证类型：", coBoxCardType, 160);
             readRow.Controls.Add(btnRead);
             top.Controls.Add(readRow);

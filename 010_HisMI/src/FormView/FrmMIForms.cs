@@ -133,7 +133,7 @@ namespace His.MI.FormView
         public FrmSettleCheckMonth_3262()
         {
             Text = "【3262】月度结算申报";
-            var btnLoad = new Button { Text = "汇总(&L)", Width = 90 };
+            var btnLoad = new Button { Text = "汇总(&L)", Width = 90, Height = 30 };
             BtnOK.Parent.Controls.Add(btnLoad);
             btnLoad.Click += (s, e) => LoadData();
             Shown += (s, e) => LoadData();
@@ -255,7 +255,7 @@ namespace His.MI.FormView
         protected FrmUploadStockTrace()
         {
             var top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 36 };
-            var btn = new Button { Text = "查询(&Q)", Width = 80 };
+            var btn = new Button { Text = "查询(&Q)", Width = 80, Height = 30 };
             top.Controls.AddRange(new Control[] { new Label { Text = "医保目录编码", AutoSize = true, Padding = new Padding(0, 6, 0, 0) }, txtCode, dtpBegin, dtpEnd, btn });
             Controls.Add(dgv);
             Controls.Add(top);

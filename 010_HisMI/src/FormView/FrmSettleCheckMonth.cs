@@ -29,6 +29,7 @@ namespace His.MI.FormView
             // Index 0 is "0-首次". Every call below sends the selected index as upld_btch, so the
             // item order must match the batch codes: 0 is first upload, 1 is a later one.
             coBox_upld_btch.SelectedIndex = 0;
+            if (dgv.Columns.Count < 1) { dgv.AutoGenerateColumns = true; }
             txt_fixmedins_code.Text = ConfigMI.GetMIConfig(this).fixmedins_code;
             txt_fixmedins_name.Text = ConfigMI.GetMIConfig(this).fixmedins_name;
             txt_fix_blng_admdvs.Text = ConfigMI.GetMIConfig(this).mdtrtarea_admvs;

@@ -59,6 +59,7 @@ namespace His.MI.FormView
             tsDtpEndDate.Value = DateTime.Now;
             tsCoBoxResultType.SelectedIndex = 0;
             txtTaskKey.Text = Task_Key;
+            if (dgv.Columns.Count < 1) { dgv.AutoGenerateColumns = true; }
             BasePath = System.Windows.Forms.Application.StartupPath + @"\医保对账\3202\";
             System.IO.Directory.CreateDirectory(BasePath);
         }

@@ -62,6 +62,7 @@ namespace His.MI.FormView
             tsDtpEndDate.Value = DateTime.Now;
             tsCoBoxResultType.SelectedIndex = 0;
             txtTaskKey.Text = Task_Key;
+            if (dgv.Columns.Count < 1) { dgv.AutoGenerateColumns = true; }
             // The path is relative to the exe folder, unlike the 3211 paths, which use the current
             // directory and can differ from it.
             BasePath = Application.StartupPath + @"\医保对账\3202\";

@@ -83,6 +83,7 @@ namespace His.MI.FormView
             // The key from the last upload or download in this process is shown again when the
             // form reopens.
             txtTaskKey.Text = Task_Key;
+            if (dgv.Columns.Count < 1) { dgv.AutoGenerateColumns = true; }
         }
 
         private void tsbtnExit_Click(object sender, EventArgs e)

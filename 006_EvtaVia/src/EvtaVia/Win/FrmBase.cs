@@ -163,6 +163,36 @@ namespace EvtaVia.Win
             {//是否设置为默认样式
                 return;
             }
+            SetDefaultStyle(this);
+        }
+
+        /// <summary>
+        /// The default style of the tool bars: a tool text box keeps a width of its own (Mono
+        /// sizes an auto-sized one to nothing), and a tool button whose image is missing shows
+        /// its text.
+        /// </summary>
+        private static void SetDefaultStyle(Control parent)
+        {
+            foreach (Control ctl in parent.Controls)
+            {
+                if (ctl is ToolStrip bar)
+                {
+                    foreach (ToolStripItem item in bar.Items)
+                    {
+                        if (item is ToolStripTextBox && item.AutoSize)
+                        {
+                            var width = item.Width;
+                            item.AutoSize = false;
+                            item.Width = width > 0 ? width : 100;
+                        }
+                        else if (item.Image == null && item.DisplayStyle == ToolStripItemDisplayStyle.Image)
+                        {
+                            item.DisplayStyle = ToolStripItemDisplayStyle.Text;
+                        }
+                    }
+                }
+                SetDefaultStyle(ctl);
+            }
         }
 
         public void ShowMessageBox(string msg)
@@ -347,7 +377,6 @@ namespace EvtaVia.Win
 
         private void Form_KeyDown(object sender, KeyEventArgs e)
         {
-System.Console.WriteLine("DBGKEY " + e.KeyCode + " " + Control.ModifierKeys + " " + GetType());
             if (this.Modal)
             {
                 // ModifierKeys must equal Control alone, so Ctrl+Shift+arrow does not move the

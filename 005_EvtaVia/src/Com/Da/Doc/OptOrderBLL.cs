@@ -98,7 +98,7 @@ namespace EvtaVia.Com.Da.Doc
             if (reg.PatName.IsEmpty()) return RetErr(new RetSaveReceive { PropertyName = nameof(reg.PatName) }, "患者姓名不能为空");
             reg.IsSee = true;
             reg.SeeTime = reg.SeeTime ?? GetNowTime();
-            reg.SeeStatus = 1;
+            reg.SeeStatus = 2;
             reg.DoctorId = CurrUserId;
             reg.DoctorName = CurrUserName;
             reg.LastTime = GetNowTime();
@@ -159,7 +159,7 @@ namespace EvtaVia.Com.Da.Doc
             reg.DoctorName = CurrUserName;
             reg.IsSee = true;
             reg.SeeTime = reg.SeeTime ?? now;
-            reg.SeeStatus = 1;
+            reg.SeeStatus = 2;
             reg.SeeNo = now.ToString("yyyyMMddHHmmssfff");
             reg.ValidDateTo = now.Date.AddDays(1);
             Stamp(reg);

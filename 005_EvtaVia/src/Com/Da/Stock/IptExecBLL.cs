@@ -205,7 +205,8 @@ namespace EvtaVia.Com.Da.Stock
         {
             return GetPagerList<Sto_IptExec>(arg, q =>
             {
-                q.WhereAnd(s => s.AddTime >= arg.StartDate && s.AddTime <= arg.EndDate);
+                System.DateTime start = arg.StartDate.Date, end = arg.EndDate.Date.AddDays(1); // the form's pickers give days
+                q.WhereAnd(s => s.AddTime >= start && s.AddTime < end);
                 if (arg.PharmacyId.IsNotEmpty()) q.WhereAnd(s => s.DeptId == arg.PharmacyId);
                 if (arg.WardId.IsNotEmpty()) q.WhereAnd(s => s.WardId == arg.WardId);
                 if (arg.RecordType != 0) q.WhereAnd(s => s.RecordType == arg.RecordType);

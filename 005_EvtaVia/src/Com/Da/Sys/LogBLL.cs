@@ -17,6 +17,24 @@ namespace EvtaVia.Com.Da.Sys
         /// tables.
         /// </summary>
         public LogBLL() : base(Config.M.LogDbConnStr) { }
+
+        /// <summary>
+        /// 保存客户端上传的程序日志（ServerLogs）
+        /// </summary>
+        public ApiResult SaveAppLog(His.DBModel.Log_Client arg)
+        {
+            DB.Insert(arg);
+            return RetOK();
+        }
+
+        /// <summary>
+        /// 保存客户端上传的医保交易日志
+        /// </summary>
+        public ApiResult SaveMILog(His.DBModel.Log_MI arg)
+        {
+            DB.Insert(arg);
+            return RetOK();
+        }
         /// <summary>
         /// 获取日志列表数据
         /// </summary>

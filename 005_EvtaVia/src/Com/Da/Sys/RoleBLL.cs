@@ -72,6 +72,16 @@ namespace EvtaVia.Com.Da.Sys
             return RetOK(string.Empty, "更新成功");
         }
 
+        /// <summary>
+        /// 设置角色排序号
+        /// </summary>
+        public ApiResult SetSortNo(His.Com.ArgSetSortNo arg)
+        {
+            var r = DB.Update(new His.DBModel.Sys_Role() { Id = arg.Id, SortNo = arg.SortNo });
+            if (r.RowCount == 1) return RetOK($"设置排序成功，{arg.SortNo}");
+            return RetErr("设置排序失败");
+        }
+
     }
 
 }

@@ -17,6 +17,18 @@ namespace EvtaVia.Web.ApiControllers.Sys
     {
 
         [HttpPost]
+        public ApiResult SaveAppLog(His.DBModel.Log_Client arg)
+        {
+            return BLLObj.SaveAppLog(arg);
+        }
+
+        [HttpPost]
+        public ApiResult SaveMILog(His.DBModel.Log_MI arg)
+        {
+            return BLLObj.SaveMILog(arg);
+        }
+
+        [HttpPost]
         public ApiResult<MiniTable> GetLogTable(ArgLogBase arg)
         {
 

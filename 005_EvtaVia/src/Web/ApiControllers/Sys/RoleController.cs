@@ -10,6 +10,10 @@ namespace EvtaVia.Web.ApiControllers.Sys
     [Route("api/SysManage/[controller]/[action]")]
     public class RoleController : EvtaVia.Com.BaseApiCrudController<RoleBLL, His.DBModel.Sys_Role>
     {
-       
+        [HttpPost]
+        public ApiResult SetSortNo(His.Com.ArgSetSortNo arg)
+        {
+            return BLLObj.SetSortNo(arg);
+        }
     }
 }

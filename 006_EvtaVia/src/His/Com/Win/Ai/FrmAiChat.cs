@@ -267,6 +267,8 @@ public class FrmAiChat : FrmBase, IMessageFilter
         {
             Dock = DockStyle.Fill,
             AutoScroll = true,
+            // 宽至少 1：Mono 在区域很窄时会把空画布的横向滚动条 Maximum 设为 -1，随后赋 Value = 0 抛异常
+            AutoScrollMinSize = new Size(1, 0),
             BackColor = AiTheme.CardBack,
             Padding = new Padding(0)
         };
@@ -832,6 +834,8 @@ public class FrmAiChat : FrmBase, IMessageFilter
     private ChatBubble AddBubble(bool isUser, string content, int status)
     {
         var bubble = new ChatBubble(isUser) { Width = GetMessageWidth() };
+        // 先加入消息区再写内容：Mono 的 RichTextBox 在句柄建立前按默认宽度折行
+        _chatArea.Controls.Add(bubble);
         if (isUser) bubble.SetPlainText(content);
         else if (status == 1) bubble.SetPlainText(content, isError: true);
         else
@@ -843,7 +847,6 @@ public class FrmAiChat : FrmBase, IMessageFilter
         }
         // 右键菜单挂在气泡内嵌的 RichTextBox 上，复制时由 SourceControl 取源
         bubble.Inner.ContextMenuStrip = _bubbleMenu;
-        _chatArea.Controls.Add(bubble);
         _bubbles.Add(bubble);
         return bubble;
     }
@@ -868,7 +871,7 @@ public class FrmAiChat : FrmBase, IMessageFilter
             try { c.Dispose(); } catch { }
         }
         // The scroll extent is reset, otherwise an empty area would keep the old scroll range.
-        _chatArea.AutoScrollMinSize = Size.Empty;
+        _chatArea.AutoScrollMinSize = new Size(1, 0);
     }
 
     private int GetMessageWidth()
@@ -895,7 +898,7 @@ public class FrmAiChat : FrmBase, IMessageFilter
         }
         // 8px of extra room below the last bubble sets the scroll extent, for example y=120 gives
         // AutoScrollMinSize height 128.
-        _chatArea.AutoScrollMinSize = new Size(0, Math.Max(0, y + 8));
+        _chatArea.AutoScrollMinSize = new Size(1, Math.Max(0, y + 8));
     }
 
     private void OnChatAreaResize(object? sender, EventArgs e)
