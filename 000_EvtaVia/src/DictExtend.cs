@@ -73,7 +73,8 @@ namespace EvtaVia
         }
 
         /// <summary>
-        /// Sets each public property of obj whose name is a key here to that key's value.
+        /// Sets each public property and field of obj whose name is a key here to that key's
+        /// value.
         /// </summary>
         public void GetObject(object obj)
         {
@@ -82,6 +83,11 @@ namespace EvtaVia
             {
                 if (!prop.CanWrite || !TryGetValue(prop.Name, out string value)) continue;
                 prop.SetValue(obj, value.ConvertTo(prop.PropertyType));
+            }
+            foreach (var field in obj.GetType().GetFields())
+            {
+                if (field.IsInitOnly || !TryGetValue(field.Name, out string value)) continue;
+                field.SetValue(obj, value.ConvertTo(field.FieldType));
             }
         }
 

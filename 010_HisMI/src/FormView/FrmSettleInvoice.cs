@@ -32,6 +32,7 @@ namespace His.MI.FormView
             // (inpatient), otherwise 1. Every later branch depends on this, so the caller must set
             // the matching settle property before the form loads.
             RegType = OptSettleData == null ? 2 : 1;
+            dgvMain.AutoGenerateColumns = dgv_fundfee.AutoGenerateColumns = dgv_cumlate_fund.AutoGenerateColumns = true;
             RefreshData();
         }
 

@@ -186,7 +186,7 @@ namespace His.MI.Lib
         }
 
         /// <summary>
-        /// 文件下载(9102): writes the file's bytes to the stream; false when the centre refuses.
+        /// 文件下载(9102): writes the file's bytes to the stream and closes it; false when the centre refuses.
         /// </summary>
         public bool Call_9102_Download(Stream stream, string fileQuryNo, string fileName)
         {
@@ -200,6 +200,7 @@ namespace His.MI.Lib
                 return false;
             }
             stream.Write(ret.output, 0, ret.output.Length);
+            stream.Close();
             return true;
         }
 
