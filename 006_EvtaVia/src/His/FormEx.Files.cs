@@ -8,6 +8,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace His
@@ -23,8 +24,8 @@ namespace His
         /// </summary>
         public static T ShowTabForm<T>(this EvtaVia.Win.FrmBase owner, string name) where T : class
         {
-            // The owner must be hosted in a FrmMDIMain; the cast is null otherwise.
-            EvtaVia.Win.FrmMDIMain mdi = owner?.MdiParent as EvtaVia.Win.FrmMDIMain;
+            // The owner's main window: its MdiParent, else (docked, not MDI) the open FrmMDIMain.
+            EvtaVia.Win.FrmMDIMain mdi = (owner?.MdiParent ?? System.Windows.Forms.Application.OpenForms.OfType<EvtaVia.Win.FrmMDIMain>().FirstOrDefault()) as EvtaVia.Win.FrmMDIMain;
             return mdi.ShowTabForm(name) as T;
         }
 
@@ -33,7 +34,7 @@ namespace His
         /// </summary>
         public static void ShowTabForm(this EvtaVia.Win.FrmBase owner, Func<EvtaVia.Win.FrmBase> OnCreate, string key)
         {
-            EvtaVia.Win.FrmMDIMain mdi = owner?.MdiParent as EvtaVia.Win.FrmMDIMain;
+            EvtaVia.Win.FrmMDIMain mdi = (owner?.MdiParent ?? System.Windows.Forms.Application.OpenForms.OfType<EvtaVia.Win.FrmMDIMain>().FirstOrDefault()) as EvtaVia.Win.FrmMDIMain;
             mdi.ShowTabForm(OnCreate, key);
         }
 
