@@ -17,8 +17,8 @@ namespace His.Doc.Ipt
             ClientSize = new System.Drawing.Size(300, 110);
             Controls.Add(new Label { Text = "停止时间", Location = new System.Drawing.Point(16, 24), AutoSize = true });
             Controls.Add(dtpStopTime);
-            var btnOk = new Button { Text = "确定", Location = new System.Drawing.Point(90, 64) };
-            var btnCancel = new Button { Text = "取消", Location = new System.Drawing.Point(175, 64), DialogResult = DialogResult.Cancel };
+            var btnOk = new Button { Text = "确定", Location = new System.Drawing.Point(90, 64), Height = 30 };
+            var btnCancel = new Button { Text = "取消", Location = new System.Drawing.Point(175, 64), Height = 30, DialogResult = DialogResult.Cancel };
             Controls.Add(btnOk);
             Controls.Add(btnCancel);
             btnOk.Click += (s, e) =>
