@@ -179,17 +179,19 @@ namespace EvtaVia.Win
                 {
                     foreach (ToolStripItem item in bar.Items)
                     {
-                        if (item is ToolStripTextBox && item.AutoSize)
+                        if (item is ToolStripTextBox box && item.AutoSize)
                         {
-                            var width = item.Width;
+                            var width = item.Width > 0 ? item.Width : 100;
                             item.AutoSize = false;
-                            item.Width = width > 0 ? width : 100;
+                            item.Width = width;
+                            box.Control.Width = width;
                         }
                         else if (item.Image == null && item.DisplayStyle == ToolStripItemDisplayStyle.Image)
                         {
                             item.DisplayStyle = ToolStripItemDisplayStyle.Text;
                         }
                     }
+                    bar.PerformLayout();
                 }
                 SetDefaultStyle(ctl);
             }
