@@ -297,6 +297,7 @@ namespace His.Charge
             // Cleared on success so the next operation gets a new bill number.
             ChargeNo = null;
             CurrPrintData = ret.data;
+            PatInfo = ret.data?.Args?.ToList<Pat_Info>().Find(s => true) ?? PatInfo;
             this.DialogResult = DialogResult.OK;
         }
 
