@@ -181,10 +181,8 @@ namespace EvtaVia.Win
                     {
                         if (item is ToolStripTextBox box && item.AutoSize)
                         {
-                            var width = item.Width > 0 ? item.Width : 100;
-                            item.AutoSize = false;
-                            item.Width = width;
-                            box.Control.Width = width;
+                            // The layout takes the text box's own preferred width, which is none.
+                            box.Control.MinimumSize = new System.Drawing.Size(item.Width > 0 ? item.Width : 100, 0);
                         }
                         else if (item.Image == null && item.DisplayStyle == ToolStripItemDisplayStyle.Image)
                         {
