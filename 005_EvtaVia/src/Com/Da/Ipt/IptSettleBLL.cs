@@ -94,7 +94,10 @@ namespace EvtaVia.Com.Da.Ipt
                 if (main.BedId.IsNotEmpty()) DB.Update(new Ipt_BedInfo { Id = main.BedId, BedStatus = (int)EmIptBedStatus.空闲, BedStatusName = EmIptBedStatus.空闲.ToString() });
                 return m;
             });
-            return RetOK(new RetSettle { Report = GetSettleReport(new ArgId(settle.Id)).data }, "结算成功");
+            var ret = RetOK(new RetSettle { Report = GetSettleReport(new ArgId(settle.Id)).data }, "结算成功");
+            // The MI settlement links itself to this one by ExtendData "SettleId".
+            ret.SetExtendVal("SettleId", settle.Id);
+            return ret;
         }
 
         /// <summary>
@@ -117,7 +120,7 @@ namespace EvtaVia.Com.Da.Ipt
                 var status = main.OutWardMark ? EmIptStatus.出区未结算 : EmIptStatus.在床;
                 return DB.Update(new Ipt_Main { Id = main.Id, IptStatus = (int)status, IptStatusName = status.ToString(), OutSettleMark = false });
             });
-            return RetOK("撤销结算成功");
+            return RetOK("撤销结算成功").SetExtendVal("SettleId", m.Id);
         }
 
         public ApiResult<RetSettleFee> GetSettleFeeReport(ArgSettleFee arg)
