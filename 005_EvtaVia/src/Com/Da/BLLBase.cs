@@ -112,6 +112,25 @@ namespace EvtaVia.Com.Da
         {
 
         }
+
+        /// <summary>
+        /// Runs the writes in one transaction; an exception rolls them back and is thrown on.
+        /// </summary>
+        protected TRet InTrans<TRet>(Func<TRet> fn)
+        {
+            DB.TransStart();
+            try
+            {
+                var ret = fn();
+                DB.TransCommit();
+                return ret;
+            }
+            catch
+            {
+                DB.TransRollback();
+                throw;
+            }
+        }
         /// <summary>
         /// The child object shares this object's login session so user data stays the same across
         /// calls.

@@ -222,29 +222,4 @@ namespace EvtaVia.Com.Da.Charge
             return m;
         }
     }
-
-    /// <summary>
-    /// Steps the cashier's and the admission's business classes share.
-    /// </summary>
-    public static class ChargeExtend
-    {
-        /// <summary>
-        /// Runs the writes in one transaction; an exception rolls them back and is thrown on.
-        /// </summary>
-        public static TRet InTrans<TRet>(this BLLBase bll, Func<TRet> fn)
-        {
-            bll.DB.TransStart();
-            try
-            {
-                var ret = fn();
-                bll.DB.TransCommit();
-                return ret;
-            }
-            catch
-            {
-                bll.DB.TransRollback();
-                throw;
-            }
-        }
-    }
 }

@@ -128,25 +128,6 @@ namespace EvtaVia.Com.Da.Doc
         }
 
         /// <summary>
-        /// Runs the writes in one transaction; an exception rolls them back and is thrown on.
-        /// </summary>
-        protected TRet InTrans<TRet>(Func<TRet> fn)
-        {
-            DB.TransStart();
-            try
-            {
-                var ret = fn();
-                DB.TransCommit();
-                return ret;
-            }
-            catch
-            {
-                DB.TransRollback();
-                throw;
-            }
-        }
-
-        /// <summary>
         /// Swaps the SortNo of two rows of T.
         /// </summary>
         protected ApiResult SwapSortNo<T>(His.Com.ArgSwapSortNo arg) where T : EntityBase, new()

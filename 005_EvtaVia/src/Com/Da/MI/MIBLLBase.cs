@@ -43,7 +43,7 @@ namespace EvtaVia.Com.Da.MI
         /// <summary>
         /// Runs the steps in one transaction; an error result or an exception rolls it back.
         /// </summary>
-        protected TRet InTrans<TRet>(Func<TRet> steps) where TRet : ApiResult, new()
+        protected new TRet InTrans<TRet>(Func<TRet> steps) where TRet : ApiResult, new()
         {
             DB.TransStart();
             try

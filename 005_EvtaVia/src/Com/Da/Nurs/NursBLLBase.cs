@@ -32,25 +32,6 @@ namespace EvtaVia.Com.Da.Nurs
             return model;
         }
 
-        /// <summary>
-        /// Runs the writes in one transaction; an exception rolls them back and is thrown on.
-        /// </summary>
-        protected TRet InTrans<TRet>(Func<TRet> fn)
-        {
-            DB.TransStart();
-            try
-            {
-                var ret = fn();
-                DB.TransCommit();
-                return ret;
-            }
-            catch
-            {
-                DB.TransRollback();
-                throw;
-            }
-        }
-
         protected Ipt_Main GetIptMain(string id)
         {
             return DB.Query<Ipt_Main>(s => s.Id == id).ToEntity();

@@ -66,7 +66,7 @@ namespace EvtaVia.Com.Da.Stock
         /// <summary>
         /// Runs the steps in one transaction: an error result or a StoException rolls it back.
         /// </summary>
-        protected TRet InTrans<TRet>(Func<TRet> steps) where TRet : ApiResult, new()
+        protected new TRet InTrans<TRet>(Func<TRet> steps) where TRet : ApiResult, new()
         {
             DB.TransStart();
             try
