@@ -256,7 +256,7 @@ namespace His.BaseInfo
             this.dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv.ContextMenuStrip = this.cMenItem;
             this.dgv.DisplayRowNo = false;
-            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
+            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Custom;
             this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv.InputEditSkipMode = 0;
             this.dgv.Location = new System.Drawing.Point(3, 60);
@@ -545,7 +545,7 @@ namespace His.BaseInfo
             this.dgvMat.CheckBoxCellClick = false;
             this.dgvMat.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMat.DisplayRowNo = false;
-            this.dgvMat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
+            this.dgvMat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Custom;
             this.dgvMat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMat.InputEditSkipMode = 0;
             this.dgvMat.Location = new System.Drawing.Point(3, 60);

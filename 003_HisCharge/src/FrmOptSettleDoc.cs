@@ -158,9 +158,9 @@ namespace His.Charge
                 OrderIds = OrderIds
             };
 
-            // Emergency charges filter by the current executing department and outpatient charges
-            // by the doctor's department; any other source closes the form before any fees are
-            // imported.
+            // Charges from a medical-technology (医技) screen filter by the current executing
+            // department and those from the doctor's station (医生站) by the doctor's department;
+            // any other source closes the form before any fees are imported.
             if(ChargeSource == EmChargeSource.医技)
             {
                 ImpArg.CurrExecDeptId = true;
@@ -490,7 +490,7 @@ namespace His.Charge
             this.dgvFeeExecDept.CheckBoxCellClick = false;
             this.dgvFeeExecDept.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFeeExecDept.DisplayRowNo = false;
-            this.dgvFeeExecDept.DisplayRowNoStyle = GridView.RowNoStyle.CustomColumn;
+            this.dgvFeeExecDept.DisplayRowNoStyle = GridView.RowNoStyle.Custom;
             this.dgvFeeExecDept.Dock = DockStyle.Fill;
             this.dgvFeeExecDept.InputEditSkipMode = 0;
             this.dgvFeeExecDept.Location = new Point(3, 19);
@@ -537,7 +537,7 @@ namespace His.Charge
             this.dgvFeeType.CheckBoxCellClick = false;
             this.dgvFeeType.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFeeType.DisplayRowNo = false;
-            this.dgvFeeType.DisplayRowNoStyle = GridView.RowNoStyle.CustomColumn;
+            this.dgvFeeType.DisplayRowNoStyle = GridView.RowNoStyle.Custom;
             this.dgvFeeType.Dock = DockStyle.Fill;
             this.dgvFeeType.InputEditSkipMode = 0;
             this.dgvFeeType.Location = new Point(3, 19);

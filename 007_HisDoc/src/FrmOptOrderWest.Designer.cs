@@ -337,7 +337,7 @@ namespace His.Doc
             this.dgvOrderWest.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrderWest.ContextMenuStrip = this.contextMenuStrip1;
             this.dgvOrderWest.DisplayRowNo = false;
-            this.dgvOrderWest.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
+            this.dgvOrderWest.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Custom;
             this.dgvOrderWest.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrderWest.InputEditSkipMode = 0;
             this.dgvOrderWest.Location = new System.Drawing.Point(0, 155);

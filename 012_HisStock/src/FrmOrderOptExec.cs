@@ -184,7 +184,7 @@ namespace His.Stock
                 arg.IsOpt = true;
                 arg.IsCurrUser=true;
                 arg.IsExecDept = true;
-            });
+            }, allowNull: false);
             tsCoBoxExecDept.ComboBox.SelectedValue = CurrDeptId;
             tsCoBoxChargeStatus.SelectedIndex = 0;
             tsDtpStartDate.Value = tsDtpEndDate.Value = DateTime.Now;

@@ -214,7 +214,7 @@ namespace His.Stock
             if (ret)
             {
                 //添加新数据
-                this.dgv.AddDataSource(ret.data.AddModel);
+                this.dgv.AddDataSource(ret.data.AddModel, reload: false);
                 this.InitDrugInput();
                 this.RefreshAmount();
             }

@@ -190,7 +190,7 @@ namespace His.Nurs.Ipt
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.dgvPat_Copy.DefaultCellStyle = dataGridViewCellStyle3;
             this.dgvPat_Copy.DisplayRowNo = false;
-            this.dgvPat_Copy.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
+            this.dgvPat_Copy.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Custom;
             this.dgvPat_Copy.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPat_Copy.InputEditSkipMode = 0;
             this.dgvPat_Copy.Location = new System.Drawing.Point(3, 22);
@@ -304,7 +304,7 @@ namespace His.Nurs.Ipt
             this.dgvOrder.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrder.ContextMenuStrip = this.cMenuOrder;
             this.dgvOrder.DisplayRowNo = false;
-            this.dgvOrder.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
+            this.dgvOrder.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.Custom;
             this.dgvOrder.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrder.InputEditSkipMode = 0;
             this.dgvOrder.Location = new System.Drawing.Point(3, 18);

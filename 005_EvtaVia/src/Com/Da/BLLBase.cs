@@ -406,7 +406,7 @@ namespace EvtaVia.Com.Da
          where TPageArg : ArgPageData, new()
         where TListModel : class, new()
     {
-        protected virtual void SetQuery(QueryCondition<TListModel> query, TPageArg arg) { }
+        protected abstract void SetQuery(QueryCondition<TListModel> query, TPageArg arg);
 
         public virtual ApiResultList<TListModel> GetList(TPageArg arg)
         {

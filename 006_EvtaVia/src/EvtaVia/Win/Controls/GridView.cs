@@ -959,9 +959,10 @@ namespace EvtaVia.Win.Controls
         }
         /// <summary>
         /// With no DataSource a new list is started. With isDesc the item goes first, otherwise
-        /// last, and the new row is selected only in FullRowSelect mode.
+        /// last, and the new row is selected only in FullRowSelect mode. Without reload a grid that
+        /// is already bound is not bound again: it only shows the new row.
         /// </summary>
-        public bool AddDataSource<TSource>(TSource item, bool isDesc = false, bool onlyAdd = false) where TSource : class, new()
+        public bool AddDataSource<TSource>(TSource item, bool isDesc = false, bool onlyAdd = false, bool reload = true) where TSource : class, new()
         {
             IList list;
             if (DataSource == null)
@@ -983,7 +984,8 @@ namespace EvtaVia.Win.Controls
             }
             if (!onlyAdd)
             {
-                BindDataSource(list);
+                if (reload || DataSource == null) BindDataSource(list);
+                else (BindingContext[DataSource] as CurrencyManager)?.Refresh();
                 if (SelectionMode == DataGridViewSelectionMode.FullRowSelect)
                 {
                     ClearSelection();

@@ -84,7 +84,7 @@ namespace His.Com.Win
         #endregion
 
         #region 科室
-        public static void BindDept(this ComboBox coBox, List<Com_Dept> depts, string defText = null, bool isSearch = false)
+        public static void BindDept(this ComboBox coBox, List<Com_Dept> depts, string defText = null, bool isSearch = false, bool allowNull = true)
         {
             if (isSearch)
             {
@@ -97,11 +97,18 @@ namespace His.Com.Win
             {
                 coBox.Text = defText;
             }
+            if (!allowNull)
+            {
+                // The box never stays without a department: a value that is not in the list
+                // selects the first department instead.
+                if (coBox.SelectedIndex < 0 && coBox.Items.Count > 0) coBox.SelectedIndex = 0;
+                coBox.SelectedValueChanged += (s, e) => { if (coBox.SelectedIndex < 0 && coBox.Items.Count > 0) coBox.SelectedIndex = 0; };
+            }
         }
-        public static void BindDept(this ComboBox coBox, Action<His.Com.BaseInfo.Dept.ArgSearch> OnSearch, string defText = null, bool isSearch = false)
+        public static void BindDept(this ComboBox coBox, Action<His.Com.BaseInfo.Dept.ArgSearch> OnSearch, string defText = null, bool isSearch = false, bool allowNull = true)
         {
             var list = QueryHelper.M.GetDepts(OnSearch).data;
-            coBox.BindDept(list, defText, isSearch);
+            coBox.BindDept(list, defText, isSearch, allowNull);
         }
         #endregion
 
