@@ -1,7 +1,8 @@
 // Stand-in for the HC.View editor library (not served): the editor control. It lays the sections'
 // items out in flowing lines (one long page per section), paints them, takes the mouse and keys
 // (caret, typing, Enter, Backspace, Delete, arrows) and saves/loads the document as a binary stream.
-// No undo, pagination, selection by mouse or exact print layout.
+// No undo, pagination, selection by mouse, table cell split or merge (those calls answer false) or
+// exact print layout.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
