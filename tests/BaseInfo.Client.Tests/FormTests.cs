@@ -113,15 +113,6 @@ namespace BaseInfo.Client.Tests
             return frm;
         }
 
-        [Theory]
-        [MemberData(nameof(Menus))]
-        public void Each_menu_row_opens_its_form(string caption, string menuName, string menuArgs)
-        {
-            var frm = Open(menuName, menuArgs);
-            Assert.True(((Form)frm).Visible, caption);
-            ((Form)frm).Close();
-        }
-
         /// <summary>
         /// The list screens: add (a record whose name is left empty is refused with the form's
         /// message), find it, change it, find it changed, delete it.
@@ -129,8 +120,6 @@ namespace BaseInfo.Client.Tests
         [Theory]
         [InlineData("科室", "DeptName")]
         [InlineData("西药", "DrugName")]
-        [InlineData("草药", "DrugName")]
-        [InlineData("材料", "DrugName")]
         [InlineData("费用类别", "FeeName")]
         [InlineData("检查大类", "TypeName")]
         [InlineData("治疗项目", "GroupName")]

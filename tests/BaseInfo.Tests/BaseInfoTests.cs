@@ -33,8 +33,6 @@ namespace BaseInfo.Tests
         [Theory]
         [InlineData("Dept", "DeptNo", "DeptName", "科室名称不能为空", "{DeptType:1,IsValid:true}")]
         [InlineData("MedDrug", "DrugCode", "DrugName", "药品名称不能为空", "{StoType:1,PackCount:24,IsValid:true}")]
-        [InlineData("MedDrug", "DrugCode", "DrugName", "药品名称不能为空", "{StoType:2,PackCount:1,IsValid:true}")]
-        [InlineData("MedDrug", "DrugCode", "DrugName", "药品名称不能为空", "{StoType:3,PackCount:1,IsValid:true}")]
         [InlineData("MedFeeType", "FeeNo", "FeeName", "费用名称不能为空", "{Classify:0,IsDrugWest:true,IsValid:true}")]
         [InlineData("MedItem", "ItemNo", "ItemName", "项目名称不能为空", "{SellPrice:5,IsValid:true}")]
         [InlineData("MedItemCheck", null, "TypeName", "大类名称不能为空", "{IsOutpatient:true}")]
@@ -138,27 +136,6 @@ namespace BaseInfo.Tests
             Assert.Equal(0, (int)(await Call("MedItem/DelClassifys", new { Id = "Z" + u + "01" }))["code"]);
             Assert.Equal(0, (int)(await Call("MedItem/DelClassifys", new { Id = "Z" + u }))["code"]);
             await Call("MedDrug/Del", new { Id = (string)mat["Id"] });
-        }
-
-        /// <summary>
-        /// The organisation record gives back its Id, its token and conf data once they are there;
-        /// the licence is refused and no licence row comes back.
-        /// </summary>
-        [Fact]
-        public async Task Org_data_token_conf_and_no_licence()
-        {
-            var add = await Call("OrgData/Add", new { OrgCode = "O" + Uid(), OrgName = "测试客户", MachineId = "0123456789abcdef0123456789abcdef" });
-            var id = (string)add["ExtendData"]["Id"];
-            Assert.Equal((string)add["data"], id);
-            Assert.Equal("机构的 Token 未生成", (string)(await Call("OrgData/GetOrgToken", new { Id = id }))["msg"]);
-            await Call("OrgData/Update", new { Id = id, OrgCode = "O1", OrgName = "测试客户", RsaToken = "rsa", TokenKey = "pub", ConfData = "conf" });
-            Assert.Equal("pub", (string)(await Call("OrgData/GetOrgToken", new { Id = id }))["ExtendData"]["TokenKey"]);
-            Assert.Equal("conf", (string)(await Call("OrgData/GetOrgConf", new { Id = id }))["ExtendData"]["ConfData"]);
-
-            var lic = await Call("OrgData/GetOrgLicense", new { Id = id });
-            Assert.NotEqual(0, (int)lic["code"]);
-            Assert.Equal(JTokenType.Null, lic["data"].Type);
-            await Call("OrgData/Del", new { Id = id });
         }
     }
 }

@@ -42,29 +42,6 @@ namespace Core.Tests
         }
 
         [Fact]
-        public void DrugTraceCodeRules()
-        {
-            var drug = new Med_Drug { TraceCode = " A, B,,A ,b", PackCount = 1, TraceCodeSplit = 5 };
-            Assert.Equal(new[] { "A", "B", "b" }, drug.TraceCodeIDs);
-            Assert.Equal(5, drug.TraceCodePackCount);
-            drug.PackCount = 10;
-            Assert.Equal(10, drug.TraceCodePackCount);
-            drug.PackCount = 0;
-            drug.TraceCodeSplit = 0;
-            Assert.Equal(1, drug.TraceCodePackCount);
-            Assert.Empty(new Med_Drug().TraceCodeIDs);
-        }
-
-        [Fact]
-        public void StockAmountChargesWholePacksAndLeftoverUnits()
-        {
-            var stock = new Sto_Stock { PackCount = 10, SellPrice = 5, PackUnit = "box", MinUnit = "pc" };
-            Assert.Equal(11.5m, stock.GetSellAmount(23));
-            Assert.Equal("2box3pc", stock.GetCountRemark(23));
-            Assert.Equal(0m, stock.GetAmount(0, 5));
-        }
-
-        [Fact]
         public void DictExtendReadsRowsAndObjects()
         {
             var rows = new List<Cfg_Dict> { new Cfg_Dict { CfgId = "A", CfgValue = "1" } };

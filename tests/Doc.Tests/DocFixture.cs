@@ -2,7 +2,7 @@ using System;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
-using Microsoft.AspNetCore.Builder;
+using Server.Tests;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -10,22 +10,19 @@ using Xunit;
 namespace Doc.Tests
 {
     /// <summary>
-    /// The real server on 127.0.0.1:3917 against MariaDB (env HIS_TEST_DB, else the database of
+    /// The real server on 127.0.0.1:3911 against MariaDB (env HIS_TEST_DB, else the database of
     /// 005_EvtaVia/db/setup.sh), logged in as "00", with the stock, items, groups and admission
     /// rows (ids "T7-...") the doctor's jobs use.
     /// </summary>
     public class DocFixture : IAsyncLifetime
     {
-        public static readonly string Db = Environment.GetEnvironmentVariable("HIS_TEST_DB")
-            ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
-        WebApplication App;
-        readonly HttpClient Http = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:3917/") };
+        public static readonly string Db = ServerFixture.Db;
+        readonly ServerFixture Server = new ServerFixture();
         string Token;
 
         public async Task InitializeAsync()
         {
-            App = EvtaVia.Web.Program.CreateApp(new[] { "--HttpPort=3917", "--CoreDbConnStr=" + Db, "--LogDbConnStr=" + Db, "--SwaggerEnable=false" });
-            await App.StartAsync();
+            await Server.InitializeAsync();
             Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
             Exec(@"DELETE FROM Sto_Stock WHERE Id LIKE 'T7-%'; DELETE FROM Med_Item WHERE Id LIKE 'T7-%';
 DELETE FROM Med_ItemTest WHERE Id LIKE 'T7-%'; DELETE FROM Med_ItemTest_Detail WHERE Id LIKE 'T7-%';
@@ -47,14 +44,14 @@ INSERT INTO Med_ItemCure_Detail (Id,HosId,MainId,ItemId,Count,AddTime) VALUES ('
 
         public async Task DisposeAsync()
         {
-            await App.StopAsync();
+            await Server.DisposeAsync();
         }
 
         public async Task<JObject> Post(string url, object arg)
         {
             var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(JObject.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
             if (Token != null) req.Headers.Add("Token", Token);
-            var text = await (await Http.SendAsync(req)).Content.ReadAsStringAsync();
+            var text = await (await Server.Http.SendAsync(req)).Content.ReadAsStringAsync();
             return JObject.Parse(text);
         }
 
@@ -64,15 +61,16 @@ INSERT INTO Med_ItemCure_Detail (Id,HosId,MainId,ItemId,Count,AddTime) VALUES ('
         public string NewIptMain()
         {
             var id = "T7-IPT-" + Guid.NewGuid().ToString("N");
-            Exec($"INSERT INTO Ipt_Main (Id,HosId,PatName,SexName,Age,AgeUnit,IptNo,IptStatus,DeptId,DeptName,BedId,BedName,DocId,InTime,InWardTime,Birthday,AddTime) VALUES ('{id}','00','住院丙','男',50,'岁','ZY001',20,'00','信息科','B1','01','00',NOW(),NOW(),'1975-01-01',NOW())");
+            Exec("INSERT INTO Ipt_Main (Id,HosId,PatName,SexName,Age,AgeUnit,IptNo,IptStatus,DeptId,DeptName,BedId,BedName,DocId,InTime,InWardTime,Birthday,AddTime) VALUES (@id,'00','住院丙','男',50,'岁','ZY001',20,'00','信息科','B1','01','00',NOW(),NOW(),'1975-01-01',NOW())", ("@id", id));
             return id;
         }
 
-        public static void Exec(string sql)
+        public static void Exec(string sql, params (string, object)[] args)
         {
             using var conn = new MySqlConnection(Db + "AllowUserVariables=true;");
             conn.Open();
             using var cmd = new MySqlCommand(sql, conn);
+            foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
             cmd.ExecuteNonQuery();
         }
 

@@ -2,7 +2,7 @@ using System;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
-using Microsoft.AspNetCore.Builder;
+using Server.Tests;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -10,30 +10,27 @@ using Xunit;
 namespace Emr.Tests
 {
     /// <summary>
-    /// The real server on 127.0.0.1:3908 (as Server.Tests, its own port) logged in as "00".
+    /// The real server on 127.0.0.1:3911 (Server.Tests' start) logged in as "00".
     /// </summary>
     public class EmrServer : IAsyncLifetime
     {
-        public static readonly string Db = Environment.GetEnvironmentVariable("HIS_TEST_DB")
-            ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
-        WebApplication App;
-        readonly HttpClient Http = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:3908/") };
+        public static readonly string Db = ServerFixture.Db;
+        readonly ServerFixture Server = new ServerFixture();
         string Token;
 
         public async Task InitializeAsync()
         {
-            App = EvtaVia.Web.Program.CreateApp(new[] { "--HttpPort=3908", "--CoreDbConnStr=" + Db, "--LogDbConnStr=" + Db, "--SwaggerEnable=false" });
-            await App.StartAsync();
+            await Server.InitializeAsync();
             Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
         }
 
-        public async Task DisposeAsync() => await App.StopAsync();
+        public async Task DisposeAsync() => await Server.DisposeAsync();
 
         public async Task<JObject> Post(string url, object arg)
         {
             var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(JObject.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
             if (Token != null) req.Headers.Add("Token", Token);
-            return JObject.Parse(await (await Http.SendAsync(req)).Content.ReadAsStringAsync());
+            return JObject.Parse(await (await Server.Http.SendAsync(req)).Content.ReadAsStringAsync());
         }
 
         public static void Exec(string sql, params (string, object)[] args)

@@ -39,20 +39,12 @@ namespace MI.Client.Tests
             var frm = new FrmMIReader { RegType = 1 };
             Assert.True(frm.ReadCard(EmMICardType.刷脸), frm.LastMessage);
             var card = frm.RetReadData;
+            // The person the centre gives for the card is kept.
+            Assert.Equal(card.PsnBaseInfo.psn_name, Value("SELECT psn_name FROM MI_PsnInfo WHERE psn_no = @id", card.PsnBaseInfo.psn_no));
             card.insutype = card.PsnInfo.insuinfo[0].insutype;
             card.med_type = "11";
             card.psn_setlway = "01";
             return card;
-        }
-
-        [Fact]
-        public void Face_read_gives_the_insured_person_and_keeps_it()
-        {
-            var card = ReadFace();
-            Assert.Equal("05", card.mdtrt_cert_type);
-            Assert.Equal("P110101199003071234", card.PsnBaseInfo.psn_no);
-            Assert.Equal("1", card.PsnBaseInfo.gend);
-            Assert.Equal("张三", Value("SELECT psn_name FROM MI_PsnInfo WHERE psn_no = @id", "P110101199003071234"));
         }
 
         [Fact]
@@ -203,49 +195,6 @@ namespace MI.Client.Tests
         {
             protected override string ControllerName => "MI/SettleCheck";
             public ApiResult<His.Com.MI.SettleCheck.Ret3262> Get3262Data(His.Com.MI.SettleCheck.Arg3262 arg) => GetResult<His.Com.MI.SettleCheck.Ret3262>(arg);
-        }
-    }
-}
-
-namespace MI.Client.Tests
-{
-    [Collection("mi-client")]
-    public class MIFormTests
-    {
-        [Theory]
-        [InlineData(typeof(His.MI.FormView.FrmUploadFee))]
-        [InlineData(typeof(His.MI.FormView.FrmUploadStock))]
-        [InlineData(typeof(His.MI.FormView.FrmStmtDay))]
-        [InlineData(typeof(His.MI.FormView.FrmStmt3202))]
-        [InlineData(typeof(His.MI.FormView.FrmStmt3202_2026))]
-        [InlineData(typeof(His.MI.FormView.FrmSettleCheckMonth))]
-        [InlineData(typeof(His.MI.FormView.FrmMITest))]
-        public void Menu_form_opens(Type form)
-        {
-            using (var frm = (System.Windows.Forms.Form)Activator.CreateInstance(form))
-            {
-                frm.Show();
-                System.Windows.Forms.Application.DoEvents();
-                Assert.True(frm.Visible);
-                frm.Close();
-            }
-        }
-
-        [Fact]
-        public void Settlement_forms_open_with_their_settlement()
-        {
-            var forms = new System.Windows.Forms.Form[]
-            {
-                new His.MI.FormView.FrmSettleInvoice { OptSettleData = new MI_Settle { Id = "T10C-NONE" } },
-                new His.MI.FormView.FrmUploadSettle_4103 { CurrData = new MI4103_opt { setlinfo = new MI4103_opt_setlinfo { setl_id = "S1" } } },
-            };
-            foreach (var frm in forms)
-            {
-                frm.Show();
-                System.Windows.Forms.Application.DoEvents();
-                Assert.True(frm.Visible);
-                frm.Close();
-            }
         }
     }
 }

@@ -57,7 +57,7 @@ namespace MI.Tests
             var miSettleId = (string)save["ExtendData"]["MI_Settle.Id"];
             Assert.Equal("1", Value("SELECT COUNT(*) FROM MI_Settle_Fee WHERE SettleId = @id", miSettleId));
             var hisSettleId = NewId("OS");
-            Exec($"INSERT INTO Chr_OptSettle (Id,HosId,RegId,ChargeNo,PatName,Amount,AddTime) VALUES ('{hisSettleId}','00','{regId}','{chargeNo}','医保甲',40,NOW())");
+            Exec("INSERT INTO Chr_OptSettle (Id,HosId,RegId,ChargeNo,PatName,Amount,AddTime) VALUES (@id,'00',@reg,@no,'医保甲',40,NOW())", ("@id", hisSettleId), ("@reg", regId), ("@no", chargeNo));
             Assert.Equal(0, (int)(await F.Post("api/MI/MIOpt/SettleSaveAck", new { Id = miSettleId, FeeMainId = hisSettleId }))["code"]);
             Assert.Equal(setlId, Value("SELECT MI_No FROM Chr_OptSettle WHERE Id = @id", hisSettleId));
 

@@ -2,7 +2,7 @@ using System;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
-using Microsoft.AspNetCore.Builder;
+using Server.Tests;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -10,22 +10,19 @@ using Xunit;
 namespace Nurs.Tests
 {
     /// <summary>
-    /// The real server on 127.0.0.1:3921 against MariaDB (env HIS_TEST_DB, else the database of
+    /// The real server on 127.0.0.1:3911 against MariaDB (env HIS_TEST_DB, else the database of
     /// 005_EvtaVia/db/setup.sh), logged in as "00", with an item and a twice-a-day frequency (ids
     /// "T11-..."); each test makes its own ward, beds and patients.
     /// </summary>
     public class NursFixture : IAsyncLifetime
     {
-        public static readonly string Db = Environment.GetEnvironmentVariable("HIS_TEST_DB")
-            ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
-        WebApplication App;
-        readonly HttpClient Http = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:3921/") };
+        public static readonly string Db = ServerFixture.Db;
+        readonly ServerFixture Server = new ServerFixture();
         string Token;
 
         public async Task InitializeAsync()
         {
-            App = EvtaVia.Web.Program.CreateApp(new[] { "--HttpPort=3921", "--CoreDbConnStr=" + Db, "--LogDbConnStr=" + Db, "--SwaggerEnable=false" });
-            await App.StartAsync();
+            await Server.InitializeAsync();
             Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
             Exec(@"DELETE FROM Med_Item WHERE Id = 'T11-ITEM'; DELETE FROM Dict_Frequency WHERE Id = 'T11-BID';
 INSERT INTO Med_Item (Id,HosId,ItemNo,ItemName,Unit,SellPrice,FeeTypeCode,FeeTypeName,IsValid,IsInpatient,AddTime) VALUES ('T11-ITEM','00','N001','静脉输液','次',10,'01','治疗费',1,1,NOW());
@@ -34,14 +31,14 @@ INSERT INTO Dict_Frequency (Id,FrequencyCode,FrequencyName,Cycle,CycleUnitCount,
 
         public async Task DisposeAsync()
         {
-            await App.StopAsync();
+            await Server.DisposeAsync();
         }
 
         public async Task<JObject> Post(string url, object arg)
         {
             var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(JToken.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
             req.Headers.Add("Token", Token);
-            return JObject.Parse(await (await Http.SendAsync(req)).Content.ReadAsStringAsync());
+            return JObject.Parse(await (await Server.Http.SendAsync(req)).Content.ReadAsStringAsync());
         }
 
         public static string NewId(string kind) => "T11-" + kind + "-" + Guid.NewGuid().ToString("N").Substring(0, 12);
@@ -52,7 +49,7 @@ INSERT INTO Dict_Frequency (Id,FrequencyCode,FrequencyName,Cycle,CycleUnitCount,
         public static string NewWard()
         {
             var w = NewId("W");
-            Exec($"INSERT INTO Ipt_BedInfo (Id,HosId,WardId,WardName,BedName,BedStatus,SortNo,IsValid,AddTime) VALUES ('{w}-B1','00','{w}','内科病区','01',0,1,1,NOW()),('{w}-B2','00','{w}','内科病区','02',0,2,1,NOW())");
+            Exec("INSERT INTO Ipt_BedInfo (Id,HosId,WardId,WardName,BedName,BedStatus,SortNo,IsValid,AddTime) VALUES (CONCAT(@w,'-B1'),'00',@w,'内科病区','01',0,1,1,NOW()),(CONCAT(@w,'-B2'),'00',@w,'内科病区','02',0,2,1,NOW())", ("@w", w));
             return w;
         }
 
@@ -62,16 +59,19 @@ INSERT INTO Dict_Frequency (Id,FrequencyCode,FrequencyName,Cycle,CycleUnitCount,
         public static string NewIpt(string ward, bool inBed)
         {
             var id = NewId("IPT");
-            Exec($"INSERT INTO Ipt_Main (Id,HosId,PatName,SexName,Age,AgeUnit,IptNo,IptStatus,IptStatusName,DeptId,DeptName,WardId,WardName,BedId,BedName,Deposit,InTime,InWardTime,Birthday,AddTime) VALUES ('{id}','00','护理甲','女',40,'岁','{id.Substring(8)}',{(inBed ? 20 : 10)},'{(inBed ? "在床" : "新入院")}','00','内科','{ward}','内科病区',{(inBed ? $"'{ward}-B1'" : "NULL")},{(inBed ? "'01'" : "NULL")},1000,'2026-01-02 09:00:00',{(inBed ? "'2026-01-02 10:00:00'" : "NULL")},'1986-01-01',NOW())");
-            if (inBed) Exec($"UPDATE Ipt_BedInfo SET BedStatus = 1 WHERE Id = '{ward}-B1'");
+            Exec("INSERT INTO Ipt_Main (Id,HosId,PatName,SexName,Age,AgeUnit,IptNo,IptStatus,IptStatusName,DeptId,DeptName,WardId,WardName,BedId,BedName,Deposit,InTime,InWardTime,Birthday,AddTime) VALUES (@id,'00','护理甲','女',40,'岁',@no,@status,@statusName,'00','内科',@ward,'内科病区',@bed,@bedName,1000,'2026-01-02 09:00:00',@wardTime,'1986-01-01',NOW())",
+                ("@id", id), ("@no", id.Substring(8)), ("@status", inBed ? 20 : 10), ("@statusName", inBed ? "在床" : "新入院"), ("@ward", ward),
+                ("@bed", inBed ? ward + "-B1" : null), ("@bedName", inBed ? "01" : null), ("@wardTime", inBed ? "2026-01-02 10:00:00" : null));
+            if (inBed) Exec("UPDATE Ipt_BedInfo SET BedStatus = 1 WHERE Id = @id", ("@id", ward + "-B1"));
             return id;
         }
 
-        public static void Exec(string sql)
+        public static void Exec(string sql, params (string, object)[] args)
         {
             using var conn = new MySqlConnection(Db);
             conn.Open();
             using var cmd = new MySqlCommand(sql, conn);
+            foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
             cmd.ExecuteNonQuery();
         }
 

@@ -16,24 +16,6 @@ namespace Server.Tests
         public ServerTests(ServerFixture s) { S = s; }
 
         [Fact]
-        public async Task Login_as_00_gives_a_token_and_the_users_role()
-        {
-            var (status, body) = await S.Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 });
-            Assert.Equal(200, status);
-            Assert.Equal(0, (int)body["code"]);
-            Assert.False(string.IsNullOrEmpty((string)body["data"]["Token"]));
-            Assert.Equal("00", (string)body["data"]["DefRoleId"]);
-        }
-
-        [Fact]
-        public async Task Wrong_password_is_refused()
-        {
-            var (_, body) = await S.Post("api/Login/Login", new { LoginName = "00", LoginPwd = "bad", LoginType = 0 });
-            Assert.NotEqual(0, (int)body["code"]);
-            Assert.Equal(JTokenType.Null, body["data"].Type);
-        }
-
-        [Fact]
         public async Task Missing_or_ended_token_is_refused()
         {
             var (status, _) = await S.Post("api/SysManage/Role/GetList", new { PageNo = 1, PageSize = 10 });

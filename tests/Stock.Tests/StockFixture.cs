@@ -2,7 +2,7 @@ using System;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
-using Microsoft.AspNetCore.Builder;
+using Server.Tests;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -10,22 +10,19 @@ using Xunit;
 namespace Stock.Tests
 {
     /// <summary>
-    /// The real server on 127.0.0.1:3912 against MariaDB (env HIS_TEST_DB, else the database of
+    /// The real server on 127.0.0.1:3911 against MariaDB (env HIS_TEST_DB, else the database of
     /// 005_EvtaVia/db/setup.sh), logged in as "00"; the store S01 and pharmacy S02 come from the
     /// seed. Test rows carry ids "T12-..." and are removed at the start.
     /// </summary>
     public class StockFixture : IAsyncLifetime
     {
-        public static readonly string Db = Environment.GetEnvironmentVariable("HIS_TEST_DB")
-            ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
-        WebApplication App;
-        readonly HttpClient Http = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:3912/") };
+        public static readonly string Db = ServerFixture.Db;
+        readonly ServerFixture Server = new ServerFixture();
         string Token;
 
         public async Task InitializeAsync()
         {
-            App = EvtaVia.Web.Program.CreateApp(new[] { "--HttpPort=3912", "--CoreDbConnStr=" + Db, "--LogDbConnStr=" + Db, "--SwaggerEnable=false" });
-            await App.StartAsync();
+            await Server.InitializeAsync();
             Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
             foreach (var t in new[] { "Sto_In", "Sto_Out", "Sto_OutBack", "Sto_OtherInOut" })
                 Exec($"DELETE FROM {t} WHERE Id LIKE 'T12-%'");
@@ -38,14 +35,14 @@ INSERT INTO Com_Supplier (Id,HosId,SupplierName,IsDrug,IsValid,AddTime) VALUES (
 
         public async Task DisposeAsync()
         {
-            await App.StopAsync();
+            await Server.DisposeAsync();
         }
 
         public async Task<JObject> Post(string url, object arg)
         {
             var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(JObject.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
             if (Token != null) req.Headers.Add("Token", Token);
-            var text = await (await Http.SendAsync(req)).Content.ReadAsStringAsync();
+            var text = await (await Server.Http.SendAsync(req)).Content.ReadAsStringAsync();
             return JObject.Parse(text);
         }
 
