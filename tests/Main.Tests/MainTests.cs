@@ -111,6 +111,26 @@ namespace Main.Tests
             finally { MainServer.Exec("DELETE FROM Com_Org_Data WHERE Id = @id", id); }
         }
 
+        /// <summary>
+        /// FrmTest's push button (ClientPush/Push) reaches the client waiting in Monitor (ClientPushTool):
+        /// a heartbeat while nothing is pushed, the push once it is.
+        /// </summary>
+        [Fact]
+        public async Task A_push_is_given_to_the_client_waiting_in_monitor()
+        {
+            EvtaVia.Com.Da.ClientPushBLL.WaitSeconds = 1;
+            Assert.Equal(99, (int)(await S.Post("api/EvtaVia/ClientPush/Monitor", new { }))["data"]["PushType"]);
+            EvtaVia.Com.Da.ClientPushBLL.WaitSeconds = 20;
+            var waiting = S.Post("api/EvtaVia/ClientPush/Monitor", new { });
+            await Task.Delay(300);
+            Assert.Equal(0, Code(await S.Post("api/EvtaVia/ClientPush/Push", new { PushType = 2, Data = new { msg = "hello " + U } })));
+            var got = (await waiting)["data"];
+            Assert.Equal(2, (int)got["PushType"]);
+            Assert.Equal("hello " + U, (string)got["Data"]["msg"]);
+            EvtaVia.Com.Da.ClientPushBLL.WaitSeconds = 1;
+            Assert.Equal(99, (int)(await S.Post("api/EvtaVia/ClientPush/Monitor", new { }))["data"]["PushType"]);
+        }
+
         /// <summary>No licence is served: both tools' licence calls are refused.</summary>
         [Fact]
         public async Task Licence_calls_are_refused()

@@ -36,6 +36,8 @@ namespace His.Main
                 }
                 // The parts' init (e.g. MI settings) reads the server's settings: after the login.
                 EventTool.TriggerSync(new TriggerArg { EventName = EmGlobalEvent.系统初始化.ToEventName() });
+                // Then the server push (ClientPushTool), which reads those settings.
+                EventTool.TriggerSync(new TriggerArg { EventName = EmGlobalEvent.全局事件2.ToEventName() });
                 Application.Run(new FrmMain());
             }, args);
         }
