@@ -131,6 +131,47 @@ namespace Main.Tests
             Assert.Equal(99, (int)(await S.Post("api/EvtaVia/ClientPush/Monitor", new { }))["data"]["PushType"]);
         }
 
+        /// <summary>FrmTest's trace code tool keeps each page of drugs under its run's tag and remark; rows without a code are left out.</summary>
+        [Fact]
+        public async Task Drugs_of_trace_codes_are_kept_under_the_runs_tag()
+        {
+            var tag = "T" + U;
+            try
+            {
+                var rows = new object[] { new { trace_code = "8" + U, drug_code = "X1", drug_name = "阿莫西林胶囊" }, new { drug_code = "X2", drug_name = "无码" } };
+                Assert.Equal(0, Code(await S.Post("api/MI/MICom/SaveDrugByTraceCode", new { AddTag = tag, AddRemark = "第一批", DataList = rows })));
+                using var conn = new MySqlConnection(MainServer.Db);
+                conn.Open();
+                using var cmd = new MySqlCommand("SELECT TraceCode, Ex02, Remark FROM Sto_TraceCode WHERE RecordId = @id", conn);
+                cmd.Parameters.AddWithValue("@id", tag);
+                using (var r = cmd.ExecuteReader())
+                {
+                    Assert.True(r.Read());
+                    Assert.Equal(("8" + U, "阿莫西林胶囊", "第一批"), (r.GetString(0), r.GetString(1), r.GetString(2)));
+                    Assert.False(r.Read());
+                }
+                Assert.NotEqual(0, Code(await S.Post("api/MI/MICom/SaveDrugByTraceCode", new { AddTag = tag, DataList = new object[0] })));
+            }
+            finally { MainServer.Exec("DELETE FROM Sto_TraceCode WHERE RecordId = @id", tag); }
+        }
+
+        /// <summary>FrmTest's licence box is filled with the properties of a Cfg_Global class; a class with none is an error.</summary>
+        [Fact]
+        public async Task Class_data_gives_the_properties_of_the_class_named()
+        {
+            var cls = "C" + U;
+            try
+            {
+                Assert.Equal(0, Code(await S.Post("api/SysManage/CfgGlobal/Add", new { ClassName = cls, PropertyName = "Customer", PropertyValue = "演示医院" })));
+                Assert.Equal(0, Code(await S.Post("api/SysManage/CfgGlobal/Add", new { ClassName = cls, PropertyName = "Version", PropertyValue = "1" })));
+                var ret = await S.Post("api/SysManage/CfgGlobal/GetClassData", new { ValueList = new[] { cls } });
+                Assert.Equal("演示医院", (string)ret["ExtendData"]["Customer"]);
+                Assert.Equal("1", (string)ret["ExtendData"]["Version"]);
+                Assert.NotEqual(0, Code(await S.Post("api/SysManage/CfgGlobal/GetClassData", new { ValueList = new[] { "No" + cls } })));
+            }
+            finally { MainServer.Exec("DELETE FROM Cfg_Global WHERE ClassName = @id", cls); }
+        }
+
         /// <summary>No licence is served: both tools' licence calls are refused.</summary>
         [Fact]
         public async Task Licence_calls_are_refused()

@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvtaVia.Extend;
 using His.Com;
+using His.Com.MI;
 using His.Com.MI.Model;
 using His.DBModel;
 
@@ -70,6 +72,28 @@ namespace EvtaVia.Com.Da.MI
                 DB.Update(m);
             }
             return RetOK("保存成功").SetExtendVal("Id", m.Id);
+        }
+
+        /// <summary>
+        /// Keeps the drugs the trace code query (ELS7009) gave, one Sto_TraceCode row per trace code
+        /// under the run's AddTag (RecordId; RecordType 0, no stock record) with AddRemark as Remark
+        /// and the drug in Ex01..Ex05: drug code, name, spec, approval number, maker.
+        /// </summary>
+        public ApiResult SaveDrugByTraceCode(MICom.SaveDrugByTraceCodeArg arg)
+        {
+            var rows = arg?.DataList?.Where(s => s.trace_code.IsNotEmpty()).ToList();
+            if (rows == null || rows.Count == 0) return RetErr("没有追溯码的药品信息");
+            if (arg.AddTag.IsEmpty()) return RetErr("标记不能为空");
+            var now = DateTime.Now;
+            return InTrans(() =>
+            {
+                foreach (var r in rows)
+                {
+                    DB.Delete<Sto_TraceCode>(s => s.TraceCode == r.trace_code && s.RecordId == arg.AddTag);
+                    DB.Insert(new Sto_TraceCode { TraceCode = r.trace_code, RecordId = arg.AddTag, Ex01 = r.drug_code, Ex02 = r.drug_name, Ex03 = r.spec, Ex04 = r.aprvno, Ex05 = r.prodentp_name, Remark = arg.AddRemark, AddTime = now });
+                }
+                return RetOK($"保存成功：{rows.Count} 条");
+            });
         }
 
         /// <summary>

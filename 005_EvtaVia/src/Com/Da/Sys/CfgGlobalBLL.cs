@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using EvtaVia.Extend;
 using EvtaVia.ORM.Cores;
+using His.Com;
 using His.DBModel;
 
 namespace EvtaVia.Com.Da.Sys
@@ -28,6 +30,20 @@ namespace EvtaVia.Com.Da.Sys
                 return RetOK(model.Id, "新增成功");
             }
             return RetOK(string.Empty, "保存成功");
+        }
+
+        /// <summary>
+        /// The settings of the classes named (ValueList), PropertyName to PropertyValue in
+        /// ExtendData (FrmTest reads class License so); none stored is an error.
+        /// </summary>
+        public ApiResult GetClassData(ArgArr arg)
+        {
+            var names = arg?.ValueList ?? new List<string>();
+            var rows = DB.Query<Cfg_Global>(s => names.Contains(s.ClassName)).ToList();
+            if (rows.Count == 0) return RetErr("没有配置：" + string.Join(",", names));
+            var ret = RetOK();
+            ret.ExtendData = new DictExtend(rows, nameof(Cfg_Global.PropertyName), nameof(Cfg_Global.PropertyValue));
+            return ret;
         }
     }
 }

@@ -21,6 +21,7 @@ namespace EvtaVia.Web.ApiControllers.MI
         [HttpPost] public ApiResult<DictExtend> GetConfig(ArgId arg) => BLLObj.GetConfig(arg);
         [HttpPost] public ApiResult SavePsnInfo(MI1101_opt arg) => BLLObj.SavePsnInfo(arg);
         [HttpPost] public ApiResultList<MI_TableSchema> GetTableSchemas(ArgId arg) => BLLObj.GetTableSchemas(arg);
+        [HttpPost] public ApiResult SaveDrugByTraceCode(MICom.SaveDrugByTraceCodeArg arg) => BLLObj.SaveDrugByTraceCode(arg);
     }
 
     /// <summary>

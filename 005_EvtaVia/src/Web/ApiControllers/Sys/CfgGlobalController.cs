@@ -3,11 +3,12 @@ using EvtaVia.Com.Da.Sys;
 using EvtaVia.Com;
 using Microsoft.AspNetCore.Mvc;
 using His.DBModel;
+using His.Com;
 
 namespace EvtaVia.Web.ApiControllers.Sys
 {
     /// <summary>
-    /// Only binds CfgGlobalBLL to Cfg_Global; every action is inherited.
+    /// Binds CfgGlobalBLL to Cfg_Global; the CRUD actions are inherited.
     /// </summary>
     [Route("api/SysManage/[controller]/[action]")]
     [ApiExplorerSettings(GroupName = "SysManage")]
@@ -15,6 +16,12 @@ namespace EvtaVia.Web.ApiControllers.Sys
     {
         public CfgGlobalController()
         {
+        }
+
+        [HttpPost]
+        public ApiResult GetClassData(ArgArr arg)
+        {
+            return BLLObj.GetClassData(arg);
         }
     }
 }
