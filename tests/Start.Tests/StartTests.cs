@@ -63,6 +63,30 @@ namespace Start.Tests
             Assert.Contains(menus, s => s.MenuName == "EvtaVia.Win.Forms.FrmMenu");
         }
 
+        class Main : FrmMain
+        {
+            public void LoggedInAgain() => Init();
+        }
+
+        /// <summary>
+        /// 切换用户 runs the main window's Init for the new login: the title then names its
+        /// department, not the one of the start.
+        /// </summary>
+        [Fact]
+        public void TheTitleFollowsTheDepartmentLoggedIn()
+        {
+            var ret = new LoginBLL().Login(new ArgLogin { LoginName = "00", LoginPwd = "123456", HosId = "00", LoginType = 1 });
+            WebApiClient.TokenObj.SetToken(ret.data.Token);
+            LoginUser.ResetDept("00", "信息科");
+            LoginUser.ResetRole("00", "系统管理员");
+            using (var frm = new Main())
+            {
+                LoginUser.ResetDept("CHR-D-NK", "内科");
+                frm.LoggedInAgain();
+                Assert.EndsWith("[内科 / 系统管理员]", frm.Text);
+            }
+        }
+
         [Fact]
         public void WrongPasswordIsRefusedWithTheServersMessage()
         {

@@ -23,7 +23,15 @@ namespace His.Main
             Controls.Add(menuStrip);
             MainMenuStrip = menuStrip;
             WindowState = FormWindowState.Maximized;
+        }
+
+        /// <summary>
+        /// At the start and again after 切换用户: the title names the user logged in now.
+        /// </summary>
+        protected override void Init()
+        {
             Text = $"{Config.Settings.HosName} - {LoginUser.UserName} [{LoginUser.DeptName} / {LoginUser.RoleName}]";
+            base.Init();
         }
 
         public override DockPanel DockPanelControl => dockPanel;
