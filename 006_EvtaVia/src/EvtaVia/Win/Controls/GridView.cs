@@ -1309,7 +1309,12 @@ namespace EvtaVia.Win.Controls
                     EditNumber cn = ctl as EditNumber;
                     if (cn != null)
                     {
-                        dgvc.Value = cn.Value;
+                        // In the bound property's type: Mono's grid does not convert a bound value
+                        // (Decimal to Int32 throws there).
+                        var item = Rows[dgvc.RowIndex].DataBoundItem;
+                        var type = item == null ? null : TypeDescriptor.GetProperties(item)[Columns[dgvc.ColumnIndex].DataPropertyName]?.PropertyType;
+                        type = type == null ? null : Nullable.GetUnderlyingType(type) ?? type;
+                        dgvc.Value = type == null ? cn.Value : Convert.ChangeType(cn.Value, type);
                     }
                     else
                     {
@@ -1363,9 +1368,8 @@ namespace EvtaVia.Win.Controls
             editControl.TextChanged += InputControl_TextChanged;
             var colIndex = Columns[columnName].Index;
             // The index is moved by one for the row number column, which is inserted at position 0
-            // only after data binding. This assumes that column is not yet present when this is
-            // called.
-            if (DisplayRowNo && DisplayRowNoStyle == RowNoStyle.CustomColumn)
+            // at the first data binding, when that column is not there yet.
+            if (DisplayRowNo && DisplayRowNoStyle == RowNoStyle.CustomColumn && !Columns.Contains(RowNoColumnName))
             {
                 colIndex += 1;
             }
