@@ -36,6 +36,7 @@ namespace Sys.Tests
             var add = await Call("SysManage/Menu/AddMenu", new { PId = "SYS", MenuCaption = "测试菜单", MenuName = name, OrderNo = 99 });
             Assert.Equal(0, (int)add["code"]);
             var menuId = (string)(await Call("SysManage/Menu/GetMenus", new { PId = "SYS" }))["data"].First(s => (string)s["MenuName"] == name)["Id"];
+            Assert.Equal(menuId, (string)add["data"]);
             var grant = await Call("SysManage/MenuRole/AddRoleMenu", new { PId = "00-SYS", RoleId = "00", MenuId = menuId, MenuCaption = "测试菜单", MenuName = name, IsMenu = true, OrderNo = 99 });
             Assert.Equal(0, (int)grant["code"]);
 

@@ -103,8 +103,7 @@ namespace EvtaVia.Com.Da.Sys
             if (StringExtend.IsEmpty(model.MenuName)) return RetErr(nameof(model.MenuName), "菜单名称不能为空");
             // Menu names must be unique across all rows, excluding the row itself on edit.
             if (DB.QueryExist<Sys_Menu>(s => s.MenuName == model.MenuName && s.Id != model.Id)) return RetErr(nameof(model.MenuName), "菜单名称已经存在");
-            // On add this already assigns an id and returns it in the result; AddMenu then assigns
-            // a different one, so the returned id does not match the stored row.
+            // On add this assigns the new id and returns it in the result.
             if (isAdd) { model.Id = NewId(); return RetOK(model.Id, "新增成功"); }
             return RetOK(string.Empty, "更新成功");
         }
@@ -116,7 +115,6 @@ namespace EvtaVia.Com.Da.Sys
         {
             var cr = VerifyMenuModel(model, true);
             if (cr == false) return cr;
-            model.Id = NewId();
             // Marks the entry as a menu rather than a category.
             model.IsMenu = true;
             DB.Insert(model);
