@@ -47,7 +47,9 @@ namespace EvtaVia.Com.Da.Charge
                 if (arg.AddUserId.IsNotEmpty()) q.WhereAnd(s => s.AddUserId == arg.AddUserId);
                 if (arg.DeptId.IsNotEmpty()) q.WhereAnd(s => s.DeptId == arg.DeptId);
                 if (arg.SettleTypeId.IsNotEmpty()) q.WhereAnd(s => s.SettleType == arg.SettleTypeId);
-                if (arg.DocStatus.HasValue) q.WhereAnd(s => s.SeeStatus == arg.DocStatus.Value);
+                // DocStatus: 0 all, 1 not yet seen, 2 seen (SeeStatus 2 once received).
+                if (arg.DocStatus == 1) q.WhereAnd(s => s.SeeStatus != 2);
+                else if (arg.DocStatus == 2) q.WhereAnd(s => s.SeeStatus == 2);
                 if (arg.IsCharge.HasValue) q.WhereAnd(s => s.IsCharge == arg.IsCharge.Value);
                 if (arg.IsSee.HasValue) q.WhereAnd(s => s.IsSee == arg.IsSee.Value);
                 if (arg.PatInfoId.IsNotEmpty()) q.WhereAnd(s => s.PatInfoId == arg.PatInfoId);
