@@ -259,7 +259,7 @@ namespace His.Doc
 
         private void FrmOptOrderCN_Load(object sender, EventArgs e)
         {
-            this.SetDictCoGrid(this.txtOrderUsage, "用法", EmDictType.Herbs_Usage);
+            this.SetDictCoGrid(this.txtOrderUsage, "用法", EmDictType.Herbs_OrderUsage);
             this.SetDictCoGrid(this.txtFrequency, "频次", EmDictType.Herbs_OrderFrequency);
             this.SetMakeFeeCoGrid(this.txtMakeMode, arg =>
             {

@@ -47,6 +47,12 @@ namespace EvtaVia.Com.Da.Doc
             return Stamp(model);
         }
 
+        protected string DictName(His.Com.Enums.EmDictType type, string code)
+        {
+            if (code.IsEmpty()) return null;
+            return DB.Query<Dict_Common>(s => s.DictType == (int)type && s.DictCode == code).ToEntity()?.DictValue ?? code;
+        }
+
         protected Chr_Reg GetReg(string regId)
         {
             return DB.Query<Chr_Reg>(s => s.Id == regId).ToEntity();

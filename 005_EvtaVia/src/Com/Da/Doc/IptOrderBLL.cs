@@ -543,12 +543,6 @@ namespace EvtaVia.Com.Da.Doc
             return RetOK($"取消停止 {list.Count} 条");
         }
 
-        string DictName(EmDictType type, string code)
-        {
-            if (code.IsEmpty()) return null;
-            return DB.Query<Dict_Common>(s => s.DictType == (int)type && s.DictCode == code).ToEntity()?.DictValue ?? code;
-        }
-
         /// <summary>
         /// Stops the long-term orders of the admission at stopTime (all, or those of a category).
         /// </summary>

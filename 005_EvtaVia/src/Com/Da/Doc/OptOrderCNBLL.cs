@@ -109,7 +109,8 @@ namespace EvtaVia.Com.Da.Doc
 
         /// <summary>
         /// The visit's draft herbs become one herbal order; the recipe's usage, frequency,
-        /// decoction and dose count are kept on the order head (Ext02..Ext05) and every herb gets
+        /// decoction and dose count are kept on the order head (Ext01..Ext07: usage code and name,
+        /// frequency code and name, dose count, decoction id and name) and every herb gets
         /// the dose count. With ModifyOrderId the earlier, uncharged order is replaced.
         /// </summary>
         public ApiResult<RetOrderSave> OrderSave(ArgOrderSave arg)
@@ -130,10 +131,13 @@ namespace EvtaVia.Com.Da.Doc
             }
             var order = NewOrder(reg, EmOrderType.中药处方, tmps.Sum(s => s.Amount), tmps[0].PharmacyId, tmps[0].PharmacyName);
             order.OrderRemark = arg.Remark;
-            order.Ext02 = arg.UsageCode;
+            order.Ext01 = arg.UsageCode;
+            order.Ext02 = DictName(His.Com.Enums.EmDictType.Herbs_OrderUsage, arg.UsageCode);
             order.Ext03 = arg.FrequencyCode;
-            order.Ext04 = arg.MakeMode;
+            order.Ext04 = DictName(His.Com.Enums.EmDictType.Herbs_OrderFrequency, arg.FrequencyCode);
             order.Ext05 = arg.DosageCount.ToString();
+            order.Ext06 = arg.MakeMode;
+            order.Ext07 = arg.MakeMode.IsEmpty() ? null : DB.Query<Chr_MakeFee>(s => s.Id == arg.MakeMode).ToEntity()?.MakeName;
             InTrans(() =>
             {
                 if (arg.ModifyOrderId.IsNotEmpty())
