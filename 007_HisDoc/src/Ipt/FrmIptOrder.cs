@@ -558,6 +558,7 @@ namespace His.Doc.Ipt
             // Frequency, usage, days and pack fields are deliberately not cleared, so consecutive
             // drugs can reuse them.
             this.txt_Drug.SetDefault();
+            this.txt_Drug.Tag = null;
             this.txt_Drug.Focus();
             this.txt_LiquidSpeed.SetDefault();
             this.txt_OrderNote.SetDefault();
