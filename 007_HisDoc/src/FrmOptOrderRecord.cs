@@ -1,7 +1,9 @@
 using System;
 using System.Windows.Forms;
+using EvtaVia.Extend;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
+using His.Com.Doc;
 using His.Com.Win;
 using His.DBModel;
 using His.Doc.DaBLL;
@@ -30,14 +32,15 @@ namespace His.Doc
             var tsBtnLoad = new ToolStripButton("复制到暂存");
             var tsBtnGroup = new ToolStripButton("成组");
             var tsBtnGroupCancel = new ToolStripButton("取消成组");
+            var tsBtnSaveTpl = new ToolStripButton("存为模板");
             var toolStrip = new ToolStrip();
             Controls.Add(toolStrip);
             // Mono shows no items given to the ToolStrip before it has a parent.
-            toolStrip.Items.AddRange(new ToolStripItem[] { tsBtnRefresh, tsBtnCancel, tsBtnPrint, tsBtnLoad, tsBtnGroup, tsBtnGroupCancel });
+            toolStrip.Items.AddRange(new ToolStripItem[] { tsBtnRefresh, tsBtnCancel, tsBtnPrint, tsBtnLoad, tsBtnGroup, tsBtnGroupCancel, tsBtnSaveTpl });
             dgvOrder.SelectionChanged += (s, e) => RefreshItem();
             tsBtnRefresh.Click += (s, e) => RefreshOrder();
             tsBtnCancel.Click += (s, e) => Run(o => ShowQuestion($"确实要作废医嘱：{o.OrderTypeName} 吗？", "作废确认") ? BLLObj.SetCancel(o.Id) : null);
-            tsBtnLoad.Click += (s, e) => Run(o => BLLObj.LoadOrderItem(new ArgLoadOrderItem { RegId = CurrReg.Id, LoadOrderId = o.Id }));
+            tsBtnLoad.Click += (s, e) => Run(LoadOrder);
             tsBtnPrint.Click += (s, e) =>
             {
                 var o = dgvOrder.GetSelectedClassData<Doc_Opt_Order>();
@@ -48,6 +51,51 @@ namespace His.Doc
             };
             tsBtnGroup.Click += (s, e) => Group(true);
             tsBtnGroupCancel.Click += (s, e) => Group(false);
+            tsBtnSaveTpl.Click += (s, e) => SaveTpl();
+        }
+
+        /// <summary>
+        /// The order's rows become the visit's drafts again; its tab is shown with them, and a
+        /// herbal order's recipe head (usage, frequency, dose count, decoction) goes to that tab.
+        /// </summary>
+        ApiResult LoadOrder(Doc_Opt_Order o)
+        {
+            var ret = BLLObj.LoadOrderItem(new ArgLoadOrderItem { RegId = CurrReg.Id, LoadOrderId = o.Id });
+            if (!ret || FrmOptOrder.OrderMain == null) return ret;
+            FrmOptOrder.OrderMain.ShowOrderForm((EmOrderType)o.OrderType, true);
+            if (o.OrderType == (int)EmOrderType.中药处方) TriggerEvent("载入中医医嘱", o);
+            return ret;
+        }
+
+        /// <summary>
+        /// The selected western, herbal and material orders become one order set (医嘱模板) of the
+        /// name typed, each order a template of its kind in it.
+        /// </summary>
+        void SaveTpl()
+        {
+            var list = dgvOrder.GetSelectedAllRow<Doc_Opt_Order>();
+            if (list == null || list.Length == 0)
+            {
+                ShowMessage("未选中医嘱");
+                return;
+            }
+            ShowInput(name =>
+            {
+                ApiResult ret = null;
+                foreach (var o in list)
+                {
+                    ret = BLLObj.SaveTpl(new ArgSaveTpl
+                    {
+                        OrderId = o.Id,
+                        WestOrder = new Doc_Tpl_West { TplName = name },
+                        HerbOrder = new Doc_Tpl_Herb { TplName = name, UsageCode = o.Ext01, UsageName = o.Ext02, FrequencyCode = o.Ext03, FrequencyName = o.Ext04, DosageCount = o.Ext05.ToInt(), MakeMode = o.Ext06, MakeModeName = o.Ext07 },
+                        MatOrder = new Doc_Tpl_Mat { TplName = name },
+                    });
+                    if (!ret) return ret;
+                }
+                ShowMessage(ret.msg);
+                return ret;
+            }, "医嘱模板名称");
         }
 
         public void SetRegPatient(Chr_Reg reg)

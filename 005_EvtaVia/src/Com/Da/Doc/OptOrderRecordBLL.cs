@@ -119,7 +119,8 @@ namespace EvtaVia.Com.Da.Doc
 
         /// <summary>
         /// Saves a western, herbal or material order as a template of the header given, with the
-        /// order's rows as its items.
+        /// order's rows as its items, and adds that template to the user's order set (Doc_Tpl_Order)
+        /// of the same name, made when missing, which 医嘱模板 lists and imports.
         /// </summary>
         public ApiResult SaveTpl(ArgSaveTpl arg)
         {
@@ -127,17 +128,23 @@ namespace EvtaVia.Com.Da.Doc
             if (o == null) return RetErr("医嘱不存在");
             switch ((EmOrderType)o.OrderType)
             {
-                case EmOrderType.成药处方: return SaveTpl<Doc_Tpl_West, Doc_Tpl_WestItem, Doc_Opt_OrderWest>(arg.WestOrder, o.Id);
-                case EmOrderType.中药处方: return SaveTpl<Doc_Tpl_Herb, Doc_Tpl_HerbItem, Doc_Opt_OrderCN>(arg.HerbOrder, o.Id);
-                case EmOrderType.材料: return SaveTpl<Doc_Tpl_Mat, Doc_Tpl_MatItem, Doc_Opt_OrderMat>(arg.MatOrder, o.Id);
+                case EmOrderType.成药处方: return SaveTpl<Doc_Tpl_West, Doc_Tpl_WestItem, Doc_Opt_OrderWest>(arg.WestOrder, o.Id, EmOrderTpl.西医套餐);
+                case EmOrderType.中药处方: return SaveTpl<Doc_Tpl_Herb, Doc_Tpl_HerbItem, Doc_Opt_OrderCN>(arg.HerbOrder, o.Id, EmOrderTpl.中医套餐);
+                case EmOrderType.材料: return SaveTpl<Doc_Tpl_Mat, Doc_Tpl_MatItem, Doc_Opt_OrderMat>(arg.MatOrder, o.Id, EmOrderTpl.材料模板);
                 default: return RetErr("该类医嘱不能存为模板");
             }
         }
 
-        ApiResult SaveTpl<TTpl, TItem, TOrder>(TTpl tpl, string orderId) where TTpl : EntityBase, new() where TItem : EntityBase, new() where TOrder : EntityBase, new()
+        ApiResult SaveTpl<TTpl, TItem, TOrder>(TTpl tpl, string orderId, EmOrderTpl type) where TTpl : EntityBase, new() where TItem : EntityBase, new() where TOrder : EntityBase, new()
         {
-            if (tpl == null || (tpl.GetPropertyValue("TplName") as string).IsEmpty()) return RetErr("模板名称不能为空");
+            var name = tpl?.GetPropertyValue("TplName") as string;
+            if (name.IsEmpty()) return RetErr("模板名称不能为空");
             var t = CopyNew<TTpl>(tpl);
+            var userId = CurrUserId;
+            var set = DB.Query<Doc_Tpl_Order>(s => s.TplName == name && s.AddUserId == userId).ToEntity();
+            var isNewSet = set == null;
+            if (isNewSet) set = CopyNew<Doc_Tpl_Order>(new { TplName = name, TplType = 3, TplTypeName = "项目组合" });
+            var setItem = CopyNew<Doc_Tpl_OrderItem>(new { MainId = set.Id, MainName = name, GroupType = (int)type, GroupTypeName = type.ToString(), GroupId = t.GetPropertyValue("Id"), GroupName = name });
             var items = DB.Query($"SELECT * FROM `{typeof(TOrder).Name}` WHERE OrderMainId = {{0}}", orderId).ToList<TOrder>()
                 .Select(s =>
                 {
@@ -148,6 +155,8 @@ namespace EvtaVia.Com.Da.Doc
             InTrans(() =>
             {
                 DB.Insert(t);
+                if (isNewSet) DB.Insert(set);
+                DB.Insert(setItem);
                 return DB.InsertBulk(items);
             });
             return RetOK("保存模板成功");
