@@ -242,7 +242,7 @@ namespace EvtaVia.Com.Da.Nurs
                     var m = new Ipt_Order
                     {
                         Id = o.Id,
-                        SplitTotal = o.SplitTotal + list.Count * o.OnceCount,
+                        SplitTotal = o.SplitTotal + list.Count * SplitCount(o),
                         SplitLastTime = now,
                         SplitLastStartTime = from ?? o.OrderTime,
                         SplitLastUserId = CurrUserId,
@@ -266,6 +266,7 @@ namespace EvtaVia.Com.Da.Nurs
         void AddSplit(Ipt_Order o, Ipt_Main pat, DateTime x, string tag, DateTime now)
         {
             var price = o.IsMinUnit ? o.SellPriceMin : o.SellPrice;
+            var count = SplitCount(o);
             var sp = new Ipt_OrderSplit();
             sp.CopyObject(o, SplitIgnore);
             sp.Id = NewId();
@@ -276,13 +277,13 @@ namespace EvtaVia.Com.Da.Nurs
             sp.EndTime = x;
             sp.Unit = o.IsMinUnit ? o.MinUnit : o.PackUnit;
             sp.SellPrice = price;
-            sp.SellCount = o.OnceCount;
-            sp.Count = o.OnceCount;
-            sp.Amount = Math.Round(o.OnceCount * price, 2);
+            sp.SellCount = count;
+            sp.Count = count;
+            sp.Amount = Math.Round(count * price, 2);
             Stamp(sp);
             DB.Insert(sp);
             if (o.ItemId.IsEmpty() || pat == null) return;
-            var fee = NewFee(pat, 1, o.OrderType, x, o.OnceCount, price);
+            var fee = NewFee(pat, 1, o.OrderType, x, count, price);
             fee.OrderItemType = o.OrderItemType;
             fee.OrderItemTypeName = o.OrderItemTypeName;
             fee.OrderId = o.Id;
@@ -303,6 +304,15 @@ namespace EvtaVia.Com.Da.Nurs
             fee.ExecDeptName = o.ExecDeptName;
             fee.IsStock = o.OrderItemType == (int)EmIptOrderItemType.药品 || o.OrderItemType == (int)EmIptOrderItemType.中药;
             AddFee(fee);
+        }
+
+        /// <summary>
+        /// One execution's count in the order's unit: OnceCount counts minimum units, so an order
+        /// by the pack (PackCount minimum units each) takes the whole packs they need.
+        /// </summary>
+        static decimal SplitCount(Ipt_Order o)
+        {
+            return o.IsMinUnit || o.PackCount <= 1 ? o.OnceCount : Math.Ceiling(o.OnceCount / o.PackCount);
         }
 
         public ApiResultList<Ipt_OrderSplit> GetSplitRecord(ArgSplitRecord arg)
