@@ -26,11 +26,13 @@ namespace His.Stock
             Size = new System.Drawing.Size(900, 560);
             var btnSearch = new Button { Text = "查询", AutoSize = true };
             var btnSave = new Button { Text = "保存盘点", AutoSize = true };
+            var btnCreate = new Button { Text = "生成盘点单", AutoSize = true };
             btnSearch.Click += (s, e) => LoadMains();
+            btnCreate.Click += (s, e) => CreateCheck();
             btnSave.Click += (s, e) => SaveCheck();
             dgvMain.SelectionChanged += (s, e) => LoadDetails();
             var top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 32 };
-            top.Controls.AddRange(new Control[] { new Label { Text = "盘点科室", AutoSize = true, Padding = new Padding(0, 6, 0, 0) }, coBoxDept, btnSearch, btnSave });
+            top.Controls.AddRange(new Control[] { new Label { Text = "盘点科室", AutoSize = true, Padding = new Padding(0, 6, 0, 0) }, coBoxDept, btnSearch, btnCreate, btnSave });
             dgvMain.Dock = DockStyle.Top;
             dgvMain.Height = 150;
             AddCols(dgvMain, "BNo:单号", "Caption:说明", "DeptName:科室", "SellAmountSrc:原零售金额", "AddTime:时间");
@@ -70,6 +72,21 @@ namespace His.Stock
             var ret = BLLObj.GetMains(new ArgMains { DeptId = DeptId, IsSave = false, StartDate = DateTime.Today.AddDays(-30), EndDate = DateTime.Now.AddDays(1) });
             if (!ret) ShowMessageBox(ret.msg);
             dgvMain.DataSource = ret.data;
+        }
+
+        /// <summary>
+        /// 生成盘点单 of the department chosen above; the new sheet is listed.
+        /// </summary>
+        private void CreateCheck()
+        {
+            var dept = coBoxDept.GetSelectedItem<Sto_Dept>();
+            if (dept == null) { ShowMessageBox("请选择盘点科室"); return; }
+            var frm = new FrmStockCheckCreate(dept, arg =>
+            {
+                arg.StoDeptId = dept.DeptId;
+                return BLLObj.CreateCheck(arg);
+            });
+            if (frm.ShowDialog() == DialogResult.OK) LoadMains();
         }
 
         private void LoadDetails()
