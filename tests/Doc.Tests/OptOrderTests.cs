@@ -66,6 +66,8 @@ namespace Doc.Tests
             var save = await S.Post("api/Doc/OptOrderCN/OrderSave", new { RegId = regId, DosageCount = 7, UsageCode = "1", FrequencyCode = "bid", MakeMode = "1" });
             Assert.Equal(0, (int)save["code"]);
             Assert.Equal(52.5m, decimal.Parse(DocFixture.Value("SELECT Amount FROM Doc_Opt_Order WHERE Id = @id", (string)save["data"]["OrderId"])));
+            // The recipe head as the reopening form reads it: usage code and name, frequency code and name, doses, decoction.
+            Assert.Equal("1|水煎服|bid|bid|7|1", DocFixture.Value("SELECT CONCAT_WS('|', Ext01, Ext02, Ext03, Ext04, Ext05, Ext06) FROM Doc_Opt_Order WHERE Id = @id", (string)save["data"]["OrderId"]));
         }
 
         [Fact]
@@ -101,12 +103,33 @@ namespace Doc.Tests
         }
 
         [Fact]
+        public async Task Orders_saved_as_an_order_set_are_listed_and_imported()
+        {
+            var regId = await NewVisit();
+            await S.Post("api/Doc/OptOrderWest/AddTmp", new { RegId = regId, StockMainId = "T7-STO-1", Count = 1, SortNo = 1 });
+            var west = (string)(await S.Post("api/Doc/OptOrderWest/OrderSave", new { RegId = regId }))["data"]["OrderId"];
+            await S.Post("api/Doc/OptOrderCN/SaveTmp", new { RegId = regId, StockMainId = "T7-STO-H", OnceDosage = 15, DosageCount = 1 });
+            var herb = (string)(await S.Post("api/Doc/OptOrderCN/OrderSave", new { RegId = regId, DosageCount = 7, UsageCode = "1", FrequencyCode = "bid" }))["data"]["OrderId"];
+            var name = "组套" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Assert.Equal(0, (int)(await S.Post("api/Doc/OptOrderRecord/SaveTpl", new { OrderId = west, WestOrder = new { TplName = name } }))["code"]);
+            Assert.Equal(0, (int)(await S.Post("api/Doc/OptOrderRecord/SaveTpl", new { OrderId = herb, HerbOrder = new { TplName = name, UsageCode = "1", UsageName = "水煎服", DosageCount = 7 } }))["code"]);
+            var set = (await S.Post("api/Doc/TplOrder/GetList", new { PageNo = 1, PageSize = 10, SearchVal = name }))["data"].Single();
+            var imp = await S.Post("api/Doc/OptOrder/ImpOrderTpl", new { RegId = await NewVisit(), OrderTplId = (string)set["Id"] });
+            Assert.Equal(new[] { 1, 2 }, imp["data"]["TplType"].Select(s => (int)s).OrderBy(s => s));
+            Assert.Equal("水煎服", (string)imp["data"]["HerbTpl"]["UsageName"]);
+        }
+
+        [Fact]
         public async Task Reception_is_saved_and_cannot_be_undone_once_ordered()
         {
             var regId = "T7-REG-" + Guid.NewGuid().ToString("N");
             DocFixture.Exec($"INSERT INTO Chr_Reg (Id,HosId,PatName,DeptId,IsSee,ValidDateTo,Birthday,AddTime) VALUES ('{regId}','00','测试乙','00',0,NOW(),'1985-01-01',NOW())");
+            // The doctor's list: 0 all, 1 not yet seen, 2 seen.
+            async Task<int> Listed(int docStatus) => (await S.Post("api/Charge/RegCore/GetRecords", new { RegId = regId, DocStatus = docStatus, PageNo = 1, PageSize = 10 }))["data"].Count();
+            Assert.Equal((1, 1, 0), (await Listed(0), await Listed(1), await Listed(2)));
             var rcv = await S.Post("api/Doc/OptOrder/SaveReceive", new { RegMain = new { Id = regId, PatName = "测试乙" }, ReceiveInfo = new { ChiefComplaint = "头痛" } });
             Assert.Equal(0, (int)rcv["code"]);
+            Assert.Equal((1, 0, 1), (await Listed(0), await Listed(1), await Listed(2)));
             Assert.Equal("头痛", (string)(await S.Post("api/Doc/OptOrder/GetReceiveInfo", new { RegId = regId }))["data"]["ChiefComplaint"]);
             await S.Post("api/Doc/OptOrder/AddDiag", new { RegId = regId, DiagName = "头痛", Category = 1 });
             await S.Post("api/Doc/OptOrderTest/AddTmp", new { RegId = regId, ItemGroupId = "T7-TEST-G" });

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
@@ -119,6 +120,17 @@ namespace Emr.Tests
 
             Assert.Equal(0, Code(await S.Post("api/Emr/EditorRecord/SignName", new { Id = id })));
             Assert.NotEqual(0, Code(await S.Post("api/Emr/Record/Del", new { Id = id })));
+        }
+
+        [Fact]
+        public void The_menu_opens_no_dialog_that_needs_its_callers_arguments()
+        {
+            var dir = AppContext.BaseDirectory;
+            while (!System.IO.File.Exists(System.IO.Path.Combine(dir, "His.sln"))) dir = System.IO.Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
+            var seed = JObject.Parse(System.IO.File.ReadAllText(System.IO.Path.Combine(dir, "005_EvtaVia", "db", "seed", "008_HisEmr.json")));
+            var names = seed["Sys_Menu"].Concat(seed["Sys_RoleMenu"]).Select(s => (string)s["MenuName"]);
+            // These open from their lists and the editor, which hand them what they edit.
+            Assert.Empty(names.Intersect(new[] { "His.Emr.FrmElementEdit", "His.Emr.FrmTemplateEdit", "His.Emr.FrmElementTpl" }));
         }
 
         [Fact]

@@ -90,6 +90,21 @@ namespace Nurs.Tests
         }
 
         [Fact]
+        public async Task An_order_by_the_pack_splits_and_charges_whole_packs()
+        {
+            var w = NewWard();
+            var ipt = NewIpt(w, true);
+            var order = NewOrder(w, ipt, true);
+            // A temporary order of 2 tablets a time, sold by the box of 24 at 11.50.
+            Value("UPDATE Ipt_Order SET OrderType = 2, OrderCount = 1, OnceCount = 2, PackCount = 24, PackUnit = '盒', MinUnit = '片', IsMinUnit = 0, SellPrice = 11.5, SellPriceMin = 0.4792 WHERE Id = @id", order);
+            Assert.Equal(0, Code(await S.Post("api/Nurs/NursOrder/Split", new { WardId = w, SplitTime = "2026-01-03 00:00:00" })));
+            var row = (await S.Post("api/Nurs/NursOrder/GetSplitRecord", new { WardId = w, OrderId = order }))["data"].Single();
+            Assert.Equal((1m, "盒", 11.5m), ((decimal)row["SellCount"], (string)row["Unit"], (decimal)row["Amount"]));
+            Assert.Equal("11.500000", Value("SELECT FeeSum FROM Ipt_Main WHERE Id = @id", ipt));
+            Assert.Equal("1.000000", Value("SELECT SplitTotal FROM Ipt_Order WHERE Id = @id", order));
+        }
+
+        [Fact]
         public void Executions_follow_the_frequencys_times_and_a_temporary_order_runs_once()
         {
             var freq = new Dict_Frequency { TimeValue = "08:00,16:00" };

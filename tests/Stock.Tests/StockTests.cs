@@ -125,6 +125,10 @@ namespace Stock.Tests
             Assert.Equal(0, (int)(await S.Post("api/Stock/StockCheck/SaveCheck", new { MainId = id }))["code"]);
             Assert.Equal(90, Stock("S01", drug));
             Assert.NotEqual(0, (int)(await S.Post("api/Stock/StockCheck/DelCheckStock", new { Id = id }))["code"]);
+            // 生成盘点单 opens from 药品盘点 with the department chosen there, not from a menu row of its own.
+            var dir = System.AppContext.BaseDirectory;
+            while (!System.IO.File.Exists(System.IO.Path.Combine(dir, "His.sln"))) dir = System.IO.Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
+            Assert.DoesNotContain("His.Stock.FrmStockCheckCreate", System.IO.File.ReadAllText(System.IO.Path.Combine(dir, "005_EvtaVia", "db", "seed", "012_HisStock.json")));
         }
 
         void Order(string id, bool charged, decimal boxes, string drug)
