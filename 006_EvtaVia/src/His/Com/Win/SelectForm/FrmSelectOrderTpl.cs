@@ -14,7 +14,7 @@ namespace His.Com.Win.SelectForm
     /// </summary>
     public class FrmSelectOrderTpl : FrmBaseModal
     {
-        readonly GridView dgv = new GridView { Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        readonly GridView dgv = new GridView { Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = true };
         readonly UcPageNav ucPageNav = new UcPageNav { Dock = DockStyle.Bottom };
         readonly ToolStripTextBox tsTxtSearch = new ToolStripTextBox();
         readonly ToolStripButton tsBtnSearch = new ToolStripButton("查询"), tsBtnOk = new ToolStripButton("确定");
