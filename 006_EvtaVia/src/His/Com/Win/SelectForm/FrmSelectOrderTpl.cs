@@ -14,7 +14,7 @@ namespace His.Com.Win.SelectForm
     /// </summary>
     public class FrmSelectOrderTpl : FrmBaseModal
     {
-        readonly GridView dgv = new GridView { Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        readonly GridView dgv = new GridView { Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = true };
         readonly UcPageNav ucPageNav = new UcPageNav { Dock = DockStyle.Bottom };
         readonly ToolStripTextBox tsTxtSearch = new ToolStripTextBox();
         readonly ToolStripButton tsBtnSearch = new ToolStripButton("查询"), tsBtnOk = new ToolStripButton("确定");
@@ -26,7 +26,10 @@ namespace His.Com.Win.SelectForm
             Size = new System.Drawing.Size(900, 560);
             Controls.Add(dgv);
             Controls.Add(ucPageNav);
-            Controls.Add(new ToolStrip(new ToolStripItem[] { new ToolStripLabel("组套名称"), tsTxtSearch, tsBtnSearch, tsBtnOk }));
+            var toolStrip = new ToolStrip();
+            Controls.Add(toolStrip);
+            // Mono shows no items given to the ToolStrip before it has a parent.
+            toolStrip.Items.AddRange(new ToolStripItem[] { new ToolStripLabel("组套名称"), tsTxtSearch, tsBtnSearch, tsBtnOk });
             tsBtnOk.Click += (s, e) => Select();
             dgv.CellDoubleClick += (s, e) => Select();
             Load += (s, e) =>
