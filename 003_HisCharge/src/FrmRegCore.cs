@@ -202,6 +202,8 @@ namespace His.Charge
             {
                 arg.DeptType = 1;
             });
+            // The slip and invoice print after a save only where this form's print settings are.
+            this.PrintConfigsReload();
 
 
 
