@@ -41,27 +41,29 @@ namespace Charge.Tests
             Assert.Equal(0, await S.Balance(pat));
         }
 
-        async Task<JObject> Register(string idNo, bool breakRepeat = false)
+        async Task<JObject> Register(string idNo, bool breakRepeat = false, string shift = "CHR-RW-01")
         {
-            return await S.Post("api/Charge/RegCore/SaveAdd", new { IsBreakVerifyRepeat = breakRepeat, RegModel = new { PatName = "挂号测试", IDNo = idNo, Birthday = "1980-06-01", WorkShiftId = "CHR-RW-01", SettleType = "01" } });
+            return await S.Post("api/Charge/RegCore/SaveAdd", new { IsBreakVerifyRepeat = breakRepeat, RegModel = new { PatName = "挂号测试", IDNo = idNo, Birthday = "1980-06-01", WorkShiftId = shift, SettleType = "01" } });
         }
 
-        static async Task<int> Open(ChargeFixture s) => (int)(await s.Post("api/Charge/RegWork/GetList", new { IsCurrWork = true, CountStatus = -1 }))["data"].First(w => (string)w["Id"] == "CHR-RW-01")["RegCountUsed"];
+        static async Task<int> Open(ChargeFixture s, string shift) => (int)(await s.Post("api/Charge/RegWork/GetList", new { IsCurrWork = true, CountStatus = -1 }))["data"].First(w => (string)w["Id"] == shift)["RegCountUsed"];
 
         [Fact]
         public async Task A_patient_is_registered_to_a_shift_charged_and_refunded()
         {
-            var open = await Open(S);
-            var reg = (await Register("T3R" + Guid.NewGuid().ToString("N").Substring(0, 15)))["data"]["AddModel"];
+            // A new work slot of today, its date with the time of day as 排班 saves it.
+            var shift = (string)(await S.Post("api/Charge/RegWork/Add", new { WorkDate = DateTime.Now, DeptId = "CHR-D-NK", RegLevelCode = "CHR-RF-01", RegCount = 5 }))["data"];
+            var open = await Open(S, shift);
+            var reg = (await Register("T3R" + Guid.NewGuid().ToString("N").Substring(0, 15), shift: shift))["data"]["AddModel"];
             Assert.Equal(10, (decimal)reg["AmountReg"]);
-            Assert.Equal(open - 1, await Open(S));
+            Assert.Equal(open - 1, await Open(S, shift));
             var charge = new { RegId = (string)reg["Id"], ChargeNo = "T3R", PayList = new[] { new { PayCode = "01", Amount = 10 } } };
             Assert.Equal(0, Code(await S.Post("api/Charge/RegCore/SaveCharge", charge)));
             Assert.Contains("已收费", (string)(await S.Post("api/Charge/RegCore/SaveCharge", charge))["msg"]);
             Assert.Equal(0, Code(await S.Post("api/Charge/RegCore/SaveRefund", new { Id = (string)reg["Id"] })));
             var fees = (await S.Post("api/Charge/OptSettle/GetDetail", new { RegId = (string)reg["Id"] }))["data"]["FeeDetails"];
             Assert.Equal(0, fees.Sum(s => (decimal)s["Amount"]));
-            Assert.Equal(open, await Open(S));
+            Assert.Equal(open, await Open(S, shift));
         }
 
         [Fact]

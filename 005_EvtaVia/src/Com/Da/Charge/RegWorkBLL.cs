@@ -23,7 +23,8 @@ namespace EvtaVia.Com.Da.Charge
             if (arg.IsCurrWork)
             {
                 var today = GetNowTime().Date;
-                query.WhereAnd(s => s.IsAlway || s.WorkDate == today);
+                var tomorrow = today.AddDays(1);
+                query.WhereAnd(s => s.IsAlway || (s.WorkDate >= today && s.WorkDate < tomorrow));
             }
             else if (arg.StartDate > DateTime.MinValue)
             {
