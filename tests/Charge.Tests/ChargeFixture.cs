@@ -3,6 +3,7 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
+using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -50,6 +51,18 @@ namespace Charge.Tests
             var idNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 16);
             Assert.Equal(0, (int)(await Post("api/Charge/CardCore/SaveNew", new { PatInfo = new { PatName = "收费测试", IDNo = idNo, Birthday = "1990-01-01" }, CardType = "CHR-CT-01", Amount = balance, PayCode = "01", ChargeNo = "T3" }))["code"]);
             return (string)(await Post("api/Charge/CardCore/GetList", new { PageNo = 1, PageSize = 1, SearchType = 11, SearchVal = idNo }))["data"][0]["Id"];
+        }
+
+        /// <summary>
+        /// Runs SQL whose @id is the given id.
+        /// </summary>
+        public static void Exec(string sql, string id)
+        {
+            using var conn = new MySqlConnection(Db);
+            conn.Open();
+            using var cmd = new MySqlCommand(sql, conn);
+            cmd.Parameters.AddWithValue("@id", id);
+            cmd.ExecuteNonQuery();
         }
 
         public async Task<decimal> Balance(string patId)

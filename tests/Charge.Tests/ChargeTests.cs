@@ -109,6 +109,24 @@ namespace Charge.Tests
         }
 
         [Fact]
+        public async Task A_paid_prescription_is_split_at_the_nurse_station_and_its_refund_unpays_it()
+        {
+            ChargeFixture.Exec("INSERT IGNORE INTO Sto_Stock (Id,StoType,HosId,DeptId,DeptName,StockCount,DrugId,DrugCode,DrugName,PackCount,PackUnit,MinUnit,SellPrice,IsValid,AddTime) VALUES (@id,1,'00','S02','西药房',1000,'T3-DRUG','T3D','葡萄糖注射液',1,'瓶','瓶',5,1,NOW())", "T3-STO");
+            var reg = (string)(await S.Post("api/Doc/OptOrder/SaveAdd", new { RegModel = new { PatName = "输液测试", Birthday = "1990-01-01" }, ReceiveInfo = new { ChiefComplaint = "发热" } }))["data"]["AddModel"]["Id"];
+            await S.Post("api/Doc/OptOrder/AddDiag", new { RegId = reg, DiagName = "发热", Category = 1, IsMain = true, SortNo = 1 });
+            await S.Post("api/Doc/OptOrderWest/AddTmp", new { RegId = reg, StockMainId = "T3-STO", Count = 1, UsageCode = "02", UsageName = "静滴", UsageDay = 1, SortNo = 1 });
+            Assert.Equal(0, Code(await S.Post("api/Doc/OptOrderWest/OrderSave", new { RegId = reg })));
+            var no = Guid.NewGuid().ToString("N");
+            Assert.Equal(0, Code(await S.Post("api/Charge/OptSettle/ImpOrderFee", new { RegId = reg, ChargeNo = no })));
+            var amount = (await S.Post("api/Charge/OptSettle/GetTmpData", new { RegId = reg }))["data"].Sum(s => (decimal)s["Amount"]);
+            Assert.Equal(0, Code(await S.Post("api/Charge/OptSettle/SaveCharge", new { RegId = reg, ChargeNo = no, PayList = new[] { new { PayCode = "01", Amount = amount } } })));
+            Assert.Equal(0, Code(await S.Post("api/Nurs/NursOptOrder/OrderSplit", new { RegId = reg, UsageCode = "02" })));
+            var settle = (string)(await S.Post("api/Charge/OptSettle/GetDetail", new { RegId = reg }))["data"]["PayDetails"][0]["MainId"];
+            Assert.Equal(0, Code(await S.Post("api/Charge/OptSettle/Refund", new { MainId = settle, RefundType = 1 })));
+            Assert.Empty((await S.Post("api/Nurs/NursOptOrder/GetOrderWest", new { RegId = reg, IsCharge = true }))["data"]);
+        }
+
+        [Fact]
         public async Task A_settlement_with_nothing_to_pay_or_pays_that_do_not_add_up_is_refused()
         {
             var pat = await S.NewCardPatient(0);
