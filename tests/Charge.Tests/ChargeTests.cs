@@ -207,5 +207,25 @@ namespace Charge.Tests
             var ipt = await S.Post("api/Charge/DailySettleIpt/GetSettleData", new { EndTime = DateTime.Now.AddSeconds(1) });
             Assert.True((decimal)ipt["data"]["Main"]["DepSum"] >= 300);
         }
+
+        /// <summary>
+        /// The cash of the cashier's inpatient day settlement so far.
+        /// </summary>
+        async Task<decimal> IptCash() => (await S.Post("api/Charge/DailySettleIpt/GetSettleData", new { EndTime = DateTime.Now.AddSeconds(1) }))["data"]["Pays"].Where(p => (string)p["PayCode"] == "01").Sum(p => (decimal)p["Amount"]);
+
+        [Fact]
+        public async Task A_discharge_without_a_bed_is_settled_paying_the_deposit_back_and_cancelled()
+        {
+            var ret = await S.Post("api/Ipt/IptMain/Add", new { PatName = "出院测试", IptNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), DeptId = "CHR-D-NK", WardId = "CHR-W-NK", SettleType = "01" });
+            var main = (string)ret["data"];
+            var cash = await IptCash();
+            Assert.Equal(0, Code(await S.Post("api/Ipt/Deposit/Save", new { IptMainId = main, Amount = 50, DepositType = 1, PayCode = "01" })));
+            var settle = await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = main, SettleNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), RefundPayCode = "01" });
+            Assert.Equal(0, Code(settle));
+            // 50 in and 50 paid back at discharge: no cash.
+            Assert.Equal(cash, await IptCash());
+            Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/SettleCancel", new { SettleId = (string)settle["ExtendData"]["SettleId"] })));
+            Assert.Equal(10, (int)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = main }))["data"]["IptStatus"]);
+        }
     }
 }

@@ -234,7 +234,7 @@ namespace EvtaVia.Com.Da.Charge
         protected override (string fees, string paysFee, string paysDep, string counts, string first) Sqls => (
             "SELECT FeeTypeCode, MAX(FeeTypeName) AS FeeTypeName, SUM(SellAmount) AS Amount FROM Ipt_Fee WHERE SettleUserId = {0} AND SettleTime >= {1} AND SettleTime < {2} AND SettleMark = 1 GROUP BY FeeTypeCode",
             "SELECT PayCode, MAX(PayName) AS PayName, SUM(Amount) AS Amount FROM Ipt_SettlePay WHERE AddUserId = {0} AND AddTime >= {1} AND AddTime < {2} GROUP BY PayCode",
-            "SELECT PayCode, MAX(PayName) AS PayName, SUM(Amount) AS Amount FROM Ipt_Deposit WHERE AddUserId = {0} AND AddTime >= {1} AND AddTime < {2} AND DepositType IN (1, -1) GROUP BY PayCode",
+            "SELECT PayCode, MAX(PayName) AS PayName, SUM(Amount) AS Amount FROM Ipt_Deposit WHERE AddUserId = {0} AND AddTime >= {1} AND AddTime < {2} AND DepositType IN (1, -1, -2) GROUP BY PayCode",
             "SELECT SUM(CASE WHEN Amount >= 0 THEN 1 ELSE 0 END), SUM(CASE WHEN Amount < 0 THEN 1 ELSE 0 END) FROM Ipt_Settle WHERE AddUserId = {0} AND AddTime >= {1} AND AddTime < {2}",
             "SELECT MIN(t) FROM (SELECT MIN(AddTime) AS t FROM Ipt_Settle WHERE AddUserId = {0} UNION ALL SELECT MIN(AddTime) FROM Ipt_Deposit WHERE AddUserId = {0}) x");
     }

@@ -117,7 +117,7 @@ namespace EvtaVia.Com.Da.Ipt
                 DB.Update(new Ipt_SettlePay { CancelMark = true }, s => s.MainId == m.Id);
                 if (m.DepositAmount + m.DepositBalcne > 0) AddDeposit(main, EmIptDepositType.结算撤销, m.DepositAmount + m.DepositBalcne, PayFee.住院押金, "住院押金", m.SettleNo);
                 DB.ExecSql("UPDATE Ipt_Fee SET SettleMark = 0, SettleUserId = NULL, SettleUserName = NULL, SettleTime = NULL WHERE IptMainId = {0} AND SettleTime = {1}", main.Id, main.OutSettleTime);
-                var status = main.OutWardMark ? EmIptStatus.出区未结算 : EmIptStatus.在床;
+                var status = main.OutWardMark ? EmIptStatus.出区未结算 : main.BedId.IsNotEmpty() ? EmIptStatus.在床 : EmIptStatus.新入院;
                 return DB.Update(new Ipt_Main { Id = main.Id, IptStatus = (int)status, IptStatusName = status.ToString(), OutSettleMark = false });
             });
             return RetOK("撤销结算成功").SetExtendVal("SettleId", m.Id);
