@@ -318,9 +318,8 @@ namespace His.Charge
 
         private void AddAttachFee(int addFeeType, Func<FrmBaseEdit> CreateAddForm)
         {
-            // The patient is taken from the selected row of the registration grid, not from
-            // CurrReg.
-            var reg = this.dgvReg.GetSelectedClassData<Chr_Reg>();
+            // The patient on screen (CurrReg), whether picked in the grid or loaded by 读卡.
+            var reg = this.CurrReg;
             if (reg == null)
             {
                 ShowMessage("没有选中患者");
