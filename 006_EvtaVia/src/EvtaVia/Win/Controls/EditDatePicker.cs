@@ -9,7 +9,7 @@ namespace EvtaVia.Win.Controls
     public class EditDatePicker : EditText
     {
         /// <summary>
-        /// 鼠标是否在控件内
+        /// 刚获得焦点：进入控件的那次点击不移动光标
         /// </summary>
         private bool _IsEnter = false;
 
@@ -96,7 +96,8 @@ namespace EvtaVia.Win.Controls
                         {
                             // With day tens 3, the units digit may not exceed the last digit of
                             // the month length: 30 allows 0, 31 allows 1.
-                            char lastDay = DateTime.DaysInMonth(year, month).ToString("00")[1];
+                            // A month not typed yet (00) has no length to check against.
+                            char lastDay = month < 1 || month > 12 ? '9' : DateTime.DaysInMonth(year, month).ToString("00")[1];
                             if (keyChar > lastDay) return false;
                         }
                     }
@@ -112,7 +113,13 @@ namespace EvtaVia.Win.Controls
         /// <param name="keyData"></param>
         private void SetTextChar(char keyData)
         {
-            // Text must hold at least 10 characters, since each position is read.
+            // Each position is read, so an empty box first gets the full layout (Value's default
+            // date), its first digit selected.
+            if (this.Text.Length != 10)
+            {
+                this.Value = this.Value;
+                this.Select(0, 1);
+            }
             char[] tempValue = new char[10];
             for (int i = 0; i < tempValue.Length; i++)
             {
@@ -145,8 +152,10 @@ namespace EvtaVia.Win.Controls
         }
         protected override void OnMouseClick(MouseEventArgs e)
         {
-            if (!_IsEnter) return;
-            int index = this.SelectionStart;
+            // The click that enters the box keeps entry at the first year digit, so a whole date
+            // typed after it lands as typed; a later click picks the digit clicked.
+            int index = _IsEnter ? 0 : this.SelectionStart;
+            _IsEnter = false;
             if (index == 4) { index = 5; }
             if (index == 7) { index = 8; }
             this.Select(index, 1);
