@@ -7,6 +7,7 @@ using EvtaVia.Win.Controls;
 using His.Charge.DaBLL;
 using His.Com.Charge;
 using His.Com.Enums;
+using His.Com.Ipt;
 using His.Com.Win;
 using His.Com.Win.Settle;
 using His.DBModel;
@@ -65,13 +66,19 @@ namespace His.Charge.Ipt
 
         private void LoadPats()
         {
-            var ret = BLLObj.GetIptMain(new His.Com.Ipt.IptMain.ArgSearch { SearchVal = tsTxtSearch.Text.Trim(), PageSize = 100 });
-            if (!ret)
+            // Only the admissions that can be settled: new, in bed, or out of the ward.
+            var pats = new System.Collections.Generic.List<Ipt_Main>();
+            foreach (var status in new[] { EmIptStatus.新入院, EmIptStatus.在床, EmIptStatus.出区未结算 })
             {
-                ShowMessage(ret.msg);
-                return;
+                var ret = BLLObj.GetIptMain(new His.Com.Ipt.IptMain.ArgSearch { SearchVal = tsTxtSearch.Text.Trim(), PageSize = 100, IptStatus = (int)status });
+                if (!ret)
+                {
+                    ShowMessage(ret.msg);
+                    return;
+                }
+                pats.AddRange(ret.data);
             }
-            dgvPat.BindDataSource(ret.data);
+            dgvPat.BindDataSource(pats);
             var rs = BLLObj.GetSettleData(new ArgSettleData { StartDate = DateTime.Today.AddDays(-30), EndDate = DateTime.Today, SearchVal = tsTxtSearch.Text.Trim(), PageSize = 100 });
             if (rs) dgvSettle.BindDataSource(rs.data);
             LoadFee();
@@ -113,6 +120,7 @@ namespace His.Charge.Ipt
                 IptMain = pat,
                 DepositSum = pat.Deposit,
                 FeeAmount = FeeAmount,
+                CB_IgnorePrompt = false,
                 SaveHandle = (saveArg) => BLLObj.Settle(new ArgSettle()
                 {
                     IsVerify = saveArg.IsVerify,
@@ -120,8 +128,10 @@ namespace His.Charge.Ipt
                     SettleType = pat.SettleType,
                     SettleNo = settleNo,
                     PayList = saveArg.PayList,
-                    // The deposit left over is paid back the way it was paid in.
-                    RefundPayCode = CurrFee?.DePositData?.ToDataTable().Rows.Cast<System.Data.DataRow>().Select(r => r["PayCode"] as string).FirstOrDefault(),
+                    // The deposit left over is paid back the way it was paid in: the pay method
+                    // holding most of it (its payments less its refunds).
+                    RefundPayCode = CurrFee?.DePositData?.ToDataTable().Rows.Cast<System.Data.DataRow>().Where(r => Math.Abs(Convert.ToInt32(r["DepositType"])) == 1)
+                        .GroupBy(r => r["PayCode"] as string).OrderByDescending(g => g.Sum(r => Convert.ToDecimal(r["Amount"]))).Select(g => g.Key).FirstOrDefault(),
                 })
             };
             var ret = SettleIpt.Charge(arg);
@@ -146,6 +156,7 @@ namespace His.Charge.Ipt
                 SettleMain = settle,
                 FeePayList = BLLObj.GetSettlePays(settle.Id),
                 FeeAmount = settle.AmountPay,
+                CB_IgnorePrompt = false,
                 SaveHandle = (saveArg) => BLLObj.SettleCancel(new ArgSettleCancel() { IsVerify = saveArg.IsVerify, SettleId = settle.Id, PayList = saveArg.PayList })
             };
             var ret = SettleIpt.Refund(arg);

@@ -234,6 +234,16 @@ namespace His.Com.Win.Settle
 
         protected override int PayScene => 2;
 
+        protected override void OnLoad(EventArgs e)
+        {
+            // 住院押金 pays what the pays put in before (e.g. MI) leave of the fees, up to the
+            // deposit; the rest is paid here, what is left of the deposit is paid back.
+            var deposit = Math.Min(SettleArgs.DepositSum, SettleArgs.FeeAmount - PayList.Sum(s => s.Amount));
+            if (deposit > 0 && !PayList.Exists(s => s.PayCode == PayFee.住院押金))
+                PayList.Add(new PayFee { PayCode = PayFee.住院押金, PayName = PayFee.GetPayName(PayFee.住院押金), Amount = deposit, RealAmount = deposit, NoRemove = true });
+            base.OnLoad(e);
+        }
+
         protected override SettlePay.ArgCharge CreatePayArg(PayFee pay)
         {
             return new SettlePay.ArgCharge
