@@ -41,27 +41,29 @@ namespace Charge.Tests
             Assert.Equal(0, await S.Balance(pat));
         }
 
-        async Task<JObject> Register(string idNo, bool breakRepeat = false)
+        async Task<JObject> Register(string idNo, bool breakRepeat = false, string shift = "CHR-RW-01")
         {
-            return await S.Post("api/Charge/RegCore/SaveAdd", new { IsBreakVerifyRepeat = breakRepeat, RegModel = new { PatName = "挂号测试", IDNo = idNo, Birthday = "1980-06-01", WorkShiftId = "CHR-RW-01", SettleType = "01" } });
+            return await S.Post("api/Charge/RegCore/SaveAdd", new { IsBreakVerifyRepeat = breakRepeat, RegModel = new { PatName = "挂号测试", IDNo = idNo, Birthday = "1980-06-01", WorkShiftId = shift, SettleType = "01" } });
         }
 
-        static async Task<int> Open(ChargeFixture s) => (int)(await s.Post("api/Charge/RegWork/GetList", new { IsCurrWork = true, CountStatus = -1 }))["data"].First(w => (string)w["Id"] == "CHR-RW-01")["RegCountUsed"];
+        static async Task<int> Open(ChargeFixture s, string shift) => (int)(await s.Post("api/Charge/RegWork/GetList", new { IsCurrWork = true, CountStatus = -1 }))["data"].First(w => (string)w["Id"] == shift)["RegCountUsed"];
 
         [Fact]
         public async Task A_patient_is_registered_to_a_shift_charged_and_refunded()
         {
-            var open = await Open(S);
-            var reg = (await Register("T3R" + Guid.NewGuid().ToString("N").Substring(0, 15)))["data"]["AddModel"];
+            // A new work slot of today, its date with the time of day as 排班 saves it.
+            var shift = (string)(await S.Post("api/Charge/RegWork/Add", new { WorkDate = DateTime.Now, DeptId = "CHR-D-NK", RegLevelCode = "CHR-RF-01", RegCount = 5 }))["data"];
+            var open = await Open(S, shift);
+            var reg = (await Register("T3R" + Guid.NewGuid().ToString("N").Substring(0, 15), shift: shift))["data"]["AddModel"];
             Assert.Equal(10, (decimal)reg["AmountReg"]);
-            Assert.Equal(open - 1, await Open(S));
+            Assert.Equal(open - 1, await Open(S, shift));
             var charge = new { RegId = (string)reg["Id"], ChargeNo = "T3R", PayList = new[] { new { PayCode = "01", Amount = 10 } } };
             Assert.Equal(0, Code(await S.Post("api/Charge/RegCore/SaveCharge", charge)));
             Assert.Contains("已收费", (string)(await S.Post("api/Charge/RegCore/SaveCharge", charge))["msg"]);
             Assert.Equal(0, Code(await S.Post("api/Charge/RegCore/SaveRefund", new { Id = (string)reg["Id"] })));
             var fees = (await S.Post("api/Charge/OptSettle/GetDetail", new { RegId = (string)reg["Id"] }))["data"]["FeeDetails"];
             Assert.Equal(0, fees.Sum(s => (decimal)s["Amount"]));
-            Assert.Equal(open, await Open(S));
+            Assert.Equal(open, await Open(S, shift));
         }
 
         [Fact]
@@ -104,6 +106,24 @@ namespace Charge.Tests
             Assert.Equal(0, Code(await S.Post("api/Charge/OptSettle/Refund", new { MainId = settle, RefundType = 1 })));
             Assert.Equal(50, await S.Balance(pat));
             Assert.Contains("已经退费", (string)(await S.Post("api/Charge/OptSettle/Refund", new { MainId = settle, RefundType = 1 }))["msg"]);
+        }
+
+        [Fact]
+        public async Task A_paid_prescription_is_split_at_the_nurse_station_and_its_refund_unpays_it()
+        {
+            ChargeFixture.Exec("INSERT IGNORE INTO Sto_Stock (Id,StoType,HosId,DeptId,DeptName,StockCount,DrugId,DrugCode,DrugName,PackCount,PackUnit,MinUnit,SellPrice,IsValid,AddTime) VALUES (@id,1,'00','S02','西药房',1000,'T3-DRUG','T3D','葡萄糖注射液',1,'瓶','瓶',5,1,NOW())", "T3-STO");
+            var reg = (string)(await S.Post("api/Doc/OptOrder/SaveAdd", new { RegModel = new { PatName = "输液测试", Birthday = "1990-01-01" }, ReceiveInfo = new { ChiefComplaint = "发热" } }))["data"]["AddModel"]["Id"];
+            await S.Post("api/Doc/OptOrder/AddDiag", new { RegId = reg, DiagName = "发热", Category = 1, IsMain = true, SortNo = 1 });
+            await S.Post("api/Doc/OptOrderWest/AddTmp", new { RegId = reg, StockMainId = "T3-STO", Count = 1, UsageCode = "02", UsageName = "静滴", UsageDay = 1, SortNo = 1 });
+            Assert.Equal(0, Code(await S.Post("api/Doc/OptOrderWest/OrderSave", new { RegId = reg })));
+            var no = Guid.NewGuid().ToString("N");
+            Assert.Equal(0, Code(await S.Post("api/Charge/OptSettle/ImpOrderFee", new { RegId = reg, ChargeNo = no })));
+            var amount = (await S.Post("api/Charge/OptSettle/GetTmpData", new { RegId = reg }))["data"].Sum(s => (decimal)s["Amount"]);
+            Assert.Equal(0, Code(await S.Post("api/Charge/OptSettle/SaveCharge", new { RegId = reg, ChargeNo = no, PayList = new[] { new { PayCode = "01", Amount = amount } } })));
+            Assert.Equal(0, Code(await S.Post("api/Nurs/NursOptOrder/OrderSplit", new { RegId = reg, UsageCode = "02" })));
+            var settle = (string)(await S.Post("api/Charge/OptSettle/GetDetail", new { RegId = reg }))["data"]["PayDetails"][0]["MainId"];
+            Assert.Equal(0, Code(await S.Post("api/Charge/OptSettle/Refund", new { MainId = settle, RefundType = 1 })));
+            Assert.Empty((await S.Post("api/Nurs/NursOptOrder/GetOrderWest", new { RegId = reg, IsCharge = true }))["data"]);
         }
 
         [Fact]
@@ -186,6 +206,26 @@ namespace Charge.Tests
             Assert.Equal(300, (decimal)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = main }))["data"]["Deposit"]);
             var ipt = await S.Post("api/Charge/DailySettleIpt/GetSettleData", new { EndTime = DateTime.Now.AddSeconds(1) });
             Assert.True((decimal)ipt["data"]["Main"]["DepSum"] >= 300);
+        }
+
+        /// <summary>
+        /// The cash of the cashier's inpatient day settlement so far.
+        /// </summary>
+        async Task<decimal> IptCash() => (await S.Post("api/Charge/DailySettleIpt/GetSettleData", new { EndTime = DateTime.Now.AddSeconds(1) }))["data"]["Pays"].Where(p => (string)p["PayCode"] == "01").Sum(p => (decimal)p["Amount"]);
+
+        [Fact]
+        public async Task A_discharge_without_a_bed_is_settled_paying_the_deposit_back_and_cancelled()
+        {
+            var ret = await S.Post("api/Ipt/IptMain/Add", new { PatName = "出院测试", IptNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), DeptId = "CHR-D-NK", WardId = "CHR-W-NK", SettleType = "01" });
+            var main = (string)ret["data"];
+            var cash = await IptCash();
+            Assert.Equal(0, Code(await S.Post("api/Ipt/Deposit/Save", new { IptMainId = main, Amount = 50, DepositType = 1, PayCode = "01" })));
+            var settle = await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = main, SettleNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), RefundPayCode = "01" });
+            Assert.Equal(0, Code(settle));
+            // 50 in and 50 paid back at discharge: no cash.
+            Assert.Equal(cash, await IptCash());
+            Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/SettleCancel", new { SettleId = (string)settle["ExtendData"]["SettleId"] })));
+            Assert.Equal(10, (int)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = main }))["data"]["IptStatus"]);
         }
     }
 }
