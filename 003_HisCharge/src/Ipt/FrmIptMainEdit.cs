@@ -360,6 +360,15 @@ namespace His.Charge.Ipt
         /// </summary>
         protected override bool AfterSave()
         {
+            // An admission with an MI registration is admitted at the centre (2401), or, once
+            // admitted there, has its changes sent (2403). The admission stays saved either way.
+            var main = EditArg.SaveModel as Ipt_Main;
+            if (main.MI_RegisterId.IsNotEmpty())
+            {
+                var mi = MIAction.IptAction(main.MI_In ? EmMIIptAction.入院信息变更 : EmMIIptAction.入院办理,
+                    arg => arg.SetValue("IptMainId", EditArg.IsEditShow ? main.Id : EditResult.data));
+                if (!mi) ShowMessageBox("医保入院失败，请稍后手动处理\r\n" + mi.msg);
+            }
             if (EditArg.IsEditShow)
             {
                 return true;
