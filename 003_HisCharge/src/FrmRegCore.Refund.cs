@@ -2,6 +2,8 @@ using System;
 using System.Windows.Forms;
 using EvtaVia;
 using EvtaVia.Extend;
+using His.Com.Charge;
+using His.Com.Win.MI;
 using His.DBModel;
 
 namespace His.Charge
@@ -29,7 +31,14 @@ namespace His.Charge
                     return;
                 }
                 if (!this.ShowQuestion($"确实要给 {reg.PatName} 退号吗？", "退号确认")) return;
-                ApiResult ret = reg.IsCharge && reg.ChargeMainId.IsNotEmpty() ? OptRefund.Refund(reg, reg.ChargeMainId) : BLLObj.SaveRefund(reg.Id);
+                ApiResult ret;
+                if (reg.IsCharge && reg.ChargeMainId.IsNotEmpty()) ret = OptRefund.Refund(reg, reg.ChargeMainId, EmSettleBizType.挂号退费);
+                else
+                {
+                    // An insured visit not charged is cancelled at the MI centre first (挂号撤销).
+                    ret = reg.MIPsnNo.IsEmpty() ? ApiResult.RetOK("") : MIAction.OptAction(EmMIOptAction.挂号撤销, d => d.SetValue("RegId", reg.Id));
+                    if (ret) ret = BLLObj.SaveRefund(reg.Id);
+                }
                 if (OptRefund.ShowResult(this, ret, "退号成功")) this.RegQuery.RefreshData();
             }));
         }

@@ -15,7 +15,7 @@ namespace His.Charge
     /// </summary>
     static class OptRefund
     {
-        public static ApiResult Refund(Chr_Reg reg, string settleId)
+        public static ApiResult Refund(Chr_Reg reg, string settleId, EmSettleBizType bizType = EmSettleBizType.门诊退费)
         {
             var bll = new DaBLL.RegCoreBLL();
             var detail = bll.GetSettleDetail(new OptSettle.ArgDetail { MainId = settleId });
@@ -27,7 +27,7 @@ namespace His.Charge
             {
                 ChargeMainId = settleId,
                 SettleTypeId = pay.SettleType,
-                SettleBizType = EmSettleBizType.门诊退费,
+                SettleBizType = bizType,
                 FeeAmount = pays.Sum(s => s.Amount),
                 SettlePayList = pays,
                 SettleModel = new Chr_OptSettle { Id = settleId, PatInfoId = pay.PatInfoId, RegId = pay.RegId, ChargeNo = pay.ChargeNo, SettleType = pay.SettleType },

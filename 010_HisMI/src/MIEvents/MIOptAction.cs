@@ -910,6 +910,13 @@ namespace His.MI.MIEvents
                 }
                 //撤销确认
                 BLLObj.SettleRefundAck(refundId, feeMainId);
+                // A registration refunded has its visit cancelled at the centre too, as one
+                // without a settlement has above.
+                if (isRegRefund)
+                {
+                    var retRegCancel = RegisterCancel(regId);
+                    if (!retRegCancel) MessageBox.Show("医保退号失败，请稍后手动处理\r\n" + retRegCancel.msg);
+                }
                 return retRefundSave2;
             };
 
