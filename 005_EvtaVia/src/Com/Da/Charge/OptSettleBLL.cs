@@ -116,6 +116,8 @@ namespace EvtaVia.Com.Da.Charge
                 return name == null ? null : row[name];
             }
             string Text(params string[] names) => Col(names)?.ToString();
+            // The MI code of the item or drug, as the inpatient fee upload looks it up.
+            string MICode(string id) => id == null ? null : DB.Query<Med_Item>(s => s.Id == id).ToEntity()?.MICode ?? DB.Query<Med_Drug>(s => s.Id == id).ToEntity()?.MICode;
             var amount = Convert.ToDecimal(Col("Amount") ?? 0M);
             var count = Convert.ToDecimal(Col("Count") ?? 1M);
             return Stamp(new Chr_OptFee_Tmp
@@ -140,6 +142,7 @@ namespace EvtaVia.Com.Da.Charge
                 ItemId = Text("ItemId", "DrugId", "ItemGroupId"),
                 ItemNo = Text("ItemNo", "DrugCode", "ItemGroupNo"),
                 ItemName = Text("ItemName", "DrugName", "ItemGroupName"),
+                ItemMICode = MICode(Text("ItemId", "DrugId", "ItemGroupId")),
                 Specs = Text("Specs"),
                 Unit = Text("Unit"),
                 IsMinUnit = Convert.ToBoolean(Col("IsMinUnit") ?? false),
@@ -207,6 +210,7 @@ namespace EvtaVia.Com.Da.Charge
             if (model.ItemName.IsEmpty()) model.ItemName = item?.ItemName ?? drug?.DrugName;
             if (model.ItemNo.IsEmpty()) model.ItemNo = item?.ItemNo ?? drug?.DrugCode;
             if (model.Specs.IsEmpty()) model.Specs = item?.Specs ?? drug?.Specs;
+            model.ItemMICode = item?.MICode ?? drug?.MICode;
             if (model.Unit.IsEmpty()) model.Unit = item?.Unit ?? drug?.PackUnit;
             if (model.SellPrice <= 0) model.SellPrice = item?.SellPrice ?? drug.SellPrice;
             if (model.FeeTypeCode.IsEmpty())
@@ -263,7 +267,10 @@ namespace EvtaVia.Com.Da.Charge
                 DB.Update(new Chr_Reg { Id = reg.Id, AmountCharge = reg.AmountCharge + m.Amount, AmountSum = reg.AmountSum + m.Amount });
                 return m;
             });
-            return RetOK(new RetSaveCharge { PrintData = GetSettlePrint(settle.Id) }, "结算成功");
+            var ret = RetOK(new RetSaveCharge { PrintData = GetSettlePrint(settle.Id) }, "结算成功");
+            // The MI settlement links itself to this one by ExtendData "Chr_OptSettle.Id".
+            ret.SetExtendVal("Chr_OptSettle.Id", settle.Id);
+            return ret;
         }
 
         /// <summary>

@@ -204,7 +204,10 @@ namespace EvtaVia.Com.Da.Charge
                 DB.Update(new Chr_Reg { Id = reg.Id, IsCharge = true, ChargeMainId = m.Id, ChargeTime = GetNowTime(), ChargeUserId = CurrUserId, ChargeUserName = CurrUserName, AmountCharge = reg.AmountCharge + m.Amount });
                 return m;
             });
-            return RetOK(new RetSaveCharge { PrintData = GetSettlePrint(settle.Id) }, "结算成功");
+            var ret = RetOK(new RetSaveCharge { PrintData = GetSettlePrint(settle.Id) }, "结算成功");
+            // The MI settlement links itself to this one by ExtendData "Chr_OptSettle.Id".
+            ret.SetExtendVal("Chr_OptSettle.Id", settle.Id);
+            return ret;
         }
 
         /// <summary>
