@@ -84,6 +84,9 @@ namespace His.MI.FormCom
         /// </summary>
         public bool ReadCard(EmMICardType cardType)
         {
+            // A refused read leaves no earlier card behind for 确定 to take.
+            RetReadData = null;
+            ShowPsn(null);
             var reader = ReadMICardBase.Create();
             var ret = reader == null ? ApiResult.RetErr<MICardRet>("未正确配置读卡对象，" + EvtaVia.Win.Config.Settings.MI_ReaderObj)
                 : reader.Read(new MICardArg { CardType = cardType, IsQueryPsnInfo = true });
