@@ -3,7 +3,9 @@
 // (POST /mi/{infno} with the BaseInput envelope, POST /mi/ec.query for an electronic MI code),
 // and, as the card reader service (the client's MI_ReaderURL, POST /data?type=...), the card in the
 // reader: the text "social security number,name[,insured area]" of the file MICenter.card in the
-// current directory (an empty number is a card that gives none; no file, no card),
+// current directory (an empty number is a card that gives none; no file, no card); as the patient
+// card and ID card readers (CardReaderURL with type CardReader, IDReaderURL with type HS-CVR100U)
+// the card number in MICenter.patcard and the "ID number,name" in MICenter.idcard;
 // every answer computed from what it was sent and from what earlier transactions left in its
 // state (visits, fees, settlements, uploaded files and records), kept in MICenter.state.json.
 //
@@ -17,7 +19,13 @@
 //   the person; the fund pays 70% (310) or 50% (390) of the scope, the account what it can of the
 //   rest when acct_used_flag is "1", the person the remainder in cash;
 // - medins_setl_id of a settlement is the msgid of the transaction that made it, so 2601 reverses
-//   it by that message.
+//   it by that message;
+// - the catalogue (1312) holds every code it is asked for and the codes of the lines it was sent
+//   (named as they were); a name not among them is the code "T" + 10 hex digits of its SHA-1;
+// - the warnings of 3101/3102 are answered (3103) each once, with way 1 (go on) or 2 (go back);
+// - the chronic diseases of a person (5301) are the diagnoses of the person's 门诊慢特病 (med_type 14)
+//   visits, from the first such visit on;
+// - an institution may check (3260) only its own accounts.
 using System.Globalization;
 using System.IO.Compression;
 using System.Net;
@@ -46,7 +54,7 @@ while (true)
         var body = new StreamReader(ctx.Request.InputStream, Encoding.UTF8).ReadToEnd();
         var path = ctx.Request.Url.AbsolutePath.TrimEnd('/');
         var name = path.Substring(path.LastIndexOf('/') + 1);
-        lock (center) reply = center.Handle(name, body);
+        lock (center) reply = center.Handle(name, body, ctx.Request.QueryString["type"]);
     }
     catch (Exception ex)
     {
@@ -75,7 +83,7 @@ class Center
     {
         StatePath = statePath;
         St = File.Exists(statePath) ? JsonNode.Parse(File.ReadAllText(statePath)).AsObject() : new JsonObject();
-        foreach (var k in new[] { "visits", "settles", "files", "tasks", "stock", "selfpay", "months", "lists", "accounts", "msgs" })
+        foreach (var k in new[] { "visits", "settles", "files", "tasks", "stock", "selfpay", "months", "lists", "accounts", "msgs", "warns" })
             if (St[k] == null) St[k] = new JsonObject();
         Seq = (int?)St["seq"] ?? 0;
     }
@@ -103,14 +111,14 @@ class Center
     void SetBalance(string psnNo, decimal val) => Obj("accounts")[psnNo] = val;
 
     // ---- entry --------------------------------------------------------------------------------
-    public string Handle(string infno, string body)
+    public string Handle(string infno, string body, string type = null)
     {
         var req = JsonNode.Parse(Empty(body) ? "{}" : body).AsObject();
         JsonNode output;
         try
         {
             if (infno == "ec.query") return QRCode(Data(req)).ToJsonString(Center.Opt);
-            if (infno == "data") return Card().ToJsonString(Center.Opt);
+            if (infno == "data") return Card(type).ToJsonString(Center.Opt);
             Env = req;
             if (!Empty(S(req, "infno")) && S(req, "infno") != infno) throw new Fail($"交易编号不符：{S(req, "infno")}");
             if (Empty(S(req, "msgid"))) throw new Fail("报文ID(msgid)为空");
@@ -162,15 +170,15 @@ class Center
             case "2601": return Reverse(Data(input));
             case "3101":
             case "3102": return Analyze(Data(input));
-            case "3103": return new JsonObject { ["result"] = "1" };
-            case "5301": return new JsonObject { ["feedetail"] = new JsonArray() };
+            case "3103": return Feedback(Data(input));
+            case "5301": return Chronic(Data(input));
             case "9101": return FileUpload(Data(input, "fsUploadIn"));
             case "9102": return FileDownload(Data(input, "fsDownloadIn"));
             case "9221": return Invoice(Data(input));
             case "3211": return DayCheck(Data(input));
             case "3212": return DayCheckResult(Data(input));
             case "3202": return DetailCheck(Data(input));
-            case "3260": return new JsonObject { ["enab_flag"] = "1" };
+            case "3260": return new JsonObject { ["fixedins_code"] = S(input, "fixmedins_code"), ["fixedins_name"] = S(input, "fixmedins_name"), ["fix_blng_admdvs"] = S(input, "fix_blng_admdvs"), ["enab_flag"] = S(input, "fixmedins_code") == S(Env, "fixmedins_code") ? "1" : "0" };
             case "3261": return MonthStatus(input);
             case "3262": return MonthUpload(input);
             case "3263": return MonthQuery(input);
@@ -203,6 +211,8 @@ class Center
             case "ELS7009": return TraceQuery(input);
             case "1312":
             case "1318": return Catalog(Data(input));
+            case "1316":
+            case "1317": return Matches(infno, Data(input));
             default: throw new Fail("不支持的交易：" + infno);
         }
     }
@@ -261,10 +271,20 @@ class Center
         };
     }
 
-    static JsonObject Card()
+    static JsonObject Card(string type)
     {
-        if (!File.Exists("MICenter.card")) return new JsonObject { ["code"] = 1, ["msg"] = "读卡器中没有卡" };
-        var parts = File.ReadAllText("MICenter.card").Trim().Split(',');
+        var file = type == "CardReader" ? "MICenter.patcard" : type == "HS-CVR100U" ? "MICenter.idcard" : "MICenter.card";
+        if (!File.Exists(file)) return new JsonObject { ["code"] = 1, ["msg"] = "读卡器中没有卡" };
+        var parts = File.ReadAllText(file).Trim().Split(',');
+        if (type == "CardReader") return new JsonObject { ["code"] = 0, ["msg"] = "OK", ["data"] = parts[0].Trim() };
+        if (type == "HS-CVR100U")
+        {
+            var no = parts[0].Trim();
+            DateTime.TryParseExact(no.Length == 18 ? no.Substring(6, 8) : "", "yyyyMMdd", null, DateTimeStyles.None, out var brdy);
+            var male = no.Length == 18 && (no[16] - '0') % 2 == 1;
+            var id = new JsonObject { ["IDNo"] = no, ["NameCN"] = parts.Length > 1 ? parts[1].Trim() : "", ["BirthdayVal"] = brdy.ToString("yyyy-MM-dd"), ["Sex"] = male ? "1" : "2", ["SexName"] = male ? "男" : "女" };
+            return new JsonObject { ["code"] = 0, ["msg"] = "OK", ["ExtendData"] = id };
+        }
         return new JsonObject
         {
             ["code"] = 0,
@@ -530,8 +550,42 @@ class Center
         var amt = D(enc, "medfee_sumamt");
         var result = new JsonArray();
         if (amt > 50000m)
-            result.Add(new JsonObject { ["jr_id"] = NewId("JR"), ["rule_name"] = "大额费用审核", ["vola_cont"] = $"单次就诊费用 {amt} 超过 50000", ["vola_amt"] = amt - 50000m, ["vola_amt_stas"] = "1", ["sev_deg"] = "2", ["vola_bhvr_type"] = "1" });
+        {
+            var jr = NewId("JR");
+            Obj("warns")[jr] = new JsonObject { ["mdtrt_id"] = S(enc, "mdtrt_id"), ["vola_amt"] = amt - 50000m };
+            result.Add(new JsonObject { ["jr_id"] = jr, ["rule_name"] = "大额费用审核", ["vola_cont"] = $"单次就诊费用 {amt} 超过 50000", ["vola_amt"] = amt - 50000m, ["vola_amt_stas"] = "1", ["sev_deg"] = "2", ["vola_bhvr_type"] = "1" });
+        }
         return new JsonObject { ["result"] = result };
+    }
+
+    JsonObject Feedback(JsonNode d)
+    {
+        var warns = (d?["warns"] as JsonArray ?? new JsonArray()).ToList();
+        if (warns.Count == 0) throw new Fail("预警反馈信息为空");
+        foreach (var w in warns)
+        {
+            if (Obj("warns")[S(w, "warn_rslt_id") ?? ""] is not JsonObject o) throw new Fail("预警结果不存在：" + S(w, "warn_rslt_id"));
+            if (!Empty(S(o, "dspo_way"))) throw new Fail("预警结果已反馈：" + S(w, "warn_rslt_id"));
+            if (S(w, "dspo_way") != "1" && S(w, "dspo_way") != "2") throw new Fail("处理方式错误：" + S(w, "dspo_way"));
+        }
+        foreach (var w in warns)
+        {
+            var o = Obj("warns")[S(w, "warn_rslt_id")];
+            o["dspo_way"] = S(w, "dspo_way");
+            o["dspo_way_rea"] = S(w, "dspo_way_rea");
+        }
+        return new JsonObject { ["result"] = warns.Count.ToString() };
+    }
+
+    JsonObject Chronic(JsonNode d)
+    {
+        var psnNo = S(d, "psn_no");
+        if (Empty(psnNo)) throw new Fail("人员编号为空");
+        var rows = Obj("visits").Select(v => v.Value).Where(v => S(v, "psn_no") == psnNo && S(v, "med_type") == "14" && S(v, "status") != "0")
+            .SelectMany(v => (v["diseinfo"] as JsonArray ?? new JsonArray()).Select(x => (code: S(x, "diag_code"), name: S(x, "diag_name"), begn: S(v, "begntime"))))
+            .Where(x => !Empty(x.code)).GroupBy(x => x.code)
+            .Select(g => (JsonNode)new JsonObject { ["opsp_dise_code"] = g.Key, ["opsp_dise_name"] = g.First().name, ["begndate"] = g.Min(x => x.begn)?.Substring(0, 10) });
+        return new JsonObject { ["feedetail"] = new JsonArray(rows.ToArray()) };
     }
 
     JsonObject Invoice(JsonNode d)
@@ -972,17 +1026,41 @@ class Center
         return new JsonObject { ["data"] = new JsonObject { ["returnCode"] = found.Count > 0 ? 1 : 0, ["returnMsg"] = found.Count > 0 ? "成功" : "未找到追溯码", ["dataList"] = list } };
     }
 
+    // The lines the hospital sent with an MI code (stock and fee uploads), its own code and name.
+    IEnumerable<JsonNode> Lines() => Obj("stock").Select(s => s.Value).Concat(Obj("visits").SelectMany(v => v.Value["fees"].AsObject().Select(f => f.Value))).Where(s => !Empty(S(s, "med_list_codg")));
+    static string Hosp(JsonNode s) => S(s, "fixmedins_hlist_id") ?? S(s, "medins_list_codg");
+    static string Name(JsonNode s) => S(s, "fixmedins_hlist_name") ?? S(s, "medins_list_name");
+
     JsonObject Catalog(JsonNode d)
     {
-        // The centre's catalog as the hospital's uploads name it: the codes it was sent.
+        // The centre's catalog: the codes it was sent, named as the hospital's uploads name them,
+        // and the code or name asked for.
         var code = S(d, "hilist_code");
-        var names = Obj("stock").Select(s => s.Value).Concat(Obj("visits").SelectMany(v => v.Value["fees"].AsObject().Select(f => f.Value)))
-            .Where(s => !Empty(S(s, "med_list_codg")) && (Empty(code) || S(s, "med_list_codg") == code))
-            .GroupBy(s => S(s, "med_list_codg")).Select(g => (JsonNode)new JsonObject
+        var name = S(d, "hilist_name");
+        var rows = Lines().Select(s => (code: S(s, "med_list_codg"), name: Name(s) ?? S(s, "med_list_codg"), pric: D(s, "pric"))).ToList();
+        if (!Empty(code)) rows.Add((code, code, 0m));
+        else if (!Empty(name) && !rows.Any(r => r.name.Contains(name))) rows.Add(("T" + Convert.ToHexString(System.Security.Cryptography.SHA1.HashData(Encoding.UTF8.GetBytes(name))).Substring(0, 10), name, 0m));
+        var names = rows.Where(r => (Empty(code) || r.code == code) && (Empty(name) || r.name.Contains(name)))
+            .GroupBy(r => r.code).Select(g => (JsonNode)new JsonObject
             {
-                ["hilist_code"] = g.Key, ["hilist_name"] = S(g.First(), "fixmedins_hlist_name") ?? S(g.First(), "medins_list_name") ?? g.Key, ["chrgitm_lv"] = "01",
-                ["hilist_pric_uplmt_amt"] = g.Max(s => D(s, "pric")), ["updt_time"] = Now,
+                ["hilist_code"] = g.Key, ["hilist_name"] = g.First().name, ["chrgitm_lv"] = "01",
+                ["hilist_pric_uplmt_amt"] = g.Max(r => r.pric), ["updt_time"] = Now,
             }).ToArray();
         return Page(new JsonArray(names), d);
+    }
+
+    JsonObject Matches(string infno, JsonNode d)
+    {
+        // 1316 the medical catalogue's codes against the centre's (the same codes here), 1317 the
+        // institution's own items against the codes it sent them with.
+        if (infno == "1317" && S(d, "fixmedins_code") != S(Env, "fixmedins_code")) throw new Fail("只能查询本机构的目录匹配信息");
+        string Arg(string key) => S(d, key) ?? "";
+        var rows = Lines().Where(s => (Arg("med_list_codg") == "" || S(s, "med_list_codg") == Arg("med_list_codg")) && (Arg("hilist_code") == "" || S(s, "med_list_codg") == Arg("hilist_code"))
+                && (Arg("medins_list_codg") == "" || Hosp(s) == Arg("medins_list_codg")) && (Arg("medins_list_name") == "" || (Name(s) ?? "").Contains(Arg("medins_list_name"))))
+            .GroupBy(s => infno == "1316" ? S(s, "med_list_codg") : Hosp(s) + "|" + S(s, "med_list_codg")).Select(g => g.First())
+            .Select(s => (JsonNode)(infno == "1316"
+                ? new JsonObject { ["med_list_codg"] = S(s, "med_list_codg"), ["hilist_code"] = S(s, "med_list_codg"), ["hilist_name"] = Name(s), ["list_type"] = S(d, "list_type"), ["insu_admdvs"] = S(d, "insu_admdvs"), ["vali_flag"] = "1" }
+                : new JsonObject { ["fixmedins_code"] = S(d, "fixmedins_code"), ["medins_list_codg"] = Hosp(s), ["medins_list_name"] = Name(s), ["med_list_codg"] = S(s, "med_list_codg"), ["list_type"] = S(d, "list_type"), ["vali_flag"] = "1" })).ToArray();
+        return Page(new JsonArray(rows), d);
     }
 }
