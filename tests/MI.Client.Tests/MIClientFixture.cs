@@ -22,6 +22,7 @@ namespace MI.Client.Tests
     {
         public static readonly string Db = Environment.GetEnvironmentVariable("HIS_TEST_DB")
             ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
+        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
         readonly Process server, center;
 
         static Process Start(string file, string args, string dir)
@@ -36,9 +37,9 @@ namespace MI.Client.Tests
         {
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var config = new DirectoryInfo(baseDir).Parent.Name;
-            var root = Path.GetFullPath(Path.Combine(baseDir, "../../../../.."));
+            var root = Root;
             var serverDir = Path.Combine(root, "005_EvtaVia/bin", config, "net10.0");
-            server = Start("dotnet", "EvtaVia.Web.dll --HttpPort=3915 --SwaggerEnable=false", serverDir);
+            server = Start("dotnet", $"EvtaVia.Web.dll --HttpPort=3915 --SwaggerEnable=false \"--CoreDbConnStr={Db}\" \"--LogDbConnStr={Db}\"", serverDir);
             var state = Path.Combine(baseDir, "MICenter.state.json");
             File.Delete(state);
             center = Start("dotnet", $"MICenter.dll --port 3916 --state \"{state}\"", Path.Combine(root, "stubs/MICenter/bin", config, "net10.0"));
@@ -77,12 +78,16 @@ namespace MI.Client.Tests
 
         public static string NewId(string kind) => "T10C-" + kind + "-" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
-        public static void Exec(string sql)
+        public static void Exec(string sql, params (string, object)[] args)
         {
             using (var conn = new MySqlConnection(Db))
             {
                 conn.Open();
-                using (var cmd = new MySqlCommand(sql, conn)) cmd.ExecuteNonQuery();
+                using (var cmd = new MySqlCommand(sql, conn))
+                {
+                    foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
+                    cmd.ExecuteNonQuery();
+                }
             }
         }
 

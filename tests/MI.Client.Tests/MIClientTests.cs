@@ -58,12 +58,16 @@ namespace MI.Client.Tests
         [Fact]
         public void Card_read_with_no_card_number_is_refused_with_the_forms_message()
         {
+            var card = ReadFace();
             EvtaVia.Win.Config.Settings.MI_ReaderObj = nameof(NoNumberReader);
             try
             {
                 var frm = new FrmMIReader { RegType = 1 };
+                frm.SetReadData(card);
                 Assert.False(frm.ReadCard(EmMICardType.实体卡));
                 Assert.Equal(FrmMIReader.MsgNoCardNo, frm.LastMessage);
+                // Nothing of the card read before is left for 确定.
+                Assert.Null(frm.RetReadData);
                 frm.Confirm();
                 Assert.NotEqual(System.Windows.Forms.DialogResult.OK, frm.DialogResult);
             }
@@ -115,33 +119,6 @@ namespace MI.Client.Tests
             Assert.True(bll.SettleRefund(new ArgSettleRefund { SettleId = rd.data.SettleId, RegId = regId, SettleData = back.output }));
             Assert.False(Http.MIPost("2208", new { data = rd.data.RefundData }).OK);
             Assert.False(bll.GetRefundData(new ArgRefundData { RegId = regId, FeeMainId = hisId }));
-        }
-
-        [Fact]
-        public void Inpatient_admitted_and_settled_with_MI()
-        {
-            var ipt = NewId("IPT");
-            Exec($"INSERT INTO Ipt_Main (Id,HosId,PatName,IptNo,DeptId,DeptName,DocId,DocName,InTime,Birthday,AddTime) VALUES ('{ipt}','00','张三','{ipt}','00','内科','00','医生甲',NOW(),'1990-03-07',NOW());" +
-                $"INSERT INTO Med_Item (Id,HosId,ItemNo,ItemName,MICode,SellPrice,IsValid,AddTime) VALUES ('{ipt}-I','00','N01','输液','001204000010000',50,1,NOW());" +
-                $"INSERT INTO Ipt_Fee (Id,HosId,IptMainId,ItemId,ItemNo,ItemName,SellCount,SellPrice,SellAmount,FeeTime,AddTime) VALUES ('{ipt}-F1','00','{ipt}','{ipt}-I','N01','输液',2,50,100,NOW(),NOW())");
-            var card = ReadFace();
-            var bll = new MIIptBLL();
-            Assert.True(bll.SaveRegister(new MI_Ipt_Register { IptNo = ipt, psn_no = card.PsnBaseInfo.psn_no, psn_name = card.psn_name, insutype = card.insutype, med_type = "21", mdtrt_cert_type = card.mdtrt_cert_type, mdtrt_cert_no = card.mdtrt_cert_no, insuplc_admdvs = card.insuplc_admdvs }));
-            void Ipt(EmMIIptAction type)
-            {
-                var r = MIAction.IptAction(type, d => d.SetValue("IptMainId", ipt));
-                Assert.True(r, r.msg);
-            }
-            Ipt(EmMIIptAction.入院办理);
-            Ipt(EmMIIptAction.费用上传);
-            Ipt(EmMIIptAction.出院办理);
-            var s = bll.GetSettle(ipt);
-            Assert.True(s.data.MI_OutMark);
-            Assert.Equal(100m, s.data.Data.medfee_sumamt);
-            var setl = Http.MIPost<MI2304_opt>("2304", new BaseData<MI2304_ipt_data>(new MI2304_ipt_data { psn_no = s.data.Data.psn_no, mdtrt_id = s.data.Data.mdtrt_id, medfee_sumamt = 100m, insutype = card.insutype, acct_used_flag = "1" }), a => a.signtype = "MOCK1");
-            Assert.True(setl.OK, setl.err_msg);
-            Assert.Equal(50m, setl.output.setlinfo.fund_pay_sumamt);
-            Assert.True(bll.SaveSettle(new His.Com.MI.MIIpt.ArgSaveSettle { IptMainId = ipt, SettleNo = "JS-" + ipt, SettleData = setl.output }));
         }
 
         [Fact]

@@ -56,11 +56,12 @@ namespace MI.Tests
             return id;
         }
 
-        public static void Exec(string sql)
+        public static void Exec(string sql, params (string, object)[] args)
         {
             using var conn = new MySqlConnection(Db);
             conn.Open();
             using var cmd = new MySqlCommand(sql, conn);
+            foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
             cmd.ExecuteNonQuery();
         }
 

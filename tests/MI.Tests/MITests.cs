@@ -37,6 +37,14 @@ namespace MI.Tests
             var regId = NewReg(chargeNo);
             await Register(regId);
 
+            // A fee the cashier adds and one taken from the doctor's order carry their item's MI code.
+            var item = NewId("I");
+            Exec("INSERT INTO Med_Item (Id,HosId,ItemNo,ItemName,MICode,SellPrice,IsValid,AddTime) VALUES (@id,'00','N03','注射','120400001',5,1,NOW());" +
+                "INSERT INTO Doc_Opt_Order (Id,HosId,RegId,OrderType,Amount,IsCharge,IsCancel,AddTime) VALUES (@id,'00',@reg,13,5,0,0,NOW());" +
+                "INSERT INTO Doc_Opt_OrderCure (Id,HosId,OrderMainId,RegId,ItemId,ItemName,SellPrice,Count,Amount,AddTime) VALUES (@id,'00',@id,@reg,@id,'注射',5,1,5,NOW())", ("@id", item), ("@reg", regId));
+            Assert.Equal(0, (int)(await F.Post("api/Charge/OptSettle/AddTmp", new { RegId = regId, ChargeNo = chargeNo, ItemId = item, ChargeCount = 1, AddFeeType = 2 }))["code"]);
+            Assert.Equal(0, (int)(await F.Post("api/Charge/OptSettle/ImpOrderFee", new { RegId = regId, ChargeNo = chargeNo, OrderIds = new[] { item } }))["code"]);
+
             var i2201 = await F.Post("api/MI/MIOpt/Get2201", new { Id = regId });
             Assert.Equal("P1", (string)i2201["data"]["psn_no"]);
             Assert.Equal("医生甲", (string)i2201["data"]["dr_name"]);
@@ -44,30 +52,33 @@ namespace MI.Tests
             var data = (await F.Post("api/MI/MIOpt/GetSettleOrder", new { RegId = regId, ChargeNo = chargeNo }))["data"];
             Assert.Equal("MZ-" + regId, (string)data["mdtrtinfo"]["mdtrt_id"]);
             Assert.Equal("J06.9", (string)data["diseinfo"][0]["diag_code"]);
-            Assert.Equal(40m, data["feedetail"].Sum(s => (decimal)s["det_item_fee_sumamt"]));
+            Assert.Equal(50m, data["feedetail"].Sum(s => (decimal)s["det_item_fee_sumamt"]));
+            Assert.Equal(2, data["feedetail"].Count(s => (string)s["med_list_codg"] == "120400001"));
             Assert.Equal("250101001", (string)data["feedetail"].First(s => (string)s["feedetl_sn"] == regId + "-F1")["med_list_codg"]);
 
             var setlId = NewId("S");
             var save = await F.Post("api/MI/MIOpt/SettleSave", new
             {
                 RegId = regId, ChargeNo = chargeNo, insuplc_admdvs = "330100",
-                SettleData = new { setlinfo = Setl(setlId, 40m, 21m, 19m) },
+                SettleData = new { setlinfo = Setl(setlId, 50m, 26m, 24m) },
                 FeeDetails = new { result = new[] { new { feedetl_sn = regId + "-F1", det_item_fee_sumamt = 30m, inscp_scp_amt = 30m } } },
             });
             var miSettleId = (string)save["ExtendData"]["MI_Settle.Id"];
             Assert.Equal("1", Value("SELECT COUNT(*) FROM MI_Settle_Fee WHERE SettleId = @id", miSettleId));
-            var hisSettleId = NewId("OS");
-            Exec($"INSERT INTO Chr_OptSettle (Id,HosId,RegId,ChargeNo,PatName,Amount,AddTime) VALUES ('{hisSettleId}','00','{regId}','{chargeNo}','医保甲',40,NOW())");
+            // The HIS settlement of the fees answers its id for the MI record to take.
+            var his = await F.Post("api/Charge/OptSettle/SaveCharge", new { RegId = regId, ChargeNo = chargeNo, PayList = new[] { new { PayCode = "91", Amount = 26m }, new { PayCode = "92", Amount = 24m } } });
+            var hisSettleId = (string)his["ExtendData"]?["Chr_OptSettle.Id"];
+            Assert.Equal(chargeNo, Value("SELECT ChargeNo FROM Chr_OptSettle WHERE Id = @id", hisSettleId));
             Assert.Equal(0, (int)(await F.Post("api/MI/MIOpt/SettleSaveAck", new { Id = miSettleId, FeeMainId = hisSettleId }))["code"]);
             Assert.Equal(setlId, Value("SELECT MI_No FROM Chr_OptSettle WHERE Id = @id", hisSettleId));
 
             var refund = (await F.Post("api/MI/MIOpt/GetRefundData", new { RegId = regId, FeeMainId = hisSettleId }))["data"];
             Assert.Equal(setlId, (string)refund["RefundData"]["setl_id"]);
-            var back = await F.Post("api/MI/MIOpt/SettleRefund", new { SettleId = (string)refund["SettleId"], RegId = regId, SettleData = new { setlinfo = Setl(NewId("S"), -40m, -21m, -19m) } });
+            var back = await F.Post("api/MI/MIOpt/SettleRefund", new { SettleId = (string)refund["SettleId"], RegId = regId, SettleData = new { setlinfo = Setl(NewId("S"), -50m, -26m, -24m) } });
             Assert.Equal(0, (int)back["code"]);
             Assert.Equal("True", Value("SELECT IsBack FROM MI_Settle WHERE Id = @id", miSettleId));
             var list = await F.Post("api/MI/MISettleBackRecord/GetList", new { StartDate = DateTime.Today, EndDate = DateTime.Today, PageSize = 500 });
-            Assert.Contains(list["data"], s => (string)s["Id"] == (string)back["ExtendData"]["Id"] && (decimal)s["medfee_sumamt"] == -40m);
+            Assert.Contains(list["data"], s => (string)s["Id"] == (string)back["ExtendData"]["Id"] && (decimal)s["medfee_sumamt"] == -50m);
             var again = await F.Post("api/MI/MIOpt/GetRefundData", new { RegId = regId, FeeMainId = hisSettleId });
             Assert.Equal("未找到医保结算记录", (string)again["msg"]);
         }

@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvtaVia.Win;
+using EvtaVia.Win.Controls;
+using His.Charge;
+using His.Charge.Ipt;
+using His.Com.Win;
+using His.Com.Win.MI;
+using His.Com.Win.Settle;
+using His.DBModel;
+using His.MI.FormCom;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using static MI.Client.Tests.MIClientFixture;
+
+namespace MI.Client.Tests
+{
+    /// <summary>
+    /// The MI jobs as the screens send them: the dialogs they open are answered as a user does
+    /// (the MI card is the face terminal's person, the pay window settles, the password is left
+    /// empty, message boxes get OK).
+    /// </summary>
+    [Collection("mi-client")]
+    public class MIScreenTests
+    {
+        static object Call(object o, string name, params object[] args)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
+                if (m != null) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(name);
+        }
+
+        static T Member<T>(object o, string name)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
+
+        /// <summary>
+        /// Runs act while the modal windows it opens are answered: each one of a type named in
+        /// answers is handed to its answer once (which may open more), message boxes get OK.
+        /// </summary>
+        static void Answering(Action act, params (Type Form, Action<Form> Answer)[] answers)
+        {
+            var seen = new HashSet<Form>();
+            Exception err = null;
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal && !seen.Contains(x)).ToList())
+                {
+                    var answer = f.GetType().Name.Contains("MessageBox") ? (x => x.DialogResult = DialogResult.OK) : answers.FirstOrDefault(a => a.Form.IsInstanceOfType(f)).Answer;
+                    if (answer == null) continue;
+                    seen.Add(f);
+                    // Answered from the window's queue, not in the tick: the timer does not tick
+                    // again before its handler returns, and an answer may open the next window.
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        try { answer(f); }
+                        catch (Exception ex) { err = err ?? ex; f.Close(); }
+                    }));
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); }
+            if (err != null) throw err;
+        }
+
+        /// <summary>An answer that has to close its window with OK.</summary>
+        static (Type, Action<Form>) Ok<T>(Action<T> act) where T : Form => (typeof(T), f =>
+        {
+            act((T)f);
+            Assert.True(f.DialogResult == DialogResult.OK, f.Text + " was not confirmed");
+        });
+
+        /// <summary>The MI card read of the person before the face terminal (ID number), taken.</summary>
+        static (Type, Action<Form>) ReadFace(string idNo = "110101199003071234") => Ok<FrmMIReader>(r =>
+        {
+            Environment.SetEnvironmentVariable("NATION_EC_FACE", idNo + ",张三,330100");
+            Assert.True(r.ReadCard(EmMICardType.刷脸), r.LastMessage);
+            r.Confirm();
+        });
+        static readonly (Type, Action<Form>) Pay = Ok<FrmPayCharge>(f => Call(f, "Settle"));
+        static readonly (Type, Action<Form>) Refund = Ok<FrmPayOptRefund>(f => Click(f, "tsBtnOK_Click"));
+        static readonly (Type, Action<Form>) Password = Ok<FrmMIPwdInput>(f => f.Confirm());
+
+        static T Open<T>(T frm, string menuId = null) where T : Form
+        {
+            if (menuId != null)
+            {
+                var seed = JObject.Parse(File.ReadAllText(Path.Combine(Root, "005_EvtaVia/db/seed/003_HisCharge.json")));
+                typeof(FrmBase).GetProperty("MenuArgs").SetValue(frm, (string)seed["Sys_RoleMenu"].First(s => (string)s["MenuId"] == menuId)["MenuArgs"]);
+            }
+            frm.Show();
+            Application.DoEvents();
+            return frm;
+        }
+
+        [Fact]
+        public void Inpatient_admitted_and_settled_with_MI()
+        {
+            // 入院登记: a new admission registered with the MI card and saved is admitted at the
+            // centre (2401); saved again after a change, the change is sent (2403).
+            var crud = Open(new FrmCrudMenu(), "CHR-IptMain");
+            string iptNo = null;
+            // A person of its own (an even last digit: 居民, the fund pays half), not in hospital.
+            var idNo = "11010119900307" + new Random().Next(100, 999) + "4";
+            Answering(() => Call(crud, "ShowAdd", false), ReadFace(idNo), Ok<FrmIptMainEdit>(f =>
+            {
+                Click(f, "tsBtnMICard_Click");
+                Member<EditText>(f, "txtDept").SetValue("CHR-D-NK", "内科");
+                Member<EditText>(f, "txtWard").SetValue("CHR-W-NK", "内科病区");
+                iptNo = Member<EditText>(f, "txtIptNo").Text;
+                Call(f, "SaveEdit");
+            }));
+            var ipt = Value("SELECT Id FROM Ipt_Main WHERE IptNo = @id", iptNo);
+            Assert.Equal("True", Value("SELECT MI_In FROM Ipt_Main WHERE Id = @id", ipt));
+            Assert.StartsWith("ZY", Value("SELECT r.mdtrt_id FROM MI_Ipt_Register r JOIN Ipt_Main m ON m.MI_RegisterId = r.Id WHERE m.Id = @id", ipt));
+            var dgv = Member<GridView>(crud, "dgv");
+            dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => ((Ipt_Main)r.DataBoundItem).Id == ipt).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Answering(() => Click(crud, "BtnEdit_Click"), Ok<FrmIptMainEdit>(f =>
+            {
+                Member<EditText>(f, "txtPhoneNo").Text = "13800000000";
+                Call(f, "SaveEdit");
+            }));
+            Assert.StartsWith("已上传", Value("SELECT MI_ModifyRemark FROM Ipt_Main WHERE Id = @id", ipt));
+            crud.Close();
+
+            // 出院结算 of its fee (a coded item of 100): uploaded, discharged and settled at the
+            // centre, the fund paying its share.
+            var item = NewId("I");
+            Exec("INSERT INTO Med_Item (Id,HosId,ItemNo,ItemName,MICode,SellPrice,IsValid,AddTime) VALUES (@item,'00','N01','输液','001204000010000',50,1,NOW());" +
+                "INSERT INTO Ipt_Fee (Id,HosId,IptMainId,ItemId,ItemNo,ItemName,SellCount,SellPrice,SellAmount,FeeTime,AddTime) VALUES (@item,'00',@ipt,@item,'N01','输液',2,50,100,NOW(),NOW())", ("@item", item), ("@ipt", ipt));
+            var settle = Open(new FrmIptSettle());
+            Member<ToolStripTextBox>(settle, "tsTxtSearch").Text = iptNo;
+            Call(settle, "LoadPats");
+            Answering(() => Click(settle, "tsBtnSettle_Click"), ReadFace(idNo), Pay, Password);
+            settle.Close();
+            Assert.Equal("50.000000", Value("SELECT fund_pay_sumamt FROM MI_Ipt_Settle WHERE IptMainId = @id", ipt));
+            Assert.Equal("1", Value("SELECT COUNT(*) FROM Ipt_Settle WHERE IptMainId = @id AND NOT CancelMark", ipt));
+        }
+
+        [Fact]
+        public void Insured_registration_refunded_is_cancelled_at_the_centre()
+        {
+            // 门诊挂号: two visits registered with the MI card (医保挂号), one charged with MI;
+            // 退号 refunds the charged one and cancels both at the centre.
+            var regs = new[] { NewId("REG"), NewId("REG") };
+            foreach (var id in regs)
+                Exec("INSERT INTO Chr_Reg (Id,HosId,PatName,IDNo,DeptId,DeptName,DoctorId,DoctorName,SettleType,AmountReg,ValidDateTo,AddTime) VALUES (@id,'00','张三','110101199003071234','CHR-D-NK','内科','00','医生甲','02',10,NOW() + INTERVAL 1 DAY,NOW())", ("@id", id));
+            var frm = Open(new FrmRegCore());
+            var dgv = Member<GridView>(frm, "dgvReg");
+            void Select(string id)
+            {
+                dgv.BindDataSource(new List<Chr_Reg> { QueryHelper.M.GetRegById(id) });
+                dgv.CurrentCell = dgv.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            }
+            foreach (var id in regs)
+            {
+                Select(id);
+                Answering(() => Click(frm, "tsBtnMIReg_Click"), ReadFace());
+                Assert.StartsWith("MZ", Value("SELECT mdtrt_id FROM MI_Register WHERE RegId = @id", id));
+            }
+            Select(regs[0]);
+            Answering(() => Click(frm, "tsBtnRegSettle_Click"), ReadFace(), Pay);
+            Assert.Equal("True", Value("SELECT s.IsMI FROM Chr_OptSettle s JOIN Chr_Reg r ON r.ChargeMainId = s.Id WHERE r.Id = @id", regs[0]));
+            Assert.Equal("True", Value("SELECT IsHisOK FROM MI_Settle WHERE RegId = @id", regs[0]));
+            foreach (var id in regs)
+            {
+                Select(id);
+                Answering(() => frm.toolStrip1.Items.Cast<ToolStripItem>().Single(s => s.Text == "退号").PerformClick(), ReadFace(), Refund);
+                Assert.Equal("True", Value("SELECT IsRefund FROM Chr_Reg WHERE Id = @id", id));
+                Assert.Equal("True", Value("SELECT CancelMark FROM MI_Register WHERE RegId = @id", id));
+            }
+            frm.Close();
+        }
+    }
+}
