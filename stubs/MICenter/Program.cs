@@ -394,7 +394,10 @@ class Center
                 ["med_chrgitm_type"] = inScope ? "09" : "14",
                 ["chrg_bchno"] = S(f, "chrg_bchno"),
             };
-            v["fees"].AsObject()[sn] = line.DeepClone();
+            // Kept with the codes and name it was sent under (the catalogue answers from them).
+            var kept = line.DeepClone();
+            foreach (var k in new[] { "med_list_codg", "medins_list_codg", "medins_list_name" }) kept[k] = S(f, k);
+            v["fees"].AsObject()[sn] = kept;
             result.Add(line);
         }
         return new JsonObject { ["result"] = result };
