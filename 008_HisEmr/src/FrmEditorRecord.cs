@@ -35,7 +35,7 @@ namespace His.Emr
             {
                 var arg = FrmSelectPat.SelectPat(this, MenuArgs);
                 var ret = arg == null ? null : EmrLoad(arg);
-                if (ret != null && !ret) ShowMessage(ret.msg);
+                if (ret != null && !ret) ShowMessageBox(ret.msg);
             }
             base.OnLoad(e);
         }

@@ -559,7 +559,6 @@ namespace His.Doc.Ipt
             // drugs can reuse them.
             this.txt_Drug.SetDefault();
             this.txt_Drug.Tag = null;
-            this.txt_Drug.Focus();
             this.txt_LiquidSpeed.SetDefault();
             this.txt_OrderNote.SetDefault();
             this.txt_Specs.SetDefault();
@@ -571,6 +570,8 @@ namespace His.Doc.Ipt
             this.txt_DrugCode.SetDefault();
             this.txt_MICode.SetDefault();
             this.dtp_OrderTime.Value = DateTime.Now;
+            // Focus last: entering the box may pick its only drug, which fills the fields above.
+            this.txt_Drug.Focus();
 
             if (orderType == EmIptOrderType.长期医嘱)
             {

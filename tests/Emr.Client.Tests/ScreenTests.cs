@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvtaVia.Win.Controls;
+using His.DBModel;
+using His.Doc.Ipt;
+using His.Emr;
+using Xunit;
+using static Emr.Client.Tests.ClientFixture;
+
+namespace Emr.Client.Tests
+{
+    /// <summary>
+    /// The doctor's order screen and the EMR record screen as a user runs them against the server;
+    /// the dialogs they open are answered as a user does (message boxes get OK).
+    /// </summary>
+    [Collection("client")]
+    public class ScreenTests
+    {
+        static object Call(object o, string name, params object[] args)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
+                if (m != null) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(name);
+        }
+
+        static T Member<T>(object o, string name)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>
+        /// Runs act while the modal windows it opens are answered: each one of a type named in
+        /// answers is handed to its answer once, message boxes get OK; gives how many of those.
+        /// </summary>
+        static int Answering(Action act, params (Type Form, Action<Form> Answer)[] answers)
+        {
+            var seen = new HashSet<Form>();
+            var boxes = 0;
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal && !seen.Contains(x)).ToList())
+                {
+                    var box = f.GetType().Name.Contains("MessageBox");
+                    var answer = box ? (x => x.DialogResult = DialogResult.OK) : answers.FirstOrDefault(a => a.Form.IsInstanceOfType(f)).Answer;
+                    if (answer == null) continue;
+                    seen.Add(f);
+                    if (box) boxes++;
+                    // Answered from the window's queue, not in the tick: the timer does not tick
+                    // again before its handler returns, and an answer may open the next window.
+                    f.BeginInvoke(new Action(() => answer(f)));
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); }
+            return boxes;
+        }
+
+        [Fact]
+        public void Inpatient_order_saved_from_a_pharmacy_of_one_drug_leaves_that_drug_whole_in_the_box()
+        {
+            var ipt = "T18-IPT-" + Guid.NewGuid().ToString("N");
+            Exec(@"DELETE FROM Sto_Stock WHERE Id = 'T18-STO'; DELETE FROM Med_Drug WHERE Id = 'T18-DRUG';
+DELETE FROM Sto_Dept WHERE Id = 'T18-PH'; DELETE FROM Com_DeptRelation WHERE Id = 'T18-PH';
+INSERT INTO Sto_Dept (Id,HosId,SortNo,StoType,DeptId,DeptName,IsOpt,IsIpt,IsExec,AddTime) VALUES ('T18-PH','00',99,1,'T18-PH','单药药房',1,1,1,NOW());
+INSERT INTO Com_DeptRelation (Id,HosId,RelationType,DeptId,DeptIdSub,AddTime) VALUES ('T18-PH','00',0,'00','T18-PH',NOW());
+INSERT INTO Med_Drug (Id,HosId,StoType,DrugCode,DrugName,Specs,PackCount,PackUnit,MinUnit,MinDosage,DosageUnit,OnceDosage,IsValid,AddTime) VALUES ('T18-DRUG','00',1,'T18D','阿司匹林片','100mg*10',10,'盒','片',100,'mg',100,1,NOW());
+INSERT INTO Sto_Stock (Id,StoType,HosId,DeptId,DeptName,StockCount,DrugId,DrugCode,DrugName,Specs,PackCount,PackUnit,MinUnit,MinDosage,DosageUnit,SellPrice,IsValid,AddTime) VALUES
+('T18-STO',1,'00','T18-PH','单药药房',100,'T18-DRUG','T18D','阿司匹林片','100mg*10',10,'盒','片',100,'mg',11.5,1,NOW());
+INSERT INTO Ipt_Main (Id,HosId,PatName,SexName,Age,AgeUnit,IptNo,IptStatus,DeptId,DeptName,BedId,BedName,DocId,InTime,InWardTime,Birthday,AddTime) VALUES (@id,'00','住院丁','男',50,'岁','ZY018',20,'00','信息科','B1','01','00',NOW(),NOW(),'1975-01-01',NOW());", ("@id", ipt));
+            using (var frm = new FrmIptOrder { CurrIptMain = new Ipt_Main { Id = ipt, PatName = "住院丁" } })
+            {
+                frm.Show();
+                frm.Activate();
+                Member<EditComboBox>(frm, "coBoxPharmacy").SelectedValue = "T18-PH";
+                var drug = Member<EditText>(frm, "txt_Drug");
+                var specs = Member<EditText>(frm, "txt_Specs");
+                var dosage = Member<EditNumber>(frm, "txt_OnceDosage");
+                drug.Focus();
+                Application.DoEvents();
+                Assert.IsType<VSto_Stock>(drug.Tag);
+                dosage.Value = 200;
+                Member<EditNumber>(frm, "txt_OnceCount").Value = 2;
+                Call(frm, "btnSaveOrderDrug_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                Assert.Equal("200.000000", Value("SELECT OnceDosage FROM Ipt_Order WHERE IptMainId = @id", ipt));
+                // The emptied box is entered again and picks its only drug anew: all of the pick
+                // stands, none of it cleared under a drug left picked.
+                Assert.IsType<VSto_Stock>(drug.Tag);
+                Assert.Equal("100mg*10", specs.Text);
+                Assert.Equal(100m, dosage.Value);
+            }
+        }
+
+        [Fact]
+        public void Record_opened_from_the_menu_says_why_it_cannot_be_made()
+        {
+            var reg = "T18-REG-" + Guid.NewGuid().ToString("N");
+            // The first outpatient template has no content yet.
+            Exec("DELETE FROM Emr_Template WHERE Id = 'T18-TPL'; INSERT INTO Emr_Template (Id,HosId,IsTree,TplName,TplType,TplScene,EmpType,IsOutpatient,IsInpatient,IsOnlyImport,SortNo,IsOnlyOne,IsValid,AddTime) VALUES ('T18-TPL','00',0,'空模板',0,0,0,1,0,0,-1000,0,1,NOW())");
+            try
+            {
+                using (var frm = new FrmEditorRecord())
+                {
+                    typeof(EvtaVia.Win.FrmBase).GetProperty("MenuArgs").SetValue(frm, "1");
+                    var boxes = Answering(() => frm.Show(), (typeof(FrmSelectPat), f => Call(f, "Select", new VEmr_Outpatient { Id = reg, PatName = "门诊丁" })));
+                    Assert.Equal(1, boxes);
+                    Assert.Equal("0", Value("SELECT COUNT(*) FROM Emr_Record WHERE RegId = @id", reg));
+                }
+            }
+            finally
+            {
+                Exec("DELETE FROM Emr_Template WHERE Id = 'T18-TPL'");
+            }
+        }
+    }
+}
