@@ -15,8 +15,9 @@ namespace BaseInfo.Client.Tests
     /// 127.0.0.1:3918 against the database of HIS_TEST_DB (else the one db/setup.sh makes), and
     /// the client set up against it and logged in as "00", as the program does.
     /// </summary>
-    public class ClientFixture : IDisposable
+    public partial class ClientFixture : IDisposable
     {
+        public static readonly string Db = Environment.GetEnvironmentVariable("HIS_TEST_DB") ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
         readonly Process Server;
 
         public ClientFixture()
@@ -26,8 +27,7 @@ namespace BaseInfo.Client.Tests
             while (!File.Exists(Path.Combine(root, "His.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/', '\\'));
             var cfg = new DirectoryInfo(bin).Parent.Name;
             var server = Path.Combine(root, "005_EvtaVia", "bin", cfg, "net10.0");
-            var db = Environment.GetEnvironmentVariable("HIS_TEST_DB") ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
-            Server = Process.Start(new ProcessStartInfo("dotnet", $"EvtaVia.Web.dll --HttpPort=3918 \"--CoreDbConnStr={db}\" \"--LogDbConnStr={db}\" --SwaggerEnable=false")
+            Server = Process.Start(new ProcessStartInfo("dotnet", $"EvtaVia.Web.dll --HttpPort=3918 \"--CoreDbConnStr={Db}\" \"--LogDbConnStr={Db}\" --SwaggerEnable=false")
             {
                 WorkingDirectory = server,
                 UseShellExecute = false,
@@ -44,6 +44,7 @@ namespace BaseInfo.Client.Tests
             var login = new WebApiClient(Config.Settings.ServerUrl).PostRequest<ApiResult<Login.RetLogin>>("api/Login/Login", new Login.ArgLogin { LoginName = "00", LoginPwd = "123456", LoginType = 0 });
             WebApiClient.TokenObj.SetToken(login.data.Token);
             LoginUser.UserId = login.data.UserInfo.UserId;
+            LoginUser.UserName = login.data.UserInfo.UserName;
             LoginUser.IsManager = login.data.UserInfo.IsManager;
         }
 

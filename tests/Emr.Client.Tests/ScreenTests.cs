@@ -8,7 +8,7 @@ using His.DBModel;
 using His.Doc.Ipt;
 using His.Emr;
 using Xunit;
-using static Emr.Client.Tests.ClientFixture;
+using static BaseInfo.Client.Tests.ClientFixture;
 
 namespace Emr.Client.Tests
 {
