@@ -214,7 +214,7 @@ namespace Charge.Tests
         async Task<decimal> IptCash() => (await S.Post("api/Charge/DailySettleIpt/GetSettleData", new { EndTime = DateTime.Now.AddSeconds(1) }))["data"]["Pays"].Where(p => (string)p["PayCode"] == "01").Sum(p => (decimal)p["Amount"]);
 
         [Fact]
-        public async Task A_discharge_without_a_bed_is_settled_paying_the_deposit_back_and_cancelled()
+        public async Task A_discharge_is_settled_paying_the_deposit_back_and_cancelled_back_to_new_or_to_the_bed()
         {
             var ret = await S.Post("api/Ipt/IptMain/Add", new { PatName = "出院测试", IptNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), DeptId = "CHR-D-NK", WardId = "CHR-W-NK", SettleType = "01" });
             var main = (string)ret["data"];
@@ -226,6 +226,12 @@ namespace Charge.Tests
             Assert.Equal(cash, await IptCash());
             Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/SettleCancel", new { SettleId = (string)settle["ExtendData"]["SettleId"] })));
             Assert.Equal(10, (int)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = main }))["data"]["IptStatus"]);
+            // One in a bed goes back to it: in bed, the bed taken again.
+            var (inBed, bed) = await Admit();
+            settle = await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = inBed, SettleNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10) });
+            Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/SettleCancel", new { SettleId = (string)settle["ExtendData"]["SettleId"] })));
+            Assert.Equal(20, (int)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = inBed }))["data"]["IptStatus"]);
+            Assert.Contains((await S.Post("api/Ipt/BedInfo/GetList", new { WardId = "CHR-W-NK", BedStatus = 1 }))["data"], b => (string)b["Id"] == bed);
         }
     }
 }

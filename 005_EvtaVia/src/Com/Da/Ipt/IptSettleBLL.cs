@@ -102,7 +102,7 @@ namespace EvtaVia.Com.Da.Ipt
 
         /// <summary>
         /// Cancels a settlement: its fees unsettled, the deposit it used and paid back restored,
-        /// the patient back to not settled.
+        /// the patient back to not settled (and into the bed the settlement freed, if any).
         /// </summary>
         public ApiResult SettleCancel(ArgSettleCancel arg)
         {
@@ -118,6 +118,7 @@ namespace EvtaVia.Com.Da.Ipt
                 if (m.DepositAmount + m.DepositBalcne > 0) AddDeposit(main, EmIptDepositType.结算撤销, m.DepositAmount + m.DepositBalcne, PayFee.住院押金, "住院押金", m.SettleNo);
                 DB.ExecSql("UPDATE Ipt_Fee SET SettleMark = 0, SettleUserId = NULL, SettleUserName = NULL, SettleTime = NULL WHERE IptMainId = {0} AND SettleTime = {1}", main.Id, main.OutSettleTime);
                 var status = main.OutWardMark ? EmIptStatus.出区未结算 : main.BedId.IsNotEmpty() ? EmIptStatus.在床 : EmIptStatus.新入院;
+                if (status == EmIptStatus.在床) DB.Update(new Ipt_BedInfo { Id = main.BedId, BedStatus = (int)EmIptBedStatus.占用, BedStatusName = EmIptBedStatus.占用.ToString() });
                 return DB.Update(new Ipt_Main { Id = main.Id, IptStatus = (int)status, IptStatusName = status.ToString(), OutSettleMark = false });
             });
             return RetOK("撤销结算成功").SetExtendVal("SettleId", m.Id);
