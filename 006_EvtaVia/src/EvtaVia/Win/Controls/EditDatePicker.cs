@@ -152,9 +152,10 @@ namespace EvtaVia.Win.Controls
         }
         protected override void OnMouseClick(MouseEventArgs e)
         {
-            // The click that enters the box keeps entry at the first year digit, so a whole date
-            // typed after it lands as typed; a later click picks the digit clicked.
-            int index = _IsEnter ? 0 : this.SelectionStart;
+            // The click that enters the box, or one past the last digit, puts entry at the first
+            // year digit, so a whole date typed after it lands as typed; a later click picks the
+            // digit clicked.
+            int index = _IsEnter || this.SelectionStart >= 10 ? 0 : this.SelectionStart;
             _IsEnter = false;
             if (index == 4) { index = 5; }
             if (index == 7) { index = 8; }

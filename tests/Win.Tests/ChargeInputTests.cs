@@ -1,0 +1,76 @@
+using System;
+using System.Windows.Forms;
+using EvtaVia.Win.Controls;
+using Xunit;
+
+namespace Win.Tests
+{
+    public class ChargeInputTests
+    {
+        class DateBox : EditDatePicker
+        {
+            /// <summary>
+            /// The click that enters the box, its caret where the click put it.
+            /// </summary>
+            public void ClickAt(int caret)
+            {
+                OnEnter(EventArgs.Empty);
+                SelectionStart = caret;
+                OnMouseClick(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            }
+
+            /// <summary>
+            /// A click into the box that has the focus already.
+            /// </summary>
+            public void ClickAgainAt(int caret)
+            {
+                SelectionStart = caret;
+                OnMouseClick(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            }
+
+            /// <summary>
+            /// Each key as the text box gets it: key down, the character (typed over the selection,
+            /// not beyond MaxLength, unless handled), key up.
+            /// </summary>
+            public void Type(string digits)
+            {
+                foreach (var c in digits)
+                {
+                    var key = Keys.D0 + (c - '0');
+                    OnKeyDown(new KeyEventArgs(key));
+                    var e = new KeyPressEventArgs(c);
+                    OnKeyPress(e);
+                    if (!e.Handled && (SelectionLength > 0 || TextLength < MaxLength)) SelectedText = c.ToString();
+                    OnKeyUp(new KeyEventArgs(key));
+                }
+            }
+        }
+
+        /// <summary>
+        /// 建卡's 出生日期: a birth date typed into the empty box, or into one that shows a date
+        /// (clicked anywhere in it, or clicked again past its end), lands as typed.
+        /// </summary>
+        [Fact]
+        public void A_birth_date_typed_into_an_empty_or_a_filled_date_box_lands_as_typed()
+        {
+            using (var frm = new Form())
+            {
+                var box = new DateBox();
+                frm.Controls.Add(box);
+                frm.Show();
+                box.Text = "";
+                box.ClickAt(0);
+                box.Type("19900310");
+                Assert.Equal("1990-03-10", box.Text);
+
+                box.Value = new DateTime(2026, 12, 15);
+                box.ClickAt(2);
+                box.Type("19800601");
+                Assert.Equal(new DateTime(1980, 6, 1), box.Value);
+                box.ClickAgainAt(10);
+                box.Type("19700101");
+                Assert.Equal(new DateTime(1970, 1, 1), box.Value);
+            }
+        }
+    }
+}
