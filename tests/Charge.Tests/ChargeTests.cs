@@ -226,10 +226,15 @@ namespace Charge.Tests
             Assert.Equal(cash, await IptCash());
             Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/SettleCancel", new { SettleId = (string)settle["ExtendData"]["SettleId"] })));
             Assert.Equal(10, (int)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = main }))["data"]["IptStatus"]);
-            // One in a bed goes back to it: in bed, the bed taken again.
+            // One in a bed, a fee of 20 paid in cash: the cancel gives the cash back and the patient
+            // goes back to the bed, the bed taken again.
             var (inBed, bed) = await Admit();
-            settle = await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = inBed, SettleNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10) });
+            Assert.Equal(0, Code(await S.Post("api/Nurs/NursFee/FeeAdd", new { IptMainId = inBed, FeeType = 2, ItemId = "CHR-ITEM-ZCF", Count = 1, FeeTime = DateTime.Today })));
+            Assert.Equal(0, Code(await S.Post("api/Nurs/NursFee/FeeCreate", new { WardId = "CHR-W-NK", IptMainId = inBed, EndTime = DateTime.Today.AddDays(1), IsAll = true })));
+            settle = await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = inBed, SettleNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), PayList = new[] { new { PayCode = "01", Amount = 20 } } });
+            Assert.Equal(cash + 20, await IptCash());
             Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/SettleCancel", new { SettleId = (string)settle["ExtendData"]["SettleId"] })));
+            Assert.Equal(cash, await IptCash());
             Assert.Equal(20, (int)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = inBed }))["data"]["IptStatus"]);
             Assert.Contains((await S.Post("api/Ipt/BedInfo/GetList", new { WardId = "CHR-W-NK", BedStatus = 1 }))["data"], b => (string)b["Id"] == bed);
         }

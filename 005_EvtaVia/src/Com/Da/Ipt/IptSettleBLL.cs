@@ -101,18 +101,38 @@ namespace EvtaVia.Com.Da.Ipt
         }
 
         /// <summary>
-        /// Cancels a settlement: its fees unsettled, the deposit it used and paid back restored,
-        /// the patient back to not settled (and into the bed the settlement freed, if any).
+        /// Cancels a settlement: its cancel record (CancelRecord: the settlement and its pays
+        /// negated, as the day settlement counts them), its fees unsettled, the deposit it used and
+        /// paid back restored, the patient back to not settled (and into the bed the settlement
+        /// freed, if any). The cancel record's id is given back as "SettleId".
         /// </summary>
         public ApiResult SettleCancel(ArgSettleCancel arg)
         {
             var m = DB.Query<Ipt_Settle>(s => s.Id == arg.SettleId).ToEntity();
-            if (m == null || m.CancelMark) return RetErr("结算记录不存在或已撤销");
+            if (m == null || m.CancelMark || m.CancelRecord) return RetErr("结算记录不存在或已撤销");
             var main = DB.Query<Ipt_Main>(s => s.Id == m.IptMainId).ToEntity();
             if (arg.IsVerify) return RetOK("验证通过");
+            var back = Copy<Ipt_Settle>(m);
+            back.Id = NewId();
+            back.Amount = -m.Amount;
+            back.AmountPay = -m.AmountPay;
+            back.DepositAmount = -m.DepositAmount;
+            back.DepositBalcne = -m.DepositBalcne;
+            back.CancelRecord = true;
             this.InTrans(() =>
             {
                 var now = GetNowTime();
+                DB.Insert(Stamp(back));
+                foreach (var pay in DB.Query<Ipt_SettlePay>(s => s.MainId == m.Id).ToList())
+                {
+                    var p = Copy<Ipt_SettlePay>(pay);
+                    p.Id = NewId();
+                    p.MainId = back.Id;
+                    p.Amount = -pay.Amount;
+                    p.RealAmount = -pay.RealAmount;
+                    p.CancelRecord = true;
+                    DB.Insert(Stamp(p));
+                }
                 DB.Update(new Ipt_Settle { Id = m.Id, CancelMark = true, CancelUserId = CurrUserId, CancelUserName = CurrUserName, CancelTime = now });
                 DB.Update(new Ipt_SettlePay { CancelMark = true }, s => s.MainId == m.Id);
                 if (m.DepositAmount + m.DepositBalcne > 0) AddDeposit(main, EmIptDepositType.结算撤销, m.DepositAmount + m.DepositBalcne, PayFee.住院押金, "住院押金", m.SettleNo);
@@ -121,7 +141,7 @@ namespace EvtaVia.Com.Da.Ipt
                 if (status == EmIptStatus.在床) DB.Update(new Ipt_BedInfo { Id = main.BedId, BedStatus = (int)EmIptBedStatus.占用, BedStatusName = EmIptBedStatus.占用.ToString() });
                 return DB.Update(new Ipt_Main { Id = main.Id, IptStatus = (int)status, IptStatusName = status.ToString(), OutSettleMark = false });
             });
-            return RetOK("撤销结算成功").SetExtendVal("SettleId", m.Id);
+            return RetOK("撤销结算成功").SetExtendVal("SettleId", back.Id);
         }
 
         public ApiResult<RetSettleFee> GetSettleFeeReport(ArgSettleFee arg)
