@@ -26,6 +26,8 @@
 // - the chronic diseases of a person (5301) are the diagnoses of the person's 门诊慢特病 (med_type 14)
 //   visits, from the first such visit on;
 // - an institution may check (3260) only its own accounts.
+// - a drug trace code (ELS7009) is known once a stock upload (35xx) carried it, as the drug that
+//   upload named (its medical list code, the institution's code and name).
 using System.Globalization;
 using System.IO.Compression;
 using System.Net;
@@ -1024,8 +1026,12 @@ class Center
     JsonObject TraceQuery(JsonNode d)
     {
         var codes = (S(d, "trace_codes") ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries);
-        var found = Obj("stock").Select(s => s.Value).Where(s => (s["drugtracinfo"] as JsonArray ?? new JsonArray()).Any(t => codes.Contains(S(t, "drug_trac_codg")))).ToList();
-        var list = new JsonArray(found.Select(s => (JsonNode)new JsonObject { ["drugCode"] = S(s, "med_list_codg"), ["drugName"] = S(s, "fixmedins_hlist_name"), ["batchNo"] = S(s, "manu_lotnum") }).ToArray());
+        // One row per code found on a stock upload, with the drug that upload named.
+        var found = codes.Distinct().Select(c => (code: c, s: Obj("stock").Select(s => s.Value).LastOrDefault(s => (s["drugtracinfo"] as JsonArray ?? new JsonArray()).Any(t => S(t, "drug_trac_codg") == c)))).Where(f => f.s != null).ToList();
+        var list = new JsonArray(found.Select(f => (JsonNode)new JsonObject
+        {
+            ["province_id"] = S(f.s, "med_list_codg"), ["drug_code"] = S(f.s, "fixmedins_hlist_id"), ["drug_name"] = S(f.s, "fixmedins_hlist_name"), ["trace_code"] = f.code,
+        }).ToArray());
         return new JsonObject { ["data"] = new JsonObject { ["returnCode"] = found.Count > 0 ? 1 : 0, ["returnMsg"] = found.Count > 0 ? "成功" : "未找到追溯码", ["dataList"] = list } };
     }
 

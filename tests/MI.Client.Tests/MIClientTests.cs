@@ -124,8 +124,14 @@ namespace MI.Client.Tests
             for (int i = 0; i < 20 && Value("SELECT MI_Upload FROM Chr_OptSettle WHERE Id = @id", sid) == "0"; i++)
                 Assert.True(new UploadFeeAction().UploadOpt());
             Assert.Equal("1", Value("SELECT MI_Upload FROM Chr_OptSettle WHERE Id = @id", sid));
+            // Dispensed with a scanned trace code, which goes up with the sale.
+            Exec("UPDATE Sto_Record SET BMainId = @m, BDetailId = @f WHERE Id = @id; INSERT INTO Sto_OptExec_Detail (Id,HosId,MainId,FeeId,TraceCode) VALUES (@id,'00',@m,@f,@id)", ("@id", rid), ("@m", rid + "-E"), ("@f", rid + "-F"));
             var ret = new UploadStockAction().Upload3505(new His.Com.MI.UploadStock.ArgUploadData { RecordId = rid });
             Assert.True(ret, ret.msg);
+            // The centre then gives the drug of the code (工具 → 测试程序's trace-code query).
+            var trace = MIAction.Action(EmMIAction.藿铎云_药品上行交易_药品动态信息查询_ELS7009, d => d.SetValue("trace_codes", rid));
+            Assert.True(trace, trace.msg);
+            Assert.Equal("阿莫西林", trace.GetTagObj<List<MI_ELS7009_opt_dataList>>("dataList").Single(s => s.trace_code == rid).drug_name);
             var rec = new UploadStockBLL().GetRecord(new His.Com.MI.UploadStock.ArgRecord { StartDate = DateTime.Today, EndDate = DateTime.Today.AddDays(1), Search = "阿莫西林", TopCount = 50 });
             var row = rec.Rows.Cast<System.Data.DataRow>().Single(s => (string)s["Id"] == rid);
             Assert.Equal(1, Convert.ToInt32(row["MI_Upload"]));

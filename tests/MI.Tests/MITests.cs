@@ -147,8 +147,11 @@ namespace MI.Tests
         {
             var id = NewId("SR");
             Exec($"INSERT INTO Sto_Record (Id,HosId,StoType,RecordType,RecordTypeName,DrugId,DrugName,MICode,Count,SellPrice,BuyPrice,StockDetailId,AddTime) VALUES ('{id}','00',1,-7,'门诊执行','D1','阿莫西林','XJ01CA04',-2,3.5,2,'{id}-B',NOW())");
+            // Dispensed (execution BMainId, fee line BDetailId) with the trace codes scanned.
+            Exec("UPDATE Sto_Record SET BMainId = @m, BDetailId = @f WHERE Id = @id; INSERT INTO Sto_OptExec_Detail (Id,HosId,MainId,FeeId,TraceCode) VALUES (@id,'00',@m,@f,'81000001,81000002')", ("@id", id), ("@m", id + "-E"), ("@f", id + "-F"));
             var list = (await F.Post("api/MI/UploadStock/GetUpload3505", new { RecordId = id }))["data"];
             Assert.Equal("XJ01CA04", (string)list[0]["med_list_codg"]);
+            Assert.Equal("81000001,81000002", (string)list[0]["TraceCode"]);
             Assert.Equal(2m, (decimal)list[0]["sel_retn_cnt"]);
             Assert.Empty((await F.Post("api/MI/UploadStock/GetUpload3503", new { RecordId = id }))["data"]);
             await F.Post("api/MI/UploadStock/SetStatus", new { RecordId = id, Status = 1, StatusRemark = "ok" });

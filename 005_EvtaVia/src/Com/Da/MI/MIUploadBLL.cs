@@ -209,7 +209,8 @@ namespace EvtaVia.Com.Da.MI
         string TraceCode(Sto_Record r)
         {
             if (r.BDetailId.IsEmpty()) return null;
-            return DB.Query<Sto_OptExec_Detail>(s => s.Id == r.BDetailId).ToEntity()?.TraceCode;
+            // A dispensing record is written under its execution (BMainId) and fee line (BDetailId).
+            return DB.Query<Sto_OptExec_Detail>(s => s.MainId == r.BMainId && s.FeeId == r.BDetailId).ToEntity()?.TraceCode;
         }
 
         T Fill<T>(Sto_Record r, int uploadType) where T : IMI3500_Upload, new()
