@@ -186,6 +186,8 @@ namespace MI.Client.Tests
                 Assert.Equal("True", Value("SELECT IsRefund FROM Chr_Reg WHERE Id = @id", id));
                 Assert.Equal("True", Value("SELECT CancelMark FROM MI_Register WHERE RegId = @id", id));
             }
+            // The refund of the MI charge is an MI one too: the self-paid upload leaves it.
+            Assert.Equal("True", Value("SELECT s.IsMI FROM Chr_OptSettle s JOIN Chr_Reg r ON s.CancelId = r.ChargeMainId WHERE r.Id = @id", regs[0]));
             frm.Close();
         }
     }

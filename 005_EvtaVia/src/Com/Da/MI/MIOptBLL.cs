@@ -344,8 +344,11 @@ namespace EvtaVia.Com.Da.MI
 
         public ApiResult SettleRefundAck(ArgSettleAck arg)
         {
-            if (!DB.QueryExist<MI_Settle>(s => s.Id == arg.Id)) return RetErr("医保退费记录不存在");
+            var m = DB.Query<MI_Settle>(s => s.Id == arg.Id).ToEntity();
+            if (m == null) return RetErr("医保退费记录不存在");
             DB.Update(new MI_Settle { Id = arg.Id, IsHisOK = true, FeeMainId = arg.FeeMainId });
+            // The HIS refund of the settlement (FeeMainId) is an MI one too, not a self-paid one.
+            DB.ExecSql("UPDATE Chr_OptSettle SET IsMI = 1, MI_No = {0} WHERE CancelId = {1}", m.setl_id, arg.FeeMainId);
             return RetOK("确认成功");
         }
 
