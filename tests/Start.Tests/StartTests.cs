@@ -1,10 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
+using EvtaVia;
 using EvtaVia.Win;
 using EvtaVia.Win.DaBLL;
+using His.DBModel;
+using His.Doc.Ipt;
 using His.Main;
 using Xunit;
 using static His.Com.Login;
@@ -85,6 +91,60 @@ namespace Start.Tests
                 frm.LoggedInAgain();
                 Assert.EndsWith("[内科 / 系统管理员]", frm.Text);
             }
+        }
+
+        static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance, null, args.Select(s => s.GetType()).ToArray(), null).Invoke(o, args);
+
+        /// <summary>
+        /// 住院医嘱查看 loads a patient's long and temporary orders together, so the other tab has
+        /// its orders without 刷新, and the page boxes follow the tab shown; a tab without orders
+        /// prints nothing (no sheet, so no question after it).
+        /// </summary>
+        [Fact]
+        public void OrderViewFillsBothTabsAndAnEmptyTabPrintsNothing()
+        {
+            var ret = new LoginBLL().Login(new ArgLogin { LoginName = "00", LoginPwd = "123456", HosId = "00", LoginType = 1 });
+            WebApiClient.TokenObj.SetToken(ret.data.Token);
+            var bll = new BLLBase();
+            var ipt = bll.PostRequest<ApiResult<string>>("api/Ipt/IptMain/Add", new Ipt_Main { PatName = "医嘱查看", IptNo = "T19" + Guid.NewGuid().ToString("N").Substring(0, 12), DeptId = "CHR-D-NK", WardId = "CHR-W-NK" });
+            Assert.True(ipt, ipt.msg);
+            Assert.True(bll.PostRequest<ApiResult>("api/Doc/IptOrder/SaveOrder", new Ipt_Order { OrderType = 1, OrderItemType = 3, IptMainId = ipt.data, OrderCaption = "卧床休息" }));
+            try
+            {
+                using var frm = new FrmIptOrderView();
+                frm.Show();
+                ((DataGridView)Field(frm, "dgvPat")).DataSource = new List<Ipt_Main> { new Ipt_Main { Id = ipt.data, WardId = "CHR-W-NK" } };
+                var tab = (TabControl)Field(frm, "tab_OrderList");
+                var pages = (ToolStripComboBox)Field(frm, "tsCoBoxPageNo1");
+                Call(frm, "RefreshOrder");
+                Assert.Equal(1, ((DataGridView)Field(frm, "dgvOrderLong")).RowCount);
+                tab.SelectedIndex = 1;
+                Assert.Empty(pages.Items);
+                var asked = false;
+                var timer = new System.Windows.Forms.Timer { Interval = 300 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                    {
+                        asked = true;
+                        f.BeginInvoke(new Action(() => f.DialogResult = DialogResult.No));
+                    }
+                };
+                timer.Start();
+                try { Call(frm, "Print", true); }
+                finally { timer.Stop(); }
+                Assert.False(asked);
+
+                Assert.True(bll.PostRequest<ApiResult>("api/Doc/IptOrder/SaveOrder", new Ipt_Order { OrderType = 2, OrderItemType = 3, IptMainId = ipt.data, OrderCaption = "明日空腹抽血" }));
+                tab.SelectedIndex = 0;
+                Call(frm, "RefreshOrder");
+                Assert.Equal(1, ((DataGridView)Field(frm, "dgvOrderTemp")).RowCount);
+                tab.SelectedIndex = 1;
+                Assert.Equal(new object[] { "全部", "第1页" }, pages.Items.Cast<object>());
+            }
+            finally { bll.PostRequest<ApiResult>("api/Ipt/IptMain/Del", new Ipt_Main { Id = ipt.data }); }
         }
 
         [Fact]

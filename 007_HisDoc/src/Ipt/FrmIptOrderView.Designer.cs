@@ -352,7 +352,7 @@ namespace His.Doc.Ipt
             this.tab_OrderList.SelectedIndex = 0;
             this.tab_OrderList.Size = new System.Drawing.Size(677, 467);
             this.tab_OrderList.TabIndex = 42;
-            this.tab_OrderList.TabIndexChanged += new System.EventHandler(this.tab_OrderList_TabIndexChanged);
+            this.tab_OrderList.SelectedIndexChanged += new System.EventHandler(this.tab_OrderList_TabIndexChanged);
             // 
             // tab_OrderLong
             // 

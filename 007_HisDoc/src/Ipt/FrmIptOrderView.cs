@@ -131,7 +131,6 @@ namespace His.Doc.Ipt
             {
                 IptMainId = patInfo.Id,
                 WardId = patInfo.WardId,
-                OrderType = tab_OrderList.SelectedTab == tab_OrderLong ? 1 : 2
             });
 
             if (OrderList == null)
@@ -308,8 +307,9 @@ namespace His.Doc.Ipt
 
         private void Print(bool isAll)
         {
-            // OrderList is null until a patient is selected, or when the server returns no list.
-            if (OrderList == null)
+            // OrderList is null until a patient is selected, or when the server returns no list;
+            // a tab without orders has nothing to print either.
+            if (OrderList == null || !OrderList.Any(s => s.OrderType == (tab_OrderList.SelectedTab == tab_OrderLong ? 1 : 2)))
             {
                 ShowMessage("没有可打印的数据");
                 return;
@@ -348,8 +348,7 @@ namespace His.Doc.Ipt
                 if (!ShowQuestion("打印完成，是否更新打印状态?", "更新状态确认"))
                     return;
 
-                // orderData is non-empty whenever a print can run, because ResetPageNo only adds
-                // page entries when the grid has rows. First() would throw on an empty list.
+                // orderData is non-empty: a tab without orders returns before printing.
                 string iptMainId = orderData.First().IptMainId;
                 // The print flag is set on the server for the whole page range that was sent.
                 // pageNo 0 is passed through for a full print.
