@@ -108,7 +108,7 @@ namespace Start.Tests
             var ret = new LoginBLL().Login(new ArgLogin { LoginName = "00", LoginPwd = "123456", HosId = "00", LoginType = 1 });
             WebApiClient.TokenObj.SetToken(ret.data.Token);
             var bll = new BLLBase();
-            var ipt = bll.PostRequest<ApiResult<string>>("api/Ipt/IptMain/Add", new Ipt_Main { PatName = "医嘱查看", IptNo = "T19" + Guid.NewGuid().ToString("N").Substring(0, 12), DeptId = "CHR-D-NK", WardId = "CHR-W-NK" });
+            var ipt = bll.PostRequest<ApiResult<string>>("api/Ipt/IptMain/Add", new Ipt_Main { PatName = "医嘱查看", IDNo = "T19-ORDER-VIEW", IptNo = "T19" + Guid.NewGuid().ToString("N").Substring(0, 12), DeptId = "CHR-D-NK", WardId = "CHR-W-NK" });
             Assert.True(ipt, ipt.msg);
             Assert.True(bll.PostRequest<ApiResult>("api/Doc/IptOrder/SaveOrder", new Ipt_Order { OrderType = 1, OrderItemType = 3, IptMainId = ipt.data, OrderCaption = "卧床休息" }));
             try
