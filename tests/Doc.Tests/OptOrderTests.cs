@@ -86,6 +86,9 @@ namespace Doc.Tests
             }
             var orders = await S.Post("api/Doc/OptOrderRecord/GetOrderData", new { RegId = regId, PageNo = 1, PageSize = 10 });
             Assert.Equal(new[] { 11, 12, 13 }, orders["data"].Select(s => (int)s["OrderType"]).OrderBy(s => s));
+            // As 门诊医技执行 asks for today's orders: both dates sent as now.
+            var today = await S.Post("api/Doc/OptOrderRecord/GetOrderData", new { StartDate = DateTime.Now, EndDate = DateTime.Now, PageNo = 1, PageSize = 1000 });
+            Assert.Equal(3, today["data"].Count(s => (string)s["RegId"] == regId));
             Assert.Equal(60m, decimal.Parse(DocFixture.Value("SELECT Amount FROM Doc_Opt_Order WHERE OrderType = 13 AND RegId = @id", regId)));
         }
 

@@ -25,9 +25,10 @@ namespace EvtaVia.Com.Da.Doc
                 if (arg.RegId.IsNotEmpty()) q.WhereAnd(s => s.RegId == arg.RegId);
                 else
                 {
-                    var start = arg.StartDate;
+                    // Whole days: the screens send the dates of their date boxes (with the time of day).
+                    var start = arg.StartDate.Date;
                     q.WhereAnd(s => s.AddTime >= start);
-                    if (arg.EndDate.HasValue) { var end = arg.EndDate.Value; q.WhereAnd(s => s.AddTime <= end); }
+                    if (arg.EndDate.HasValue) { var end = arg.EndDate.Value.Date.AddDays(1); q.WhereAnd(s => s.AddTime < end); }
                 }
                 if (arg.OrderStatus.HasValue) q.WhereAnd(s => s.OrderStatus == arg.OrderStatus.Value);
                 if (arg.ExecDeptId.IsNotEmpty()) q.WhereAnd(s => s.ExecDeptId == arg.ExecDeptId);
