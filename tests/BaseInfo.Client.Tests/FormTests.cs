@@ -13,6 +13,7 @@ using His.BaseInfo.DaBLL;
 using His.DBModel;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static BaseInfo.Client.Tests.FormReflection;
 
 namespace BaseInfo.Client.Tests
 {
@@ -31,26 +32,6 @@ namespace BaseInfo.Client.Tests
             while (!File.Exists(Path.Combine(dir, "His.sln"))) dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
             var seed = JObject.Parse(File.ReadAllText(Path.Combine(dir, "005_EvtaVia", "db", "seed", "002_HisBaseInfo.json")));
             return seed["Sys_RoleMenu"].Where(s => (string)s["MenuName"] != null).Select(s => new object[] { (string)s["MenuCaption"], (string)s["MenuName"], (string)s["MenuArgs"] });
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
-                if (m != null) return m.Invoke(o, args);
-            }
-            throw new MissingMethodException(name);
-        }
-
-        static T Member<T>(object o, string name)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(name);
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ using His.DBModel;
 using His.Doc.Ipt;
 using His.Emr;
 using Xunit;
+using static BaseInfo.Client.Tests.FormReflection;
 using static BaseInfo.Client.Tests.ClientFixture;
 
 namespace Emr.Client.Tests
@@ -19,26 +20,6 @@ namespace Emr.Client.Tests
     [Collection("client")]
     public class ScreenTests
     {
-        static object Call(object o, string name, params object[] args)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
-                if (m != null) return m.Invoke(o, args);
-            }
-            throw new MissingMethodException(name);
-        }
-
-        static T Member<T>(object o, string name)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(name);
-        }
-
         /// <summary>
         /// Runs act while the modal windows it opens are answered: each one of a type named in
         /// answers is handed to its answer once, message boxes get OK; gives how many of those.

@@ -15,6 +15,7 @@ using His.DBModel;
 using His.MI.FormCom;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static BaseInfo.Client.Tests.FormReflection;
 using static MI.Client.Tests.MIClientFixture;
 
 namespace MI.Client.Tests
@@ -27,26 +28,6 @@ namespace MI.Client.Tests
     [Collection("mi-client")]
     public class MIScreenTests
     {
-        static object Call(object o, string name, params object[] args)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
-                if (m != null) return m.Invoke(o, args);
-            }
-            throw new MissingMethodException(name);
-        }
-
-        static T Member<T>(object o, string name)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(name);
-        }
-
         static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
 
         /// <summary>
