@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
+using Server.Tests;
 using Xunit;
 
 namespace Charge.Tests
@@ -111,7 +112,7 @@ namespace Charge.Tests
         [Fact]
         public async Task A_paid_prescription_is_split_at_the_nurse_station_and_its_refund_unpays_it()
         {
-            ChargeFixture.Exec("INSERT IGNORE INTO Sto_Stock (Id,StoType,HosId,DeptId,DeptName,StockCount,DrugId,DrugCode,DrugName,PackCount,PackUnit,MinUnit,SellPrice,IsValid,AddTime) VALUES (@id,1,'00','S02','西药房',1000,'T3-DRUG','T3D','葡萄糖注射液',1,'瓶','瓶',5,1,NOW())", "T3-STO");
+            ServerFixture.Exec("INSERT IGNORE INTO Sto_Stock (Id,StoType,HosId,DeptId,DeptName,StockCount,DrugId,DrugCode,DrugName,PackCount,PackUnit,MinUnit,SellPrice,IsValid,AddTime) VALUES (@id,1,'00','S02','西药房',1000,'T3-DRUG','T3D','葡萄糖注射液',1,'瓶','瓶',5,1,NOW())", ("@id", "T3-STO"));
             var reg = (string)(await S.Post("api/Doc/OptOrder/SaveAdd", new { RegModel = new { PatName = "输液测试", Birthday = "1990-01-01" }, ReceiveInfo = new { ChiefComplaint = "发热" } }))["data"]["AddModel"]["Id"];
             await S.Post("api/Doc/OptOrder/AddDiag", new { RegId = reg, DiagName = "发热", Category = 1, IsMain = true, SortNo = 1 });
             await S.Post("api/Doc/OptOrderWest/AddTmp", new { RegId = reg, StockMainId = "T3-STO", Count = 1, UsageCode = "02", UsageName = "静滴", UsageDay = 1, SortNo = 1 });

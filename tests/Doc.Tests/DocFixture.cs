@@ -1,9 +1,7 @@
 using System;
-using System.Net.Http;
-using System.Text;
 using System.Threading.Tasks;
 using Server.Tests;
-using MySqlConnector;
+using static Server.Tests.ServerFixture;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -16,14 +14,13 @@ namespace Doc.Tests
     /// </summary>
     public class DocFixture : IAsyncLifetime
     {
-        public static readonly string Db = ServerFixture.Db;
         readonly ServerFixture Server = new ServerFixture();
         string Token;
 
         public async Task InitializeAsync()
         {
             await Server.InitializeAsync();
-            Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
+            Token = await Server.Login();
             Exec(@"DELETE FROM Sto_Stock WHERE Id LIKE 'T7-%'; DELETE FROM Med_Item WHERE Id LIKE 'T7-%';
 DELETE FROM Med_ItemTest WHERE Id LIKE 'T7-%'; DELETE FROM Med_ItemTest_Detail WHERE Id LIKE 'T7-%';
 DELETE FROM Med_ItemCheckType WHERE Id LIKE 'T7-%'; DELETE FROM Med_ItemCheck WHERE Id LIKE 'T7-%'; DELETE FROM Med_ItemCheck_Detail WHERE Id LIKE 'T7-%';
@@ -47,13 +44,7 @@ INSERT INTO Med_ItemCure_Detail (Id,HosId,MainId,ItemId,Count,AddTime) VALUES ('
             await Server.DisposeAsync();
         }
 
-        public async Task<JObject> Post(string url, object arg)
-        {
-            var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(JObject.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
-            if (Token != null) req.Headers.Add("Token", Token);
-            var text = await (await Server.Http.SendAsync(req)).Content.ReadAsStringAsync();
-            return JObject.Parse(text);
-        }
+        public async Task<JObject> Post(string url, object arg) => (await Server.Post(url, arg, Token)).body;
 
         /// <summary>
         /// A new admission in bed (its id), for the inpatient jobs.
@@ -63,24 +54,6 @@ INSERT INTO Med_ItemCure_Detail (Id,HosId,MainId,ItemId,Count,AddTime) VALUES ('
             var id = "T7-IPT-" + Guid.NewGuid().ToString("N");
             Exec("INSERT INTO Ipt_Main (Id,HosId,PatName,SexName,Age,AgeUnit,IptNo,IptStatus,DeptId,DeptName,BedId,BedName,DocId,InTime,InWardTime,Birthday,AddTime) VALUES (@id,'00','住院丙','男',50,'岁','ZY001',20,'00','信息科','B1','01','00',NOW(),NOW(),'1975-01-01',NOW())", ("@id", id));
             return id;
-        }
-
-        public static void Exec(string sql, params (string, object)[] args)
-        {
-            using var conn = new MySqlConnection(Db + "AllowUserVariables=true;");
-            conn.Open();
-            using var cmd = new MySqlCommand(sql, conn);
-            foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
-            cmd.ExecuteNonQuery();
-        }
-
-        public static string Value(string sql, string id)
-        {
-            using var conn = new MySqlConnection(Db);
-            conn.Open();
-            using var cmd = new MySqlCommand(sql, conn);
-            cmd.Parameters.AddWithValue("@id", id);
-            return cmd.ExecuteScalar()?.ToString();
         }
     }
 

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Server.Tests;
 using Xunit;
 
 namespace Doc.Tests
@@ -20,7 +21,7 @@ namespace Doc.Tests
             Assert.Equal(0, (int)add["code"]);
             var diags = await S.Post("api/Doc/IptApply/GetApplyDiags", new { Id = (string)add["data"] });
             Assert.Equal(new[] { 1, 2 }, diags["data"].Select(s => (int)s["DiagType"]));
-            Assert.Equal("0", DocFixture.Value("SELECT ApplyStatus FROM Ipt_Apply WHERE Id = @id", (string)add["data"]));
+            Assert.Equal("0", ServerFixture.Value("SELECT ApplyStatus FROM Ipt_Apply WHERE Id = @id", (string)add["data"]));
         }
 
         [Fact]
@@ -37,7 +38,7 @@ namespace Doc.Tests
             Assert.Equal((string)drug["data"]["Id"], (string)stopped["data"].Single()["Id"]);
             Assert.Equal(0, (int)(await S.Post("api/Doc/IptOrder/StopCancel", new { OrderIds = new[] { (string)drug["data"]["Id"] } }))["code"]);
             Assert.Equal(2, (await S.Post("api/Doc/IptOrder/GetOrders", new { IptMainId = ipt, ValidStatus = 1 }))["data"].Count());
-            DocFixture.Exec($"UPDATE Ipt_Order SET CopyMark = 1, OrderStatus = 1 WHERE Id = '{drug["data"]["Id"]}'");
+            ServerFixture.Exec($"UPDATE Ipt_Order SET CopyMark = 1, OrderStatus = 1 WHERE Id = '{drug["data"]["Id"]}'");
             Assert.Equal("医嘱已经转抄，不能删除，请作废", (string)(await S.Post("api/Doc/IptOrder/Del", new { Id = (string)drug["data"]["Id"] }))["msg"]);
             Assert.Equal(0, (int)(await S.Post("api/Doc/IptOrder/Cancel", new { Id = (string)drug["data"]["Id"] }))["code"]);
         }

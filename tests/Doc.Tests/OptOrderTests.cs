@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
+using Server.Tests;
 using Xunit;
 
 namespace Doc.Tests
@@ -31,14 +32,14 @@ namespace Doc.Tests
         public async Task Western_prescription_of_a_received_patient_is_saved_as_an_order_and_printed()
         {
             var regId = await NewVisit();
-            Assert.Equal("True", DocFixture.Value("SELECT IsSee FROM Chr_Reg WHERE Id = @id", regId));
+            Assert.Equal("True", ServerFixture.Value("SELECT IsSee FROM Chr_Reg WHERE Id = @id", regId));
             var add = await S.Post("api/Doc/OptOrderWest/AddTmp", new { RegId = regId, StockMainId = "T7-STO-1", Count = 2, SortNo = 1 });
             Assert.Equal(48m, (decimal)add["data"]["SaveModel"]["Amount"]);
             var save = await S.Post("api/Doc/OptOrderWest/OrderSave", new { RegId = regId });
             Assert.Equal(0, (int)save["code"]);
             var orderId = (string)save["data"]["OrderId"];
             Assert.Single(save["data"]["PrintData"]["DetailData"]["Rows"]);
-            Assert.Equal(48m, decimal.Parse(DocFixture.Value("SELECT Amount FROM Doc_Opt_Order WHERE Id = @id", orderId)));
+            Assert.Equal(48m, decimal.Parse(ServerFixture.Value("SELECT Amount FROM Doc_Opt_Order WHERE Id = @id", orderId)));
             Assert.Empty((await S.Post("api/Doc/OptOrderWest/GetTmpDetail", new { RegId = regId }))["data"]);
         }
 
@@ -65,9 +66,9 @@ namespace Doc.Tests
             Assert.Equal("UsageCode", (string)bad["data"]["FailField"]);
             var save = await S.Post("api/Doc/OptOrderCN/OrderSave", new { RegId = regId, DosageCount = 7, UsageCode = "1", FrequencyCode = "bid", MakeMode = "1" });
             Assert.Equal(0, (int)save["code"]);
-            Assert.Equal(52.5m, decimal.Parse(DocFixture.Value("SELECT Amount FROM Doc_Opt_Order WHERE Id = @id", (string)save["data"]["OrderId"])));
+            Assert.Equal(52.5m, decimal.Parse(ServerFixture.Value("SELECT Amount FROM Doc_Opt_Order WHERE Id = @id", (string)save["data"]["OrderId"])));
             // The recipe head as the reopening form reads it: usage code and name, frequency code and name, doses, decoction.
-            Assert.Equal("1|水煎服|bid|bid|7|1", DocFixture.Value("SELECT CONCAT_WS('|', Ext01, Ext02, Ext03, Ext04, Ext05, Ext06) FROM Doc_Opt_Order WHERE Id = @id", (string)save["data"]["OrderId"]));
+            Assert.Equal("1|水煎服|bid|bid|7|1", ServerFixture.Value("SELECT CONCAT_WS('|', Ext01, Ext02, Ext03, Ext04, Ext05, Ext06) FROM Doc_Opt_Order WHERE Id = @id", (string)save["data"]["OrderId"]));
         }
 
         [Fact]
@@ -89,7 +90,7 @@ namespace Doc.Tests
             // As 门诊医技执行 asks for today's orders: both dates sent as now.
             var today = await S.Post("api/Doc/OptOrderRecord/GetOrderData", new { StartDate = DateTime.Now, EndDate = DateTime.Now, PageNo = 1, PageSize = 1000 });
             Assert.Equal(3, today["data"].Count(s => (string)s["RegId"] == regId));
-            Assert.Equal(60m, decimal.Parse(DocFixture.Value("SELECT Amount FROM Doc_Opt_Order WHERE OrderType = 13 AND RegId = @id", regId)));
+            Assert.Equal(60m, decimal.Parse(ServerFixture.Value("SELECT Amount FROM Doc_Opt_Order WHERE OrderType = 13 AND RegId = @id", regId)));
         }
 
         [Fact]
@@ -126,7 +127,7 @@ namespace Doc.Tests
         public async Task Reception_is_saved_and_cannot_be_undone_once_ordered()
         {
             var regId = "T7-REG-" + Guid.NewGuid().ToString("N");
-            DocFixture.Exec($"INSERT INTO Chr_Reg (Id,HosId,PatName,DeptId,IsSee,ValidDateTo,Birthday,AddTime) VALUES ('{regId}','00','测试乙','00',0,NOW(),'1985-01-01',NOW())");
+            ServerFixture.Exec($"INSERT INTO Chr_Reg (Id,HosId,PatName,DeptId,IsSee,ValidDateTo,Birthday,AddTime) VALUES ('{regId}','00','测试乙','00',0,NOW(),'1985-01-01',NOW())");
             // The doctor's list: 0 all, 1 not yet seen, 2 seen.
             async Task<int> Listed(int docStatus) => (await S.Post("api/Charge/RegCore/GetRecords", new { RegId = regId, DocStatus = docStatus, PageNo = 1, PageSize = 10 }))["data"].Count();
             Assert.Equal((1, 1, 0), (await Listed(0), await Listed(1), await Listed(2)));

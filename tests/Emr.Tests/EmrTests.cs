@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
-using System.Net.Http;
-using System.Text;
 using System.Threading.Tasks;
 using Server.Tests;
-using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -15,33 +12,18 @@ namespace Emr.Tests
     /// </summary>
     public class EmrServer : IAsyncLifetime
     {
-        public static readonly string Db = ServerFixture.Db;
         readonly ServerFixture Server = new ServerFixture();
         string Token;
 
         public async Task InitializeAsync()
         {
             await Server.InitializeAsync();
-            Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
+            Token = await Server.Login();
         }
 
         public async Task DisposeAsync() => await Server.DisposeAsync();
 
-        public async Task<JObject> Post(string url, object arg)
-        {
-            var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(JObject.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
-            if (Token != null) req.Headers.Add("Token", Token);
-            return JObject.Parse(await (await Server.Http.SendAsync(req)).Content.ReadAsStringAsync());
-        }
-
-        public static void Exec(string sql, params (string, object)[] args)
-        {
-            using var conn = new MySqlConnection(Db);
-            conn.Open();
-            using var cmd = new MySqlCommand(sql, conn);
-            foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
-            cmd.ExecuteNonQuery();
-        }
+        public async Task<JObject> Post(string url, object arg) => (await Server.Post(url, arg, Token)).body;
     }
 
     public class EmrTests : IClassFixture<EmrServer>
@@ -95,7 +77,7 @@ namespace Emr.Tests
         public async Task Patient_record_is_made_from_its_template_saved_listed_and_signed()
         {
             var reg = "R" + U;
-            EmrServer.Exec("INSERT INTO Chr_Reg (Id, HosId, PatInfoId, PatName, Age, AgeUnit, SexCode, SexName, Birthday, AddTime) VALUES (@id, '00', @pat, '张三', 30, '岁', '1', '男', '1996-01-01', NOW())", ("@id", reg), ("@pat", "P" + U));
+            ServerFixture.Exec("INSERT INTO Chr_Reg (Id, HosId, PatInfoId, PatName, Age, AgeUnit, SexCode, SexName, Birthday, AddTime) VALUES (@id, '00', @pat, '张三', 30, '岁', '1', '男', '1996-01-01', NOW())", ("@id", reg), ("@pat", "P" + U));
             var tpl = await AddTpl(new { TplName = "门诊病历" + U, IsValid = true, IsOutpatient = true });
             await S.Post("api/Emr/Template/SaveTplData", new { TplId = tpl, TplData = new byte[] { 7 } });
 

@@ -1,9 +1,7 @@
 using System;
-using System.Net.Http;
-using System.Text;
 using System.Threading.Tasks;
 using Server.Tests;
-using MySqlConnector;
+using static Server.Tests.ServerFixture;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -15,14 +13,13 @@ namespace MI.Tests
     /// </summary>
     public class MIFixture : IAsyncLifetime
     {
-        public static readonly string Db = ServerFixture.Db;
         readonly ServerFixture Server = new ServerFixture();
         string Token;
 
         public async Task InitializeAsync()
         {
             await Server.InitializeAsync();
-            Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
+            Token = await Server.Login();
         }
 
         public async Task DisposeAsync()
@@ -30,12 +27,7 @@ namespace MI.Tests
             await Server.DisposeAsync();
         }
 
-        public async Task<JObject> Post(string url, object arg)
-        {
-            var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(arg == null ? "" : JToken.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
-            req.Headers.Add("Token", Token);
-            return JObject.Parse(await (await Server.Http.SendAsync(req)).Content.ReadAsStringAsync());
-        }
+        public async Task<JObject> Post(string url, object arg) => (await Server.Post(url, arg, Token)).body;
 
         public static string NewId(string kind) => "T10-" + kind + "-" + Guid.NewGuid().ToString("N").Substring(0, 12);
 
@@ -51,24 +43,6 @@ namespace MI.Tests
                 "INSERT INTO Chr_OptFee_Tmp (Id,HosId,RegId,ChargeNo,ItemId,ItemNo,ItemName,ItemMICode,SellPrice,ChargeCount,Amount) VALUES " +
                 "(CONCAT(@id,'-F1'),'00',@id,@no,'I1','N01','血常规','250101001',15,2,30),(CONCAT(@id,'-F2'),'00',@id,@no,'I2','N02','自费材料',NULL,10,1,10)", ("@id", id), ("@no", chargeNo));
             return id;
-        }
-
-        public static void Exec(string sql, params (string, object)[] args)
-        {
-            using var conn = new MySqlConnection(Db);
-            conn.Open();
-            using var cmd = new MySqlCommand(sql, conn);
-            foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
-            cmd.ExecuteNonQuery();
-        }
-
-        public static string Value(string sql, string id)
-        {
-            using var conn = new MySqlConnection(Db);
-            conn.Open();
-            using var cmd = new MySqlCommand(sql, conn);
-            cmd.Parameters.AddWithValue("@id", id);
-            return cmd.ExecuteScalar()?.ToString();
         }
     }
 

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Server.Tests.ServerFixture;
 using static MI.Tests.MIFixture;
 
 namespace MI.Tests

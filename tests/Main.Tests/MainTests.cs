@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Server.Tests;
@@ -15,33 +14,18 @@ namespace Main.Tests
     /// </summary>
     public class MainServer : IAsyncLifetime
     {
-        public static readonly string Db = ServerFixture.Db;
         readonly ServerFixture Server = new ServerFixture();
         string Token;
 
         public async Task InitializeAsync()
         {
             await Server.InitializeAsync();
-            Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
+            Token = await Server.Login();
         }
 
         public async Task DisposeAsync() => await Server.DisposeAsync();
 
-        public async Task<JObject> Post(string url, object arg)
-        {
-            var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(JObject.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
-            if (Token != null) req.Headers.Add("Token", Token);
-            return JObject.Parse(await (await Server.Http.SendAsync(req)).Content.ReadAsStringAsync());
-        }
-
-        public static void Exec(string sql, string id)
-        {
-            using var conn = new MySqlConnection(Db);
-            conn.Open();
-            using var cmd = new MySqlCommand(sql, conn);
-            cmd.Parameters.AddWithValue("@id", id);
-            cmd.ExecuteNonQuery();
-        }
+        public async Task<JObject> Post(string url, object arg) => (await Server.Post(url, arg, Token)).body;
     }
 
     public class MainTests : IClassFixture<MainServer>
@@ -67,7 +51,7 @@ namespace Main.Tests
                 Assert.Equal(bytes.Length, (int)got["data"]["SqlFileLen"]);
                 Assert.NotEqual(0, Code(await S.Post("api/EvtaVia/Upgrade/SqlScriptDownload", new { Id = "no" + id })));
             }
-            finally { MainServer.Exec("DELETE FROM Sys_SqlScript WHERE Id = @id", id); }
+            finally { ServerFixture.Exec("DELETE FROM Sys_SqlScript WHERE Id = @id", ("@id", id)); }
         }
 
         /// <summary>FrmLocalDBInit's data sync reads a hospital's rows page by page until LastPageNo.</summary>
@@ -77,7 +61,7 @@ namespace Main.Tests
             var hos = "H" + U;
             try
             {
-                for (int i = 0; i < 3; i++) MainServer.Exec($"INSERT INTO Com_Dept (Id, HosId, DeptName) VALUES (CONCAT(@id, '{i}'), @id, '科室')", hos);
+                for (int i = 0; i < 3; i++) ServerFixture.Exec($"INSERT INTO Com_Dept (Id, HosId, DeptName) VALUES (CONCAT(@id, '{i}'), @id, '科室')", ("@id", hos));
                 object Page(int no) => new { PageNo = no, PageSize = 2, ExpandDict = new { HosId = hos, TableName = "Com_Dept" } };
                 var p1 = await S.Post("api/EvtaVia/Upgrade/GetHosImportData", Page(1));
                 Assert.Equal(2, ((JArray)p1["data"]["Rows"]).Count);
@@ -88,7 +72,7 @@ namespace Main.Tests
                 Assert.Equal(hos, (string)p2["data"]["Rows"][0][p2["data"]["Columns"].ToObject<string[]>().ToList().IndexOf("HosId")]);
                 Assert.NotEqual(0, Code(await S.Post("api/EvtaVia/Upgrade/GetHosImportData", new { PageNo = 1, PageSize = 2, ExpandDict = new { TableName = "NoSuchTable" } })));
             }
-            finally { MainServer.Exec("DELETE FROM Com_Dept WHERE HosId = @id", hos); }
+            finally { ServerFixture.Exec("DELETE FROM Com_Dept WHERE HosId = @id", ("@id", hos)); }
         }
 
         /// <summary>FrmLocalDBInit saves the customer, then (once made) writes its token and conf files.</summary>
@@ -105,7 +89,7 @@ namespace Main.Tests
                 Assert.Equal("pub" + U, (string)token["ExtendData"]["TokenKey"]);
                 Assert.Equal("conf" + U, (string)(await S.Post("api/BaseInfo/OrgData/GetOrgConf", new { Id = id }))["ExtendData"]["ConfData"]);
             }
-            finally { MainServer.Exec("DELETE FROM Com_Org_Data WHERE Id = @id", id); }
+            finally { ServerFixture.Exec("DELETE FROM Com_Org_Data WHERE Id = @id", ("@id", id)); }
         }
 
         /// <summary>
@@ -137,7 +121,7 @@ namespace Main.Tests
             {
                 var rows = new object[] { new { trace_code = "8" + U, drug_code = "X1", drug_name = "阿莫西林胶囊" }, new { drug_code = "X2", drug_name = "无码" } };
                 Assert.Equal(0, Code(await S.Post("api/MI/MICom/SaveDrugByTraceCode", new { AddTag = tag, AddRemark = "第一批", DataList = rows })));
-                using var conn = new MySqlConnection(MainServer.Db);
+                using var conn = new MySqlConnection(ServerFixture.Db);
                 conn.Open();
                 using var cmd = new MySqlCommand("SELECT TraceCode, Ex02, Remark FROM Sto_TraceCode WHERE RecordId = @id", conn);
                 cmd.Parameters.AddWithValue("@id", tag);
@@ -149,7 +133,7 @@ namespace Main.Tests
                 }
                 Assert.NotEqual(0, Code(await S.Post("api/MI/MICom/SaveDrugByTraceCode", new { AddTag = tag, DataList = new object[0] })));
             }
-            finally { MainServer.Exec("DELETE FROM Sto_TraceCode WHERE RecordId = @id", tag); }
+            finally { ServerFixture.Exec("DELETE FROM Sto_TraceCode WHERE RecordId = @id", ("@id", tag)); }
         }
 
         /// <summary>FrmTest's licence box is filled with the properties of a Cfg_Global class; a class with none is an error.</summary>
@@ -166,7 +150,7 @@ namespace Main.Tests
                 Assert.Equal("1", (string)ret["ExtendData"]["Version"]);
                 Assert.NotEqual(0, Code(await S.Post("api/SysManage/CfgGlobal/GetClassData", new { ValueList = new[] { "No" + cls } })));
             }
-            finally { MainServer.Exec("DELETE FROM Cfg_Global WHERE ClassName = @id", cls); }
+            finally { ServerFixture.Exec("DELETE FROM Cfg_Global WHERE ClassName = @id", ("@id", cls)); }
         }
 
         /// <summary>No licence is served: both tools' licence calls are refused.</summary>

@@ -1,9 +1,7 @@
 using System;
-using System.Net.Http;
-using System.Text;
 using System.Threading.Tasks;
 using Server.Tests;
-using MySqlConnector;
+using static Server.Tests.ServerFixture;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -16,14 +14,13 @@ namespace Nurs.Tests
     /// </summary>
     public class NursFixture : IAsyncLifetime
     {
-        public static readonly string Db = ServerFixture.Db;
         readonly ServerFixture Server = new ServerFixture();
         string Token;
 
         public async Task InitializeAsync()
         {
             await Server.InitializeAsync();
-            Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
+            Token = await Server.Login();
             Exec(@"DELETE FROM Med_Item WHERE Id = 'T11-ITEM'; DELETE FROM Dict_Frequency WHERE Id = 'T11-BID';
 INSERT INTO Med_Item (Id,HosId,ItemNo,ItemName,Unit,SellPrice,FeeTypeCode,FeeTypeName,IsValid,IsInpatient,AddTime) VALUES ('T11-ITEM','00','N001','静脉输液','次',10,'01','治疗费',1,1,NOW());
 INSERT INTO Dict_Frequency (Id,FrequencyCode,FrequencyName,Cycle,CycleUnitCount,CycleCount,CycleDayCount,TimeValue,IsEnable) VALUES ('T11-BID','T11-BID','每日两次',1,1440,2,2,'08:00,16:00',1);");
@@ -34,12 +31,7 @@ INSERT INTO Dict_Frequency (Id,FrequencyCode,FrequencyName,Cycle,CycleUnitCount,
             await Server.DisposeAsync();
         }
 
-        public async Task<JObject> Post(string url, object arg)
-        {
-            var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(JToken.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
-            req.Headers.Add("Token", Token);
-            return JObject.Parse(await (await Server.Http.SendAsync(req)).Content.ReadAsStringAsync());
-        }
+        public async Task<JObject> Post(string url, object arg) => (await Server.Post(url, arg, Token)).body;
 
         public static string NewId(string kind) => "T11-" + kind + "-" + Guid.NewGuid().ToString("N").Substring(0, 12);
 
@@ -64,24 +56,6 @@ INSERT INTO Dict_Frequency (Id,FrequencyCode,FrequencyName,Cycle,CycleUnitCount,
                 ("@bed", inBed ? ward + "-B1" : null), ("@bedName", inBed ? "01" : null), ("@wardTime", inBed ? "2026-01-02 10:00:00" : null));
             if (inBed) Exec("UPDATE Ipt_BedInfo SET BedStatus = 1 WHERE Id = @id", ("@id", ward + "-B1"));
             return id;
-        }
-
-        public static void Exec(string sql, params (string, object)[] args)
-        {
-            using var conn = new MySqlConnection(Db);
-            conn.Open();
-            using var cmd = new MySqlCommand(sql, conn);
-            foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
-            cmd.ExecuteNonQuery();
-        }
-
-        public static string Value(string sql, string id)
-        {
-            using var conn = new MySqlConnection(Db);
-            conn.Open();
-            using var cmd = new MySqlCommand(sql, conn);
-            cmd.Parameters.AddWithValue("@id", id);
-            return cmd.ExecuteScalar()?.ToString();
         }
     }
 

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using EvtaVia.Com.Da.Nurs;
 using His.DBModel;
 using Xunit;
+using static Server.Tests.ServerFixture;
 using static Nurs.Tests.NursFixture;
 
 namespace Nurs.Tests

@@ -3,6 +3,7 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
+using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -34,7 +35,7 @@ namespace Server.Tests
         {
             var req = new HttpRequestMessage(HttpMethod.Post, url)
             {
-                Content = new StringContent(arg == null ? "" : JObject.FromObject(arg).ToString(), Encoding.UTF8, "application/json")
+                Content = new StringContent(arg == null ? "" : JToken.FromObject(arg).ToString(), Encoding.UTF8, "application/json")
             };
             if (token != null) req.Headers.Add("Token", token);
             var rep = await Http.SendAsync(req);
@@ -46,6 +47,30 @@ namespace Server.Tests
         {
             var (_, body) = await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 });
             return (string)body["data"]["Token"];
+        }
+
+        /// <summary>
+        /// Runs SQL on the test database with its parameters.
+        /// </summary>
+        public static void Exec(string sql, params (string, object)[] args)
+        {
+            using var conn = new MySqlConnection(Db);
+            conn.Open();
+            using var cmd = new MySqlCommand(sql, conn);
+            foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
+            cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// The first value that SQL whose @id is the given id reads (null for none).
+        /// </summary>
+        public static string Value(string sql, string id)
+        {
+            using var conn = new MySqlConnection(Db);
+            conn.Open();
+            using var cmd = new MySqlCommand(sql, conn);
+            cmd.Parameters.AddWithValue("@id", id);
+            return cmd.ExecuteScalar()?.ToString();
         }
     }
 

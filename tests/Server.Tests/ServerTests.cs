@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using EvtaVia.Com;
 using EvtaVia.Helpers;
-using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -49,19 +48,19 @@ namespace Server.Tests
             var (_, add) = await S.Post("api/SysManage/Role/Add", new { RoleName = name, SortNo = 99 }, token);
             Assert.Equal(0, (int)add["code"]);
             var id = (string)add["data"];
-            Assert.Equal(name, DbValue("select RoleName from Sys_Role where Id = @id", id));
+            Assert.Equal(name, ServerFixture.Value("select RoleName from Sys_Role where Id = @id", id));
 
             var (_, list) = await S.Post("api/SysManage/Role/GetList", new { PageNo = 1, PageSize = 100, SearchVal = name }, token);
             Assert.Contains(list["data"], r => (string)r["Id"] == id);
 
             var (_, upd) = await S.Post("api/SysManage/Role/Update", new { Id = id, RoleName = name + "改" }, token);
             Assert.Equal(0, (int)upd["code"]);
-            Assert.Equal(name + "改", DbValue("select RoleName from Sys_Role where Id = @id", id));
-            Assert.Equal("99", DbValue("select SortNo from Sys_Role where Id = @id", id));
+            Assert.Equal(name + "改", ServerFixture.Value("select RoleName from Sys_Role where Id = @id", id));
+            Assert.Equal("99", ServerFixture.Value("select SortNo from Sys_Role where Id = @id", id));
 
             var (_, del) = await S.Post("api/SysManage/Role/Del", new { Id = id }, token);
             Assert.Equal(0, (int)del["code"]);
-            Assert.Null(DbValue("select RoleName from Sys_Role where Id = @id", id));
+            Assert.Null(ServerFixture.Value("select RoleName from Sys_Role where Id = @id", id));
         }
 
         [Fact]
@@ -70,15 +69,6 @@ namespace Server.Tests
             var token = await S.Login();
             var (_, add) = await S.Post("api/SysManage/Role/Add", new { RoleName = "系统管理员" }, token);
             Assert.NotEqual(0, (int)add["code"]);
-        }
-
-        static string DbValue(string sql, string id)
-        {
-            using var conn = new MySqlConnection(ServerFixture.Db);
-            conn.Open();
-            using var cmd = new MySqlCommand(sql, conn);
-            cmd.Parameters.AddWithValue("@id", id);
-            return cmd.ExecuteScalar()?.ToString();
         }
     }
 }

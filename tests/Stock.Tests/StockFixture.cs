@@ -1,9 +1,8 @@
 using System;
-using System.Net.Http;
-using System.Text;
 using System.Threading.Tasks;
 using Server.Tests;
 using MySqlConnector;
+using static Server.Tests.ServerFixture;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -16,14 +15,13 @@ namespace Stock.Tests
     /// </summary>
     public class StockFixture : IAsyncLifetime
     {
-        public static readonly string Db = ServerFixture.Db;
         readonly ServerFixture Server = new ServerFixture();
         string Token;
 
         public async Task InitializeAsync()
         {
             await Server.InitializeAsync();
-            Token = (string)(await Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0 }))["data"]["Token"];
+            Token = await Server.Login();
             foreach (var t in new[] { "Sto_In", "Sto_Out", "Sto_OutBack", "Sto_OtherInOut" })
                 Exec($"DELETE FROM {t} WHERE Id LIKE 'T12-%'");
             foreach (var t in new[] { "Sto_Stock", "Sto_Stock_Detail", "Sto_Record", "Sto_RecordTmp", "Sto_Check_Detail", "Sto_OptExec_Detail", "Sto_IptExec_Detail" })
@@ -38,21 +36,7 @@ INSERT INTO Com_Supplier (Id,HosId,SupplierName,IsDrug,IsValid,AddTime) VALUES (
             await Server.DisposeAsync();
         }
 
-        public async Task<JObject> Post(string url, object arg)
-        {
-            var req = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(JObject.FromObject(arg).ToString(), Encoding.UTF8, "application/json") };
-            if (Token != null) req.Headers.Add("Token", Token);
-            var text = await (await Server.Http.SendAsync(req)).Content.ReadAsStringAsync();
-            return JObject.Parse(text);
-        }
-
-        public static void Exec(string sql)
-        {
-            using var conn = new MySqlConnection(Db);
-            conn.Open();
-            using var cmd = new MySqlCommand(sql, conn);
-            cmd.ExecuteNonQuery();
-        }
+        public async Task<JObject> Post(string url, object arg) => (await Server.Post(url, arg, Token)).body;
 
         public static decimal Value(string sql)
         {

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Server.Tests.ServerFixture;
 using static Stock.Tests.StockFixture;
 
 namespace Stock.Tests
