@@ -15,9 +15,9 @@ namespace BaseInfo.Client.Tests
     /// 127.0.0.1:3918 against the database of HIS_TEST_DB (else the one db/setup.sh makes), and
     /// the client set up against it and logged in as "00", as the program does.
     /// </summary>
-    public partial class ClientFixture : IDisposable
+    public class ClientFixture : IDisposable
     {
-        public static readonly string Db = Environment.GetEnvironmentVariable("HIS_TEST_DB") ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
+        public static readonly string Db = ClientSql.Db;
         readonly Process Server;
 
         public ClientFixture()

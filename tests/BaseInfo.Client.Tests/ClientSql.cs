@@ -1,13 +1,16 @@
+using System;
 using MySqlConnector;
 
 namespace BaseInfo.Client.Tests
 {
     /// <summary>
-    /// The client fixture of tests/BaseInfo.Client.Tests (the real server and the client logged
-    /// in as "00"), with the SQL the screen tests set their rows up with.
+    /// The test database (HIS_TEST_DB, else the one db/setup.sh makes) and the SQL the client
+    /// screen tests of BaseInfo, Emr and MI set their rows up and read them back with.
     /// </summary>
-    public partial class ClientFixture
+    public static class ClientSql
     {
+        public static readonly string Db = Environment.GetEnvironmentVariable("HIS_TEST_DB") ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
+
         public static void Exec(string sql, params (string, object)[] args)
         {
             using (var conn = new MySqlConnection(Db))

@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace BaseInfo.Client.Tests
 {
     /// <summary>
-    /// A form's own methods and fields, called and read as its buttons and handlers do (the client
-    /// screen tests of BaseInfo, Emr and MI).
+    /// A form's own methods and fields, called and read as its buttons and handlers do, and the
+    /// modal windows a form opens, answered as a user does (the client screen tests of BaseInfo,
+    /// Emr and MI).
     /// </summary>
     public static class FormReflection
     {
@@ -28,6 +31,43 @@ namespace BaseInfo.Client.Tests
                 if (f != null) return (T)f.GetValue(o);
             }
             throw new MissingFieldException(name);
+        }
+
+        /// <summary>
+        /// Runs act while the modal windows it opens are answered: each one of a type named in
+        /// answers is handed to its answer once (which may open more), message boxes get OK; an
+        /// answer that fails closes its window and its error is thrown once act returns. Gives how
+        /// many message boxes were answered.
+        /// </summary>
+        public static int Answering(Action act, params (Type Form, Action<Form> Answer)[] answers)
+        {
+            var seen = new HashSet<Form>();
+            var boxes = 0;
+            Exception err = null;
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal && !seen.Contains(x)).ToList())
+                {
+                    var box = f.GetType().Name.Contains("MessageBox");
+                    var answer = box ? (x => x.DialogResult = DialogResult.OK) : answers.FirstOrDefault(a => a.Form.IsInstanceOfType(f)).Answer;
+                    if (answer == null) continue;
+                    seen.Add(f);
+                    if (box) boxes++;
+                    // Answered from the window's queue, not in the tick: the timer does not tick
+                    // again before its handler returns, and an answer may open the next window.
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        try { answer(f); }
+                        catch (Exception ex) { err = err ?? ex; f.Close(); }
+                    }));
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); }
+            if (err != null) throw err;
+            return boxes;
         }
     }
 }

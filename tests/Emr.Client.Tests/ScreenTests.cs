@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,7 +8,7 @@ using His.Doc.Ipt;
 using His.Emr;
 using Xunit;
 using static BaseInfo.Client.Tests.FormReflection;
-using static BaseInfo.Client.Tests.ClientFixture;
+using static BaseInfo.Client.Tests.ClientSql;
 
 namespace Emr.Client.Tests
 {
@@ -20,35 +19,6 @@ namespace Emr.Client.Tests
     [Collection("client")]
     public class ScreenTests
     {
-        /// <summary>
-        /// Runs act while the modal windows it opens are answered: each one of a type named in
-        /// answers is handed to its answer once, message boxes get OK; gives how many of those.
-        /// </summary>
-        static int Answering(Action act, params (Type Form, Action<Form> Answer)[] answers)
-        {
-            var seen = new HashSet<Form>();
-            var boxes = 0;
-            var timer = new Timer { Interval = 300 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal && !seen.Contains(x)).ToList())
-                {
-                    var box = f.GetType().Name.Contains("MessageBox");
-                    var answer = box ? (x => x.DialogResult = DialogResult.OK) : answers.FirstOrDefault(a => a.Form.IsInstanceOfType(f)).Answer;
-                    if (answer == null) continue;
-                    seen.Add(f);
-                    if (box) boxes++;
-                    // Answered from the window's queue, not in the tick: the timer does not tick
-                    // again before its handler returns, and an answer may open the next window.
-                    f.BeginInvoke(new Action(() => answer(f)));
-                }
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Stop(); }
-            return boxes;
-        }
-
         [Fact]
         public void Inpatient_order_saved_from_a_pharmacy_of_one_drug_leaves_that_drug_whole_in_the_box()
         {

@@ -6,7 +6,6 @@ using EvtaVia;
 using EvtaVia.Win;
 using His.Com.Win;
 using His.MI;
-using MySqlConnector;
 using Xunit;
 using static His.Com.Login;
 
@@ -20,8 +19,7 @@ namespace MI.Client.Tests
     /// </summary>
     public class MIClientFixture : IDisposable
     {
-        public static readonly string Db = Environment.GetEnvironmentVariable("HIS_TEST_DB")
-            ?? "Server=127.0.0.1;Port=3306;Database=his;User ID=his;Password=his;";
+        public static readonly string Db = BaseInfo.Client.Tests.ClientSql.Db;
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
         readonly Process server, center;
 
@@ -77,32 +75,6 @@ namespace MI.Client.Tests
         }
 
         public static string NewId(string kind) => "T10C-" + kind + "-" + Guid.NewGuid().ToString("N").Substring(0, 10);
-
-        public static void Exec(string sql, params (string, object)[] args)
-        {
-            using (var conn = new MySqlConnection(Db))
-            {
-                conn.Open();
-                using (var cmd = new MySqlCommand(sql, conn))
-                {
-                    foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
-                    cmd.ExecuteNonQuery();
-                }
-            }
-        }
-
-        public static string Value(string sql, string id)
-        {
-            using (var conn = new MySqlConnection(Db))
-            {
-                conn.Open();
-                using (var cmd = new MySqlCommand(sql, conn))
-                {
-                    cmd.Parameters.AddWithValue("@id", id);
-                    return cmd.ExecuteScalar()?.ToString();
-                }
-            }
-        }
 
         class LoginBLL : BLLBase
         {

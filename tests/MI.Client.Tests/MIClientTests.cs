@@ -15,6 +15,7 @@ using His.MI.MIEvents;
 using His.MI.Reader;
 using Xunit;
 using static His.Com.MI.MIOpt;
+using static BaseInfo.Client.Tests.ClientSql;
 using static MI.Client.Tests.MIClientFixture;
 
 namespace MI.Client.Tests

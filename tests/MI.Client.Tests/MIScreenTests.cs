@@ -16,6 +16,7 @@ using His.MI.FormCom;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using static BaseInfo.Client.Tests.FormReflection;
+using static BaseInfo.Client.Tests.ClientSql;
 using static MI.Client.Tests.MIClientFixture;
 
 namespace MI.Client.Tests
@@ -29,37 +30,6 @@ namespace MI.Client.Tests
     public class MIScreenTests
     {
         static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
-
-        /// <summary>
-        /// Runs act while the modal windows it opens are answered: each one of a type named in
-        /// answers is handed to its answer once (which may open more), message boxes get OK.
-        /// </summary>
-        static void Answering(Action act, params (Type Form, Action<Form> Answer)[] answers)
-        {
-            var seen = new HashSet<Form>();
-            Exception err = null;
-            var timer = new Timer { Interval = 300 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal && !seen.Contains(x)).ToList())
-                {
-                    var answer = f.GetType().Name.Contains("MessageBox") ? (x => x.DialogResult = DialogResult.OK) : answers.FirstOrDefault(a => a.Form.IsInstanceOfType(f)).Answer;
-                    if (answer == null) continue;
-                    seen.Add(f);
-                    // Answered from the window's queue, not in the tick: the timer does not tick
-                    // again before its handler returns, and an answer may open the next window.
-                    f.BeginInvoke(new Action(() =>
-                    {
-                        try { answer(f); }
-                        catch (Exception ex) { err = err ?? ex; f.Close(); }
-                    }));
-                }
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Stop(); }
-            if (err != null) throw err;
-        }
 
         /// <summary>An answer that has to close its window with OK.</summary>
         static (Type, Action<Form>) Ok<T>(Action<T> act) where T : Form => (typeof(T), f =>
