@@ -5,6 +5,9 @@ using Xunit;
 
 namespace Win.Tests
 {
+    // The classes that show forms run one after the other: side by side, on two threads, Mono's
+    // X11 driver crashes now and then.
+    [Collection("forms")]
     public class ChargeInputTests
     {
         class DateBox : EditDatePicker

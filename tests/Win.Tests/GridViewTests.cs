@@ -6,6 +6,7 @@ using Xunit;
 
 namespace Win.Tests
 {
+    [Collection("forms")]
     public class GridViewTests
     {
         class Grid : GridView
