@@ -26,6 +26,11 @@ namespace EvtaVia.Com.Da.Charge
             { 11, nameof(Doc_Opt_OrderTest) }, { 12, nameof(Doc_Opt_OrderCheck) }, { 13, nameof(Doc_Opt_OrderCure) },
         };
 
+        /// <summary>
+        /// The detail tables that keep their own paid mark (IsCharge, ChargeTime).
+        /// </summary>
+        static readonly string[] PaidDetailTables = { nameof(Doc_Opt_OrderWest), nameof(Doc_Opt_OrderCN) };
+
         public ApiResult<RetDetail> GetDetail(ArgDetail arg)
         {
             List<Chr_OptFee> fees;
@@ -263,7 +268,7 @@ namespace EvtaVia.Com.Da.Charge
                 foreach (var orderId in tmps.Where(s => s.OrderId.IsNotEmpty()).Select(s => s.OrderId).Distinct())
                 {
                     DB.Update(new Doc_Opt_Order { Id = orderId, IsCharge = true, ChargeMainId = m.Id, ChargeNo = arg.ChargeNo, ChargeTime = GetNowTime(), ChargeUserId = CurrUserId, ChargeUserName = CurrUserName });
-                    foreach (var table in new[] { nameof(Doc_Opt_OrderWest), nameof(Doc_Opt_OrderCN) }) DB.ExecSql($"UPDATE `{table}` SET IsCharge = 1, ChargeTime = {{1}} WHERE OrderMainId = {{0}}", orderId, GetNowTime());
+                    foreach (var table in PaidDetailTables) DB.ExecSql($"UPDATE `{table}` SET IsCharge = 1, ChargeTime = {{1}} WHERE OrderMainId = {{0}}", orderId, GetNowTime());
                 }
                 DB.Update(new Chr_Reg { Id = reg.Id, AmountCharge = reg.AmountCharge + m.Amount, AmountSum = reg.AmountSum + m.Amount });
                 return m;
@@ -330,7 +335,7 @@ namespace EvtaVia.Com.Da.Charge
             }
             else
             {
-                foreach (var table in new[] { nameof(Doc_Opt_OrderWest), nameof(Doc_Opt_OrderCN) }) DB.ExecSql($"UPDATE `{table}` SET IsCharge = 0, ChargeTime = NULL WHERE OrderMainId IN (SELECT Id FROM Doc_Opt_Order WHERE ChargeMainId = {{0}})", src.Id);
+                foreach (var table in PaidDetailTables) DB.ExecSql($"UPDATE `{table}` SET IsCharge = 0, ChargeTime = NULL WHERE OrderMainId IN (SELECT Id FROM Doc_Opt_Order WHERE ChargeMainId = {{0}})", src.Id);
                 DB.ExecSql("UPDATE Doc_Opt_Order SET IsCharge = 0, ChargeMainId = NULL, ChargeNo = NULL WHERE ChargeMainId = {0}", src.Id);
                 DB.Update(new Chr_Reg { Id = reg.Id, AmountCharge = reg.AmountCharge - src.Amount, AmountSum = reg.AmountSum - src.Amount });
             }
