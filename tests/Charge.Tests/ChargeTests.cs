@@ -226,7 +226,10 @@ namespace Charge.Tests
             // 50 in and 50 paid back at discharge: no cash.
             Assert.Equal(cash, await IptCash());
             Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/SettleCancel", new { SettleId = (string)settle["ExtendData"]["SettleId"] })));
-            Assert.Equal(10, (int)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = main }))["data"]["IptStatus"]);
+            // The 50 paid back stays paid back: nothing goes back on the deposit.
+            var back = (await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = main }))["data"];
+            Assert.Equal(10, (int)back["IptStatus"]);
+            Assert.Equal(0, (decimal)back["Deposit"]);
             // One in a bed, a fee of 20 paid in cash: the cancel gives the cash back and the patient
             // goes back to the bed, the bed taken again.
             var (inBed, bed) = await Admit();

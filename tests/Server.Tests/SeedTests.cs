@@ -60,7 +60,7 @@ namespace Server.Tests
 
         /// <summary>
         /// The nurse station lists 00's ward; the stock-in, diagnosis and item screens have rows to
-        /// pick.
+        /// pick; a doctor of 内科 has the pharmacies.
         /// </summary>
         [Fact]
         public async Task The_jobs_pickers_offer_rows_for_00()
@@ -74,6 +74,10 @@ namespace Server.Tests
             Assert.NotEmpty(diags["data"]);
             var (_, types) = await S.Post("api/SysManage/DictHelper/GetDicts", new { DictTypes = new[] { 2002 } }, token);
             Assert.NotEmpty(types["data"]);
+            // A doctor of 内科 is offered the pharmacies for drug orders.
+            var (_, login) = await S.Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0, DeptId = "CHR-D-NK" });
+            var (_, pharmacies) = await S.Post("api/Stock/StoDept/GetList", new { CurrRealtDept = true, StoType = 1, PageSize = 0 }, (string)login["data"]["Token"]);
+            Assert.Contains(pharmacies["data"], s => (string)s["DeptId"] == "S02");
         }
     }
 }

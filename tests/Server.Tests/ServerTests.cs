@@ -45,10 +45,12 @@ namespace Server.Tests
         {
             var token = await S.Login();
             var name = "测试角色" + GuidHelper.NewId().Substring(0, 6);
-            var (_, add) = await S.Post("api/SysManage/Role/Add", new { RoleName = name, SortNo = 99 }, token);
+            var (_, add) = await S.Post("api/SysManage/Role/Add", new { RoleName = name, SortNo = 99, AddTime = default(System.DateTime) }, token);
             Assert.Equal(0, (int)add["code"]);
             var id = (string)add["data"];
             Assert.Equal(name, ServerFixture.Value("select RoleName from Sys_Role where Id = @id", id));
+            // The default date the client posts is an unset one: the server stamps the time.
+            Assert.Equal("1", ServerFixture.Value("select AddTime > CURDATE() - INTERVAL 1 DAY from Sys_Role where Id = @id", id));
 
             var (_, list) = await S.Post("api/SysManage/Role/GetList", new { PageNo = 1, PageSize = 100, SearchVal = name }, token);
             Assert.Contains(list["data"], r => (string)r["Id"] == id);

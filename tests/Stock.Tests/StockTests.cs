@@ -55,6 +55,9 @@ namespace Stock.Tests
             Assert.Equal(92m, Value($"SELECT SellAmount FROM Sto_In WHERE Id = '{drug}-IN'"));
             var list = await S.Post("api/Stock/StoQuery/InBackDetail", new { PageNo = 1, PageSize = 50, DeptId = "S01", StartDate = "2020-01-01", RecordType = 1, SupplierId = "T12-SUP" });
             Assert.Contains(list["data"], r => (string)r["DrugCode"] == drug && (decimal)r["Count"] == 100);
+            // The bill prints the count in PackUnit (盒): 100 片 of 10 a box are 10.
+            var print = (await S.Post("api/Stock/StoIn/GetStoPrintData", new { MainId = drug + "-IN" }))["data"]["DetailData"];
+            Assert.Equal(10m, (decimal)print["Rows"][0][((JArray)print["Columns"]).Select(c => (string)c).ToList().IndexOf("PackUnitCount")]);
         }
 
         [Fact]

@@ -47,7 +47,8 @@ namespace EvtaVia.Com.Da
             void Set(string col, object value)
             {
                 var c = map.GetColumn(col);
-                if (c == null || value == null || model.IsFieldChanged(c.ColumnName)) return;
+                // A default date posted by a client is an unset one.
+                if (c == null || value == null || model.IsFieldChanged(c.ColumnName) && !Equals(c.GetValue(model), default(DateTime))) return;
                 c.SetValue(model, value);
             }
         }

@@ -14,8 +14,8 @@ namespace EvtaVia.Com.Da.Ipt
 {
     /// <summary>
     /// 出院结算: the admission's unsettled fees paid by its deposit (pay code 82) and the pays
-    /// given; what is left of the deposit is paid back (RefundPayCode). Cancelling puts fees and
-    /// deposit back.
+    /// given; what is left of the deposit is paid back (RefundPayCode). Cancelling puts the fees
+    /// and the deposit they used back.
     /// </summary>
     public class IptSettleBLL : ChargeBLLBase
     {
@@ -102,9 +102,9 @@ namespace EvtaVia.Com.Da.Ipt
 
         /// <summary>
         /// Cancels a settlement: its cancel record (CancelRecord: the settlement and its pays
-        /// negated, as the day settlement counts them), its fees unsettled, the deposit it used and
-        /// paid back restored, the patient back to not settled (and into the bed the settlement
-        /// freed, if any). The cancel record's id is given back as "SettleId".
+        /// negated, as the day settlement counts them), its fees unsettled, the deposit they used
+        /// restored (what was paid back stays paid back), the patient back to not settled (and into
+        /// the bed the settlement freed, if any). The cancel record's id is given back as "SettleId".
         /// </summary>
         public ApiResult SettleCancel(ArgSettleCancel arg)
         {
@@ -117,7 +117,7 @@ namespace EvtaVia.Com.Da.Ipt
             back.Amount = -m.Amount;
             back.AmountPay = -m.AmountPay;
             back.DepositAmount = -m.DepositAmount;
-            back.DepositBalcne = -m.DepositBalcne;
+            back.DepositBalcne = 0;
             back.CancelRecord = true;
             this.InTrans(() =>
             {
@@ -135,7 +135,7 @@ namespace EvtaVia.Com.Da.Ipt
                 }
                 DB.Update(new Ipt_Settle { Id = m.Id, CancelMark = true, CancelUserId = CurrUserId, CancelUserName = CurrUserName, CancelTime = now });
                 DB.Update(new Ipt_SettlePay { CancelMark = true }, s => s.MainId == m.Id);
-                if (m.DepositAmount + m.DepositBalcne > 0) AddDeposit(main, EmIptDepositType.结算撤销, m.DepositAmount + m.DepositBalcne, PayFee.住院押金, "住院押金", m.SettleNo);
+                if (m.DepositAmount > 0) AddDeposit(main, EmIptDepositType.结算撤销, m.DepositAmount, PayFee.住院押金, "住院押金", m.SettleNo);
                 DB.ExecSql("UPDATE Ipt_Fee SET SettleMark = 0, SettleUserId = NULL, SettleUserName = NULL, SettleTime = NULL WHERE IptMainId = {0} AND SettleTime = {1}", main.Id, main.OutSettleTime);
                 var status = main.OutWardMark ? EmIptStatus.出区未结算 : main.BedId.IsNotEmpty() ? EmIptStatus.在床 : EmIptStatus.新入院;
                 if (status == EmIptStatus.在床) DB.Update(new Ipt_BedInfo { Id = main.BedId, BedStatus = (int)EmIptBedStatus.占用, BedStatusName = EmIptBedStatus.占用.ToString() });

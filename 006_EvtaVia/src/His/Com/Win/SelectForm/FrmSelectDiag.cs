@@ -14,7 +14,7 @@ namespace His.Com.Win.SelectForm
     /// </summary>
     public class FrmSelectDiag : FrmBaseModal
     {
-        readonly GridView dgv = new GridView { Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        readonly GridView dgv = new GridView { Dock = DockStyle.Fill, ReadOnly = true, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = true };
         readonly UcPageNav ucPageNav = new UcPageNav { Dock = DockStyle.Bottom };
         readonly ToolStripTextBox tsTxtSearch = new ToolStripTextBox();
         readonly ToolStripComboBox tsCoBoxCondType = new ToolStripComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
@@ -27,7 +27,10 @@ namespace His.Com.Win.SelectForm
             Size = new System.Drawing.Size(800, 520);
             Controls.Add(dgv);
             Controls.Add(ucPageNav);
-            Controls.Add(new ToolStrip(new ToolStripItem[] { new ToolStripLabel("诊断"), tsTxtSearch, tsBtnSearch, new ToolStripLabel("病情"), tsCoBoxCondType, tsBtnOk }));
+            var toolStrip = new ToolStrip();
+            Controls.Add(toolStrip);
+            // Mono shows no items given to the ToolStrip before it has a parent.
+            toolStrip.Items.AddRange(new ToolStripItem[] { new ToolStripLabel("诊断"), tsTxtSearch, tsBtnSearch, new ToolStripLabel("病情"), tsCoBoxCondType, tsBtnOk });
             tsBtnOk.Click += (s, e) => Select();
             dgv.CellDoubleClick += (s, e) => Select();
             Load += (s, e) =>
