@@ -56,8 +56,17 @@ namespace Stock.Tests
             var list = await S.Post("api/Stock/StoQuery/InBackDetail", new { PageNo = 1, PageSize = 50, DeptId = "S01", StartDate = "2020-01-01", RecordType = 1, SupplierId = "T12-SUP" });
             Assert.Contains(list["data"], r => (string)r["DrugCode"] == drug && (decimal)r["Count"] == 100);
             // The bill prints the count in PackUnit (盒): 100 片 of 10 a box are 10.
-            var print = (await S.Post("api/Stock/StoIn/GetStoPrintData", new { MainId = drug + "-IN" }))["data"]["DetailData"];
-            Assert.Equal(10m, (decimal)print["Rows"][0][((JArray)print["Columns"]).Select(c => (string)c).ToList().IndexOf("PackUnitCount")]);
+            Assert.Equal(new[] { 10m }, await PrintCounts(drug + "-IN"));
+        }
+
+        /// <summary>
+        /// The counts a bill prints beside PackUnit.
+        /// </summary>
+        async Task<decimal[]> PrintCounts(string mainId)
+        {
+            var print = (await S.Post("api/Stock/StoIn/GetStoPrintData", new { MainId = mainId }))["data"]["DetailData"];
+            var col = ((JArray)print["Columns"]).Select(c => (string)c).ToList().IndexOf("PackUnitCount");
+            return print["Rows"].Select(r => (decimal)r[col]).ToArray();
         }
 
         [Fact]
@@ -76,6 +85,8 @@ namespace Stock.Tests
             Assert.Equal(0, (int)(await OutToPharmacy(drug, 40))["code"]);
             Assert.Equal(60, Stock("S01", drug));
             Assert.Equal(40, Stock("S02", drug));
+            // The out slip prints 4 盒, not -4.
+            Assert.Equal(new[] { 4m }, (await PrintCounts(drug + "-OUT")).Distinct());
             Assert.NotEqual(0, (int)(await S.Post("api/Stock/OutReceive/Save", new { MainId = drug + "-OUT", DeptId = "S02" }))["code"]);
             Assert.NotEqual(0, (int)(await S.Post("api/Stock/StoOut/SetCancel", new { Id = drug + "-OUT" }))["code"]);
         }

@@ -140,6 +140,7 @@ namespace His.Nurs.Opt
             printArg.ParameterData = new List<object>() { result.data.Args };
             printArg.SubReports = new List<PrintReportArg>();
             //子报表需要和报表设定的名称一致才会传入数据
+            if (result.data.ChartData != null)
             foreach (var item in result.data.ChartData)
             {
                 printArg.SubReports.Add(new PrintReportArg

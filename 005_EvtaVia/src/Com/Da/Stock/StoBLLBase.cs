@@ -282,14 +282,14 @@ namespace EvtaVia.Com.Da.Stock
         }
 
         /// <summary>
-        /// Print data of a bill: its ledger rows (PackUnitCount: the count in PackUnit), and its
-        /// main row as the arguments.
+        /// Print data of a bill: its ledger rows (PackUnitCount: the count in PackUnit, without the
+        /// sign of its direction), and its main row as the arguments.
         /// </summary>
         public RetPrintData GetStoPrintData(ArgStoPrintData arg)
         {
             var rel = new RetPrintData
             {
-                DetailData = MiniTable.Create(DB.Query("SELECT *, Count / IF(PackCount > 0, PackCount, 1) AS PackUnitCount FROM Sto_Record WHERE BMainId = {0} ORDER BY AddTime", arg.MainId).ToDataTable())
+                DetailData = MiniTable.Create(DB.Query("SELECT *, ABS(Count) / IF(PackCount > 0, PackCount, 1) AS PackUnitCount FROM Sto_Record WHERE BMainId = {0} ORDER BY AddTime", arg.MainId).ToDataTable())
             };
             foreach (var table in new[] { "Sto_In", "Sto_Out", "Sto_OutReceive", "Sto_OutBack", "Sto_OutBackReceive", "Sto_InBack", "Sto_OtherInOut", "Sto_OptExec", "Sto_IptExec", "Sto_Check", "Sto_PriceAlter" })
             {
