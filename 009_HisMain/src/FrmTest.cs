@@ -779,7 +779,7 @@ namespace His.Main
             {
                 txtInput.Text = new
                 {
-                    Title = "请输入标题",
+                    Caption = "请输入标题",
                     Remark = ""
                 }.ToJson();
                 return;
