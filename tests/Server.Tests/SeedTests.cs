@@ -74,9 +74,8 @@ namespace Server.Tests
             Assert.NotEmpty(diags["data"]);
             var (_, types) = await S.Post("api/SysManage/DictHelper/GetDicts", new { DictTypes = new[] { 2002 } }, token);
             Assert.NotEmpty(types["data"]);
-            // A doctor of 内科 is offered the pharmacies for drug orders.
-            var (_, login) = await S.Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0, DeptId = "CHR-D-NK" });
-            var (_, pharmacies) = await S.Post("api/Stock/StoDept/GetList", new { CurrRealtDept = true, StoType = 1, PageSize = 0 }, (string)login["data"]["Token"]);
+            // A doctor of 内科 is offered the pharmacies for drug orders (those related to 内科).
+            var (_, pharmacies) = await S.Post("api/Stock/StoDept/GetList", new { RelatDeptId = "CHR-D-NK", StoType = 1, PageSize = 0 }, token);
             Assert.Contains(pharmacies["data"], s => (string)s["DeptId"] == "S02");
         }
     }
