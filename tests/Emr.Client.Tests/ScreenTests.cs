@@ -56,6 +56,24 @@ INSERT INTO Ipt_Main (Id,HosId,PatName,SexName,Age,AgeUnit,IptNo,IptStatus,DeptI
         }
 
         [Fact]
+        public void Discharge_order_picks_a_seeded_diagnosis_through_its_picker()
+        {
+            using (var frm = new FrmIptOrder_Out())
+            {
+                frm.Show();
+                Answering(() => Call(frm, "btnSelectDiag_Click", null, EventArgs.Empty), (typeof(His.Com.Win.SelectForm.FrmSelectDiag), f =>
+                {
+                    Member<ToolStripTextBox>(f, "tsTxtSearch").Text = "J06";
+                    Member<ToolStripButton>(f, "tsBtnSearch").PerformClick();
+                    var dgv = Member<GridView>(f, "dgv");
+                    dgv.CurrentCell = dgv.Rows[0].Cells[0];
+                    Member<ToolStripButton>(f, "tsBtnOk").PerformClick();
+                }));
+                Assert.Equal("J06.900", Member<EditText>(frm, "txtDiag").ValueItem);
+            }
+        }
+
+        [Fact]
         public void Record_opened_from_the_menu_says_why_it_cannot_be_made()
         {
             var reg = "T18-REG-" + Guid.NewGuid().ToString("N");

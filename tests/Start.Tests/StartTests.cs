@@ -147,6 +147,38 @@ namespace Start.Tests
             finally { bll.PostRequest<ApiResult>("api/Ipt/IptMain/Del", new Ipt_Main { Id = ipt.data }); }
         }
 
+        /// <summary>
+        /// 问题皮肤调理 is on 00's menus; the visit picked shows in the preview the report set up
+        /// for the form, also when its procedure gives only its main table (no chart tables).
+        /// </summary>
+        [Fact]
+        public void SkinCareShowsTheReportSetUpForItsForm()
+        {
+            var ret = new LoginBLL().Login(new ArgLogin { LoginName = "00", LoginPwd = "123456", HosId = "00", LoginType = 1 });
+            WebApiClient.TokenObj.SetToken(ret.data.Token);
+            var form = "His.Nurs.Opt.FrmOptPrint_51";
+            Assert.Contains(new MDIBLL().GetMenuByRole(), s => s.MenuName == form);
+            var bll = new BLLBase();
+            bll.PostRequest<ApiResult>("api/SysManage/SqlStudio/Exec", new { ExecType = 1, SqlText = "DROP PROCEDURE IF EXISTS P_Test_Skin" });
+            Assert.True(bll.PostRequest<ApiResult>("api/SysManage/SqlStudio/Exec", new { ExecType = 1, SqlText = "CREATE PROCEDURE P_Test_Skin(IN HosId VARCHAR(50)) BEGIN SELECT HosId AS HosId; END" }));
+            var report = bll.PostRequest<ApiResult<string>>("api/SysManage/Report/Add", new Sys_Report { FormName = form, Caption = "问题皮肤调理", ProcName = "P_Test_Skin", IsPrint = true });
+            var print = bll.PostRequest<ApiResult<string>>("api/SysManage/PrintConfig/Add", new Sys_PrintConfig { FormName = form, PrintIndex = 0, Caption = "问题皮肤调理", TemplateFile = "Print/Nurs/NursFeeGroup.grf", IsUse = true });
+            try
+            {
+                Assert.True(report, report.msg);
+                using var frm = new His.Nurs.Opt.FrmOptPrint_51();
+                frm.Show();
+                ((DataGridView)Field(frm, "dgv")).DataSource = new List<Chr_Reg> { new Chr_Reg { Id = "T25-REG" } };
+                frm.GetType().GetMethod("dgv_SelectionChangedAndCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, null });
+                Assert.IsAssignableFrom<Form>(((Panel)Field(frm, "panelView")).Tag);
+            }
+            finally
+            {
+                bll.PostRequest<ApiResult>("api/SysManage/Report/Del", new Sys_Report { Id = report.data });
+                bll.PostRequest<ApiResult>("api/SysManage/PrintConfig/Del", new Sys_PrintConfig { Id = print.data });
+            }
+        }
+
         [Fact]
         public void WrongPasswordIsRefusedWithTheServersMessage()
         {
