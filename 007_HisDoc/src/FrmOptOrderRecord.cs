@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using EvtaVia.Extend;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
+using EvtaVia.Win.Extend;
 using His.Com.Doc;
 using His.Com.Win;
 using His.DBModel;
@@ -33,10 +34,7 @@ namespace His.Doc
             var tsBtnGroup = new ToolStripButton("成组");
             var tsBtnGroupCancel = new ToolStripButton("取消成组");
             var tsBtnSaveTpl = new ToolStripButton("存为模板");
-            var toolStrip = new ToolStrip();
-            Controls.Add(toolStrip);
-            // Mono shows no items given to the ToolStrip before it has a parent.
-            toolStrip.Items.AddRange(new ToolStripItem[] { tsBtnRefresh, tsBtnCancel, tsBtnPrint, tsBtnLoad, tsBtnGroup, tsBtnGroupCancel, tsBtnSaveTpl });
+            this.AddToolStrip(tsBtnRefresh, tsBtnCancel, tsBtnPrint, tsBtnLoad, tsBtnGroup, tsBtnGroupCancel, tsBtnSaveTpl);
             dgvOrder.SelectionChanged += (s, e) => RefreshItem();
             tsBtnRefresh.Click += (s, e) => RefreshOrder();
             tsBtnCancel.Click += (s, e) => Run(o => ShowQuestion($"确实要作废医嘱：{o.OrderTypeName} 吗？", "作废确认") ? BLLObj.SetCancel(o.Id) : null);

@@ -31,10 +31,7 @@ namespace His.Doc
             Controls.Add(dgvReg);
             Controls.Add(ucPageNav);
             Controls.Add(dgvDiag);
-            var toolStrip = new ToolStrip();
-            Controls.Add(toolStrip);
-            // Mono shows no items given to the ToolStrip before it has a parent.
-            toolStrip.Items.AddRange(new ToolStripItem[] { new ToolStripLabel("姓名/证件号"), tsTxtSearch, tsBtnSearch, tsBtnSelect });
+            this.AddToolStrip(new ToolStripLabel("姓名/证件号"), tsTxtSearch, tsBtnSearch, tsBtnSelect);
             dgvReg.SelectionChanged += (s, e) =>
             {
                 var reg = dgvReg.GetSelectedClassData<Chr_Reg>();

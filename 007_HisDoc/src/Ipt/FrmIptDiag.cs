@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
+using EvtaVia.Win.Extend;
 using His.Charge.Ipt;
 using His.Com.Ipt;
 using His.DBModel;
@@ -27,10 +28,7 @@ namespace His.Doc.Ipt
             var tsBtnEdit = new ToolStripButton("修改");
             var tsBtnDel = new ToolStripButton("移除");
             var tsBtnRefresh = new ToolStripButton("刷新");
-            var toolStrip = new ToolStrip();
-            Controls.Add(toolStrip);
-            // Mono shows no items given to the ToolStrip before it has a parent.
-            toolStrip.Items.AddRange(new ToolStripItem[] { tsBtnAdd, tsBtnEdit, tsBtnDel, tsBtnRefresh });
+            this.AddToolStrip(tsBtnAdd, tsBtnEdit, tsBtnDel, tsBtnRefresh);
             tsBtnAdd.Click += (s, e) => Edit(null);
             tsBtnEdit.Click += (s, e) => Edit(dgv.GetSelectedClassData<Ipt_Diag>());
             dgv.CellDoubleClick += (s, e) => Edit(dgv.GetSelectedClassData<Ipt_Diag>());

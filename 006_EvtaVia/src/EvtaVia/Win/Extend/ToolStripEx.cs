@@ -9,6 +9,17 @@ namespace EvtaVia.Win.Extend
     public static class ToolStripEx
     {
         /// <summary>
+        /// Adds a tool strip of the items to parent. The strip gets its parent before its items:
+        /// Mono shows no items given to a ToolStrip before it has a parent.
+        /// </summary>
+        public static void AddToolStrip(this Control parent, params ToolStripItem[] items)
+        {
+            var toolStrip = new ToolStrip();
+            parent.Controls.Add(toolStrip);
+            toolStrip.Items.AddRange(items);
+        }
+
+        /// <summary>
         /// 遍历工具箱控件
         /// </summary>
         public static void LoopItem(this ToolStrip ts, Action<ToolStripItem> ItemHandle)

@@ -27,10 +27,7 @@ namespace His.Com.Win.SelectForm
             Size = new System.Drawing.Size(800, 520);
             Controls.Add(dgv);
             Controls.Add(ucPageNav);
-            var toolStrip = new ToolStrip();
-            Controls.Add(toolStrip);
-            // Mono shows no items given to the ToolStrip before it has a parent.
-            toolStrip.Items.AddRange(new ToolStripItem[] { new ToolStripLabel("诊断"), tsTxtSearch, tsBtnSearch, new ToolStripLabel("病情"), tsCoBoxCondType, tsBtnOk });
+            this.AddToolStrip(new ToolStripLabel("诊断"), tsTxtSearch, tsBtnSearch, new ToolStripLabel("病情"), tsCoBoxCondType, tsBtnOk);
             tsBtnOk.Click += (s, e) => Select();
             dgv.CellDoubleClick += (s, e) => Select();
             Load += (s, e) =>

@@ -26,10 +26,7 @@ namespace His.Com.Win.SelectForm
             Size = new System.Drawing.Size(900, 560);
             Controls.Add(dgv);
             Controls.Add(ucPageNav);
-            var toolStrip = new ToolStrip();
-            Controls.Add(toolStrip);
-            // Mono shows no items given to the ToolStrip before it has a parent.
-            toolStrip.Items.AddRange(new ToolStripItem[] { new ToolStripLabel("姓名/单号"), tsTxtSearch, tsBtnSearch, tsBtnOk });
+            this.AddToolStrip(new ToolStripLabel("姓名/单号"), tsTxtSearch, tsBtnSearch, tsBtnOk);
             tsBtnOk.Click += (s, e) => Select();
             dgv.CellDoubleClick += (s, e) => Select();
             Load += (s, e) =>
