@@ -307,13 +307,6 @@ namespace His.Doc.Ipt
 
         private void Print(bool isAll)
         {
-            // OrderList is null until a patient is selected, or when the server returns no list;
-            // a tab without orders has nothing to print either.
-            if (OrderList == null || !OrderList.Any(s => s.OrderType == (tab_OrderList.SelectedTab == tab_OrderLong ? 1 : 2)))
-            {
-                ShowMessage("没有可打印的数据");
-                return;
-            }
             int orderType, pageSize, pageNo;
             if (tab_OrderList.SelectedTab == tab_OrderLong)
             {
@@ -330,7 +323,14 @@ namespace His.Doc.Ipt
             else
                 pageNo = tsCoBoxPageNo2.SelectedIndex + 1;  //续打、选打页码从1开始
 
-            var orderData = OrderList.FindAll(s => s.OrderType == orderType);
+            // OrderList is null until a patient is selected, or when the server returns no list;
+            // a tab without orders has nothing to print either.
+            var orderData = OrderList?.FindAll(s => s.OrderType == orderType);
+            if (orderData == null || orderData.Count == 0)
+            {
+                ShowMessage("没有可打印的数据");
+                return;
+            }
             var pArg = new EvtaVia.Win.PrintReportArg();
             //准备签名图片
             SetSignImg(orderData, pArg);
