@@ -9,7 +9,7 @@ namespace BaseInfo.Client.Tests
     /// <summary>
     /// A form's own methods and fields, called and read as its buttons and handlers do, and the
     /// modal windows a form opens, answered as a user does (the client screen tests of BaseInfo,
-    /// Emr and MI).
+    /// Emr, MI and Start).
     /// </summary>
     public static class FormReflection
     {

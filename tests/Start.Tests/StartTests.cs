@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using EvtaVia;
@@ -13,6 +12,7 @@ using His.DBModel;
 using His.Doc.Ipt;
 using His.Main;
 using Xunit;
+using static BaseInfo.Client.Tests.FormReflection;
 using static His.Com.Login;
 
 namespace Start.Tests
@@ -93,10 +93,6 @@ namespace Start.Tests
             }
         }
 
-        static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance, null, args.Select(s => s.GetType()).ToArray(), null).Invoke(o, args);
-
         /// <summary>
         /// 住院医嘱查看 loads a patient's long and temporary orders together, so the other tab has
         /// its orders without 刷新, and the page boxes follow the tab shown; a tab without orders
@@ -115,11 +111,11 @@ namespace Start.Tests
             {
                 using var frm = new FrmIptOrderView();
                 frm.Show();
-                ((DataGridView)Field(frm, "dgvPat")).DataSource = new List<Ipt_Main> { new Ipt_Main { Id = ipt.data, WardId = "CHR-W-NK" } };
-                var tab = (TabControl)Field(frm, "tab_OrderList");
-                var pages = (ToolStripComboBox)Field(frm, "tsCoBoxPageNo1");
+                Member<DataGridView>(frm, "dgvPat").DataSource = new List<Ipt_Main> { new Ipt_Main { Id = ipt.data, WardId = "CHR-W-NK" } };
+                var tab = Member<TabControl>(frm, "tab_OrderList");
+                var pages = Member<ToolStripComboBox>(frm, "tsCoBoxPageNo1");
                 Call(frm, "RefreshOrder");
-                Assert.Equal(1, ((DataGridView)Field(frm, "dgvOrderLong")).RowCount);
+                Assert.Equal(1, Member<DataGridView>(frm, "dgvOrderLong").RowCount);
                 tab.SelectedIndex = 1;
                 Assert.Empty(pages.Items);
                 var asked = false;
@@ -140,7 +136,7 @@ namespace Start.Tests
                 Assert.True(bll.PostRequest<ApiResult>("api/Doc/IptOrder/SaveOrder", new Ipt_Order { OrderType = 2, OrderItemType = 3, IptMainId = ipt.data, OrderCaption = "明日空腹抽血" }));
                 tab.SelectedIndex = 0;
                 Call(frm, "RefreshOrder");
-                Assert.Equal(1, ((DataGridView)Field(frm, "dgvOrderTemp")).RowCount);
+                Assert.Equal(1, Member<DataGridView>(frm, "dgvOrderTemp").RowCount);
                 tab.SelectedIndex = 1;
                 Assert.Equal(new object[] { "全部", "第1页" }, pages.Items.Cast<object>());
             }
@@ -168,9 +164,9 @@ namespace Start.Tests
                 Assert.True(report, report.msg);
                 using var frm = new His.Nurs.Opt.FrmOptPrint_51();
                 frm.Show();
-                ((DataGridView)Field(frm, "dgv")).DataSource = new List<Chr_Reg> { new Chr_Reg { Id = "T25-REG" } };
-                frm.GetType().GetMethod("dgv_SelectionChangedAndCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, null });
-                Assert.IsAssignableFrom<Form>(((Panel)Field(frm, "panelView")).Tag);
+                Member<DataGridView>(frm, "dgv").DataSource = new List<Chr_Reg> { new Chr_Reg { Id = "T25-REG" } };
+                Call(frm, "dgv_SelectionChangedAndCellClick", null, null);
+                Assert.IsAssignableFrom<Form>(Member<Panel>(frm, "panelView").Tag);
             }
             finally
             {
