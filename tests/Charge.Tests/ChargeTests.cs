@@ -242,5 +242,21 @@ namespace Charge.Tests
             Assert.Equal(20, (int)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = inBed }))["data"]["IptStatus"]);
             Assert.Contains((await S.Post("api/Ipt/BedInfo/GetList", new { WardId = "CHR-W-NK", BedStatus = 1 }))["data"], b => (string)b["Id"] == bed);
         }
+
+        [Fact]
+        public async Task A_discharged_patient_loaded_again_is_admitted_under_a_new_id()
+        {
+            var first = (string)(await S.Post("api/Ipt/IptMain/Add", new { PatName = "再入院测试", IptNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), DeptId = "CHR-D-NK", WardId = "CHR-W-NK", SettleType = "01" }))["data"];
+            Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = first, SettleNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10) })));
+            var old = (JObject)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = first }))["data"];
+            // 加载入院记录 posts the old admission, its Id with it, under a new 住院号.
+            var again = (JObject)old.DeepClone();
+            again["IptNo"] = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            var ret = await S.Post("api/Ipt/IptMain/Add", again);
+            Assert.Equal(0, Code(ret));
+            Assert.NotEqual(first, (string)ret["data"]);
+            Assert.Equal(2, (int)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = (string)ret["data"] }))["data"]["IptCount"]);
+            Assert.Equal(old.ToString(), (await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = first }))["data"].ToString());
+        }
     }
 }

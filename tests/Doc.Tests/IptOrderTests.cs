@@ -59,8 +59,12 @@ namespace Doc.Tests
         {
             var ipt = S.NewIptMain();
             await S.Post("api/Doc/IptOrder/SaveOrderNursing", new { IptMainId = ipt, OrderTime = "2026-01-03 08:00:00", OrderNote = "一级护理", NuresLevel = "1" });
-            var ret = await S.Post("api/Doc/IptOrder/SaveOrderOut", new { IptMainId = ipt, OrderTime = "2026-01-06 09:00:00", OutCond = "1", OutMode = "1", DiagName = "肺炎" });
+            // The order form starts at the hospital's default 出院情况, loaded as the client loads it.
+            His.Com.Conf_Server.Init((await S.Post("api/SysManage/CfgDict/ReloadConfig", new { Id = "00" }))["data"].ToObject<System.Collections.Generic.List<His.DBModel.Cfg_Dict>>());
+            var doc = His.Com.Conf_Server.DocConf["00"];
+            var ret = await S.Post("api/Doc/IptOrder/SaveOrderOut", new { IptMainId = ipt, OrderTime = "2026-01-06 09:00:00", OutCond = doc.Ipt_OutOrder_CondCode, OutMode = "1", DiagName = "肺炎" });
             Assert.Equal(0, (int)ret["code"]);
+            Assert.Equal(doc.Ipt_OutOrder_CondName, ServerFixture.Value("SELECT OutCondName FROM Ipt_Main WHERE Id = @id", ipt));
             Assert.Equal(0, (await S.Post("api/Doc/IptOrder/GetOrders", new { IptMainId = ipt, OrderType = 1, ValidStatus = 1 }))["data"].Count());
             Assert.Equal("患者已开出院医嘱，不能再开医嘱", (string)(await S.Post("api/Doc/IptOrder/SaveOrder", new { OrderType = 2, OrderItemType = 3, IptMainId = ipt, OrderCaption = "x" }))["msg"]);
         }

@@ -106,6 +106,29 @@ namespace MI.Client.Tests
         }
 
         [Fact]
+        public void Discharge_of_an_admission_saved_with_no_settle_type_is_refused()
+        {
+            // 入院登记 saved with 结算类别 left unchosen; 出院结算 then tells so and settles nothing.
+            var crud = Open(new FrmCrudMenu(), "CHR-IptMain");
+            string iptNo = null;
+            Answering(() => Call(crud, "ShowAdd", false), Ok<FrmIptMainEdit>(f =>
+            {
+                Member<EditText>(f, "txtPatName").Text = "未选结算类别";
+                Member<EditText>(f, "txtDept").SetValue("CHR-D-NK", "内科");
+                Member<EditText>(f, "txtWard").SetValue("CHR-W-NK", "内科病区");
+                iptNo = Member<EditText>(f, "txtIptNo").Text;
+                Call(f, "SaveEdit");
+            }));
+            crud.Close();
+            var settle = Open(new FrmIptSettle());
+            Member<ToolStripTextBox>(settle, "tsTxtSearch").Text = iptNo;
+            Call(settle, "LoadPats");
+            Click(settle, "tsBtnSettle_Click");
+            settle.Close();
+            Assert.Equal("0", Value("SELECT COUNT(*) FROM Ipt_Settle s JOIN Ipt_Main m ON m.Id = s.IptMainId WHERE m.IptNo = @id", iptNo));
+        }
+
+        [Fact]
         public void Insured_registration_refunded_is_cancelled_at_the_centre()
         {
             // 门诊挂号: two visits registered with the MI card (医保挂号), one charged with MI;

@@ -59,8 +59,8 @@ namespace Server.Tests
         }
 
         /// <summary>
-        /// The nurse station lists 00's ward; the stock-in, diagnosis and item screens have rows to
-        /// pick; a doctor of 内科 has the pharmacies.
+        /// The nurse station lists 00's ward and its beds; the stock-in, diagnosis and item screens
+        /// have rows to pick; a doctor of 内科 has the pharmacies.
         /// </summary>
         [Fact]
         public async Task The_jobs_pickers_offer_rows_for_00()
@@ -68,6 +68,9 @@ namespace Server.Tests
             var token = await S.Login();
             var (_, wards) = await S.Post("api/BaseInfo/Dept/GetList", new { DeptType = 4, IsCurrUser = true, PageSize = 0 }, token);
             Assert.Contains(wards["data"], s => (string)s["Id"] == "CHR-W-NK");
+            // Its beds are named by their numbers: the screens add 床 to the name.
+            var (_, beds) = await S.Post("api/Ipt/BedInfo/GetList", new { WardId = "CHR-W-NK", PageSize = 0 }, token);
+            Assert.All(beds["data"], s => Assert.DoesNotContain("床", (string)s["BedName"]));
             var (_, suppliers) = await S.Post("api/BaseInfo/Supplier/GetList", new { IsDrug = true, PageNo = 1, PageSize = 50 }, token);
             Assert.NotEmpty(suppliers["data"]);
             var (_, diags) = await S.Post("api/Doc/DocDiag/GetDiag", new { DiagSource = 4, Category = 1, PageNo = 1, PageSize = 50 }, token);

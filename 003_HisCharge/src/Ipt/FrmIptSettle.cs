@@ -111,6 +111,13 @@ namespace His.Charge.Ipt
                 ShowMessage("未选中住院患者");
                 return;
             }
+            // The settlement starts from the admission's settle type (入院登记's 结算类别); the
+            // server names only a settle type it has.
+            if (string.IsNullOrEmpty(pat.SettleTypeName))
+            {
+                ShowMessage("未设置结算类别");
+                return;
+            }
             string settleNo = this.GetBNo(EmBNoType.住院结算);
             SettleIpt.ArgCharge arg = new SettleIpt.ArgCharge()
             {

@@ -69,6 +69,7 @@ namespace EvtaVia.Com.Da.Ipt
 
         public override ApiResult<string> Add(Ipt_Main model)
         {
+            model.Id = NewId();
             var ret = VerifyModel(model, true);
             if (!ret) return ret;
             var pat = (model.PatInfoId.IsEmpty() ? null : DB.Query<Pat_Info>(s => s.Id == model.PatInfoId).ToEntity())

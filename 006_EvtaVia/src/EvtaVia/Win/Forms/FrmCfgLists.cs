@@ -40,7 +40,19 @@ namespace EvtaVia.Win.Forms
         /// <summary>
         /// The owner form's ContainerName (the name its settings are kept under).
         /// </summary>
-        protected string OwnerFormName => (Owner as FrmBase)?.ContainerName ?? Owner?.GetType().FullName;
+        protected string OwnerFormName => (OwnerForm as FrmBase)?.ContainerName ?? OwnerForm?.GetType().FullName;
+
+        /// <summary>
+        /// The form whose settings are listed: the Owner set before ShowDialog. Mono's ShowDialog
+        /// makes the active window's top-level form the Owner, for a docked form the main window.
+        /// </summary>
+        protected Form OwnerForm;
+
+        public new DialogResult ShowDialog()
+        {
+            OwnerForm = Owner;
+            return base.ShowDialog();
+        }
 
         protected void InitCrud<TArg, TModel>(FormCrudEx<TArg, TModel, TModel> crud, BLLCrud<TArg, TModel, TModel> bll, Func<FrmBaseEdit> createEditForm)
             where TArg : ArgPageData, new()
@@ -85,7 +97,7 @@ namespace EvtaVia.Win.Forms
                 m.FormName = OwnerFormName;
                 return ApiResult.RetOK();
             };
-            InitCrud(Crud, new GridViewBLL(), () => new FrmGridColumnEdit { OwnerForm = Owner, SearchFormName = OwnerFormName, DgvRowCount = Dgv.RowCount });
+            InitCrud(Crud, new GridViewBLL(), () => new FrmGridColumnEdit { OwnerForm = OwnerForm, SearchFormName = OwnerFormName, DgvRowCount = Dgv.RowCount });
         }
     }
 

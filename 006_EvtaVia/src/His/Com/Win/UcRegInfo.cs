@@ -19,7 +19,7 @@ namespace His.Com.Win
         readonly DCM dcm = new DCM(new System.ComponentModel.Container());
         readonly EditText txtPatName = new EditText(), txtIDNo = new EditText(), txtPhoneNo = new EditText(), txtAddress = new EditText(), txtNation = new EditText();
         readonly EditComboBox coBoxSex = new EditComboBox(), coBoxIDType = new EditComboBox(), coBoxAgeUnit = new EditComboBox();
-        readonly EditNumber txtAge = new EditNumber();
+        readonly EditNumber txtAge = new EditNumber { FormatString = "0", PrefixSign = "" };
         readonly EditDatePicker dtpBirthday = new EditDatePicker();
 
         public UcRegInfo()
