@@ -19,6 +19,9 @@ namespace Charge.Tests
 
         static int Code(JObject ret) => (int)ret["code"];
 
+        /// <summary>A 住院号 or settlement number of its own.</summary>
+        static string NewNo() => "T3" + Guid.NewGuid().ToString("N").Substring(0, 10);
+
         [Fact]
         public async Task Card_is_issued_and_topped_up()
         {
@@ -173,7 +176,7 @@ namespace Charge.Tests
             var bed = (string)(await S.Post("api/Ipt/BedInfo/Add", new { WardId = "CHR-W-NK", BedName = "T3-" + Guid.NewGuid().ToString("N").Substring(0, 8) }))["data"];
             var ret = await S.Post("api/Ipt/IptMain/Add", new
             {
-                PatName = "住院测试", IDNo = "T3I" + Guid.NewGuid().ToString("N").Substring(0, 15), IptNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10),
+                PatName = "住院测试", IDNo = "T3I" + Guid.NewGuid().ToString("N").Substring(0, 15), IptNo = NewNo(),
                 DeptId = "CHR-D-NK", WardId = "CHR-W-NK", BedId = bed, SettleType = "01", Birthday = "1970-01-01",
                 IptDiags = new[] { new { DiagType = 2, DiagName = "肺炎", IsMain = true, SortNo = 1 } },
             });
@@ -191,7 +194,7 @@ namespace Charge.Tests
             Assert.Single((await S.Post("api/Ipt/IptMain/GetDiags", new { Id = main }))["data"]);
             var beds = (await S.Post("api/Ipt/BedInfo/GetList", new { WardId = "CHR-W-NK", BedStatus = 1 }))["data"];
             Assert.Contains(beds, b => (string)b["Id"] == bed);
-            var again = await S.Post("api/Ipt/IptMain/Add", new { PatName = "住院测试二", IptNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), DeptId = "CHR-D-NK", WardId = "CHR-W-NK", BedId = bed });
+            var again = await S.Post("api/Ipt/IptMain/Add", new { PatName = "住院测试二", IptNo = NewNo(), DeptId = "CHR-D-NK", WardId = "CHR-W-NK", BedId = bed });
             Assert.Contains("已被占用", (string)again["msg"]);
         }
 
@@ -217,11 +220,11 @@ namespace Charge.Tests
         [Fact]
         public async Task A_discharge_is_settled_paying_the_deposit_back_and_cancelled_back_to_new_or_to_the_bed()
         {
-            var ret = await S.Post("api/Ipt/IptMain/Add", new { PatName = "出院测试", IptNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), DeptId = "CHR-D-NK", WardId = "CHR-W-NK", SettleType = "01" });
+            var ret = await S.Post("api/Ipt/IptMain/Add", new { PatName = "出院测试", IptNo = NewNo(), DeptId = "CHR-D-NK", WardId = "CHR-W-NK", SettleType = "01" });
             var main = (string)ret["data"];
             var cash = await IptCash();
             Assert.Equal(0, Code(await S.Post("api/Ipt/Deposit/Save", new { IptMainId = main, Amount = 50, DepositType = 1, PayCode = "01" })));
-            var settle = await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = main, SettleNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), RefundPayCode = "01" });
+            var settle = await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = main, SettleNo = NewNo(), RefundPayCode = "01" });
             Assert.Equal(0, Code(settle));
             // 50 in and 50 paid back at discharge: no cash.
             Assert.Equal(cash, await IptCash());
@@ -235,7 +238,7 @@ namespace Charge.Tests
             var (inBed, bed) = await Admit();
             Assert.Equal(0, Code(await S.Post("api/Nurs/NursFee/FeeAdd", new { IptMainId = inBed, FeeType = 2, ItemId = "CHR-ITEM-ZCF", Count = 1, FeeTime = DateTime.Today })));
             Assert.Equal(0, Code(await S.Post("api/Nurs/NursFee/FeeCreate", new { WardId = "CHR-W-NK", IptMainId = inBed, EndTime = DateTime.Today.AddDays(1), IsAll = true })));
-            settle = await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = inBed, SettleNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), PayList = new[] { new { PayCode = "01", Amount = 20 } } });
+            settle = await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = inBed, SettleNo = NewNo(), PayList = new[] { new { PayCode = "01", Amount = 20 } } });
             Assert.Equal(cash + 20, await IptCash());
             Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/SettleCancel", new { SettleId = (string)settle["ExtendData"]["SettleId"] })));
             Assert.Equal(cash, await IptCash());
@@ -246,12 +249,12 @@ namespace Charge.Tests
         [Fact]
         public async Task A_discharged_patient_loaded_again_is_admitted_under_a_new_id()
         {
-            var first = (string)(await S.Post("api/Ipt/IptMain/Add", new { PatName = "再入院测试", IptNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10), DeptId = "CHR-D-NK", WardId = "CHR-W-NK", SettleType = "01" }))["data"];
-            Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = first, SettleNo = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10) })));
+            var first = (string)(await S.Post("api/Ipt/IptMain/Add", new { PatName = "再入院测试", IptNo = NewNo(), DeptId = "CHR-D-NK", WardId = "CHR-W-NK", SettleType = "01" }))["data"];
+            Assert.Equal(0, Code(await S.Post("api/Ipt/IptSettle/Settle", new { IptMainId = first, SettleNo = NewNo() })));
             var old = (JObject)(await S.Post("api/Ipt/IptMain/GetIptMain", new { Id = first }))["data"];
             // 加载入院记录 posts the old admission, its Id with it, under a new 住院号.
             var again = (JObject)old.DeepClone();
-            again["IptNo"] = "T3" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            again["IptNo"] = NewNo();
             var ret = await S.Post("api/Ipt/IptMain/Add", again);
             Assert.Equal(0, Code(ret));
             Assert.NotEqual(first, (string)ret["data"]);
