@@ -10,6 +10,7 @@ using His.Charge;
 using His.Charge.Ipt;
 using His.Com.Win;
 using His.Com.Win.MI;
+using His.Com.Win.SelectForm;
 using His.Com.Win.Settle;
 using His.DBModel;
 using His.MI.FormCom;
@@ -126,6 +127,31 @@ namespace MI.Client.Tests
             Click(settle, "tsBtnSettle_Click");
             settle.Close();
             Assert.Equal("0", Value("SELECT COUNT(*) FROM Ipt_Settle s JOIN Ipt_Main m ON m.Id = s.IptMainId WHERE m.IptNo = @id", iptNo));
+        }
+
+        [Fact]
+        public void A_loaded_admission_brings_its_application_s_diagnoses()
+        {
+            // 加载入院记录 of an admission made from 入院申请 fills 住院诊断 with that application's diagnoses.
+            var apply = NewId("A");
+            var iptNo = NewId("M");
+            Exec("INSERT INTO Ipt_ApplyDiag (Id,HosId,ApplyId,DiagNo,DiagName,DiagType,IsMain,SortNo) VALUES (@apply,'00',@apply,'I10.x00','高血压',2,1,1);" +
+                "INSERT INTO Ipt_Main (Id,HosId,ApplyId,IptNo,PatName,DeptId,WardId,IptStatus,InTime,AddTime) VALUES (@ipt,'00',@apply,@ipt,'加载入院记录','CHR-D-NK','CHR-W-NK',100,NOW(),NOW())", ("@apply", apply), ("@ipt", iptNo));
+            var crud = Open(new FrmCrudMenu(), "CHR-IptMain");
+            List<Ipt_Diag> diags = null;
+            Answering(() => Call(crud, "ShowAdd", false), (typeof(FrmIptMainEdit), f =>
+            {
+                Answering(() => Click(f, "tsBtnLoadIptMain_Click"), Ok<FrmSelectIpt>(s =>
+                {
+                    Member<ToolStripTextBox>(s, "tsTxtSearch").Text = iptNo;
+                    Member<ToolStripButton>(s, "tsBtnSearch").PerformClick();
+                    Member<ToolStripButton>(s, "tsBtnOk").PerformClick();
+                }));
+                diags = (List<Ipt_Diag>)f.GetType().GetProperty("DiagList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                f.Close();
+            }));
+            crud.Close();
+            Assert.Equal("I10.x00", Assert.Single(diags, d => d.IsMain).DiagNo);
         }
 
         [Fact]

@@ -759,9 +759,9 @@ namespace His.Charge.Ipt
             var ipt = selectForm.SelectedModel;
             dcm.SetObjectToControl(ipt);
             SetAge();
-            // The diagnoses come from GetApplyDiags called with the admission id, and each keeps
+            // The diagnoses come from the admission's application (GetApplyDiags with its ApplyId), and each keeps
             // its own type and SortNo.
-            var diags = this.BLLObj.GetApplyDiags(ipt.Id);  //专科门诊诊断
+            var diags = this.BLLObj.GetApplyDiags(ipt.ApplyId);  //专科门诊诊断
             DiagList.Clear();
             if (diags != null)
                 foreach (var diag in diags)
