@@ -147,7 +147,7 @@ namespace MI.Client.Tests
                     Member<ToolStripButton>(s, "tsBtnSearch").PerformClick();
                     Member<ToolStripButton>(s, "tsBtnOk").PerformClick();
                 }));
-                diags = (List<Ipt_Diag>)f.GetType().GetProperty("DiagList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                diags = Member<List<Ipt_Diag>>(f, "<DiagList>k__BackingField");
                 f.Close();
             }));
             crud.Close();
