@@ -26,7 +26,7 @@ namespace EvtaVia.Extern.Lib.Rsp
         /// </summary>
         public HttpResponseAsync()
         {
-            AsyncData[Type] = new ApiResult() { code = 0, ExtendData = new DictExtend() };
+            AsyncData[Type] = new ApiResult() { code = 1, ExtendData = new DictExtend() };
         }
 
         /// <summary>
