@@ -57,7 +57,15 @@ namespace EvtaVia.Extern.Lib.Rsp
 
             SerialObj.DataReceived -= ComDataReceived;
             SerialObj.DataReceived += ComDataReceived;
-            if (!SerialObj.IsOpen) SerialObj.Open();
+            try
+            {
+                if (!SerialObj.IsOpen) SerialObj.Open();
+            }
+            catch
+            {
+                IsRuning = false;
+                throw;
+            }
         }
 
         /// <summary>
