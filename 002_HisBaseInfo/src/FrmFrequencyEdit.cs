@@ -81,6 +81,7 @@ namespace His.BaseInfo
             foreach (string value1 in values)
             {
                 UcFrequencyTime ux = new UcFrequencyTime();
+                ux.SetWeekState(this._IsWeek);
                 ux.SetValues(value1);
                 flpTime.Controls.Add(ux);
             }
@@ -91,12 +92,12 @@ namespace His.BaseInfo
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            this._IsWeek = this.coBoxCycleUnit.Text == "W";
             SetTimeValue();
             // Handlers are attached after base.OnLoad has bound the unit list and the saved slots
             // are restored, so neither step rebuilds the slots.
             this.coBoxCycleUnit.SelectedIndexChanged += CoBoxCycleUnt_SelectedIndexChanged;
             this.txtCycleCount.TextChanged += txtCycleCount_TextChanged;
-            this._IsWeek = this.coBoxCycleUnit.Text == "W";
 
         }
         private void FrmFrequencyEdit_Load(object sender, EventArgs e)
