@@ -25,6 +25,7 @@ namespace His.Charge
         }
         FormQuery<ArgSearch, Pat_Info> QueryPat { get; set; }
         FormQuery<ArgRecordList, Chr_CardRecord> QueryRecord { get; set; }
+        private Pat_Info recordPat;
 
         private void InitPatQuery()
         {
@@ -65,9 +66,10 @@ namespace His.Charge
                 PageNav = ucPageRecord,
                 OnSearchBefore = arg =>
                 {
-                    // Without a selected patient the record query is cancelled instead of listing
+                    // The dialog's patient is used while its callback runs; otherwise, without a
+                    // selected patient the record query is cancelled instead of listing
                     // records with no patient filter.
-                    var patInfo = dgvPat.GetSelectedClassData<Pat_Info>();
+                    var patInfo = recordPat ?? dgvPat.GetSelectedClassData<Pat_Info>();
                     if (patInfo == null)
                     {
                         arg.IsCancelQuery = true;
@@ -196,7 +198,15 @@ namespace His.Charge
             // Runs only after the dialog returned OK and any receipt was printed; it receives the
             // dialog's patient and card, not the grid selection, so callbacks also work when no
             // patient row was selected.
-            OnAfterEdit?.Invoke(frm.PatInfo, frm.CardInfo);
+            recordPat = frm.PatInfo;
+            try
+            {
+                OnAfterEdit?.Invoke(frm.PatInfo, frm.CardInfo);
+            }
+            finally
+            {
+                recordPat = null;
+            }
             return true;
         }
 
