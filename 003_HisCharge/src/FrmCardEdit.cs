@@ -427,6 +427,12 @@ namespace His.Charge
                 return;
             }
 
+            if (OpType == EmCardRecordType.销卡 && txtAmount.Value <= 0)
+            {
+                this.ShowMessage("转现金金额必须大于0");
+                return;
+            }
+
             // Refunds follow the same order as recharge: settle through the chosen method first,
             // then save with the returned ExtendPayId.
             var chargeNo = GetChargeNo();
