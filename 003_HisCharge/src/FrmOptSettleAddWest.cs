@@ -51,8 +51,9 @@ namespace His.Charge
             txtFeeType.Text = CurrStock.FeeTypeName;
             txtSellUnit.Text = CurrStock.PackUnit;
             txtSellPrice.Text = CurrStock.SellPrice.ToString();
-            // Splitting is only offered for stock that allows it. The checkbox itself is not reset
+            // Splitting is only offered for stock that allows it. The checkbox itself is cleared
             // when another drug is picked.
+            chBoxIsMinUnit.Checked = false;
             chBoxIsMinUnit.Enabled = CurrStock.SplitByOpt;
             txtSellCount.Focus();
         }
