@@ -380,6 +380,11 @@ namespace His.Charge
             }
 
             Chr_SettleType settleType = this.tsCoBoxSettleType.GetSelectedItem<Chr_SettleType>();
+            if (settleType == null)
+            {
+                ShowMessage("请选择结算方式");
+                return;
+            }
             SettleOpt.ArgCharge arg = new SettleOpt.ArgCharge()
             {
                 SettleType = settleType,

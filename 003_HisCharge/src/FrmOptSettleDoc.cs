@@ -240,6 +240,11 @@ namespace His.Charge
             }
 
             Chr_SettleType settleType = tsCoBoxSettleType.GetSelectedItem<Chr_SettleType>();
+            if (settleType == null)
+            {
+                ShowMessageBox("请选择结算方式");
+                return;
+            }
             SettleOpt.ArgCharge argCharge = new SettleOpt.ArgCharge()
             {
                 SettleType = settleType, // 门诊诊间必须参数,医疗类型
