@@ -166,7 +166,7 @@ namespace His.Charge
             this.dgvOrder.EndEdit();
             // Flips every order on its own, without the group pairing done on click; a group stays
             // consistent only if its members already matched.
-            foreach (var order in this.OrderList)
+            foreach (var order in this.OrderList ?? new List<Doc_Opt_Order>())
             {
                 order.IsSelected = !order.IsSelected;
             }
