@@ -339,7 +339,7 @@ namespace His.Com.MI.Model
                 // Fills the list up to Count by repeating the first code, e.g. codes "A,B" with
                 // Count 4 give A, B, A, A. The same object is added again, not a copy. A list that
                 // already holds Count or more entries is not cut.
-                while (data.drugtracinfo.Count < data.Count)
+                while (data.drugtracinfo.Count > 0 && data.drugtracinfo.Count < data.Count)
                 {
                     // Indexing entry 0 needs at least one code to survive the split.
                     data.drugtracinfo.Add(data.drugtracinfo[0]);
@@ -351,7 +351,7 @@ namespace His.Com.MI.Model
             var selrtnTrdn = data as MI3506_ipt_selinfo_ex;
             if (selrtnTrdn != null && selrtnTrdn.trdn_flag == "1")
             {
-                while (data.drugtracinfo.Count < data.Count)
+                while (data.drugtracinfo.Count > 0 && data.drugtracinfo.Count < data.Count)
                 {
                     data.drugtracinfo.Add(data.drugtracinfo[0]);
                 }
