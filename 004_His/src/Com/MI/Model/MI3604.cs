@@ -187,11 +187,11 @@ namespace His.Com.MI.Model
 		/// <summary>
 		/// 统筹基金起付标准
 		/// </summary>
-		public DateTime? fund_cap { get; set; }
+		public decimal? fund_cap { get; set; }
 		/// <summary>
 		/// 统筹基金超限价
 		/// </summary>
-		public DateTime? over_fund_cap { get; set; }
+		public decimal? over_fund_cap { get; set; }
 		/// <summary>
 		/// 有效标志
 		/// </summary>
