@@ -3,14 +3,14 @@ using System;
 namespace His.Com.MI.Model
 {
     /// <summary>
-    /// The data property is typed as the 7004 payload, not MI_ELS7005_ipt_data, so the stoout
-    /// fields of the class below are never sent through this envelope.
+    /// The data property is typed as MI_ELS7005_ipt_data, so the stoout
+    /// fields of the class below are sent through this envelope.
     /// </summary>
     public class MI_ELS7005_ipt
     {
         public string access_token { get; set; }
 
-        public MI_ELS7004_ipt_data data { get; set; }
+        public MI_ELS7005_ipt_data data { get; set; }
     }
 
     /// <summary>
