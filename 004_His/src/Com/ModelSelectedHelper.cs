@@ -17,11 +17,11 @@ namespace His.Com
         public void SetSelected(string key, bool value)
         {
             bool oriVal;
-            // When the key already maps to true, the method returns early. A selected key is
-            // therefore never cleared or removed through this method.
+            // When the key already holds the requested value, the method returns early, so a
+            // false placeholder stays on deselect.
             if (this.SelectedIds.TryGetValue(key, out oriVal))
             {
-                if (!oriVal) return;
+                if (oriVal == value) return;
             }
             if (value)
             {
@@ -30,7 +30,7 @@ namespace His.Com
             }
             else
             {
-                // Deselecting removes the key entirely, so any false placeholder for it is lost.
+                // Deselecting a selected key removes it entirely.
                 this.SelectedIds.Remove(key);
             }
         }
