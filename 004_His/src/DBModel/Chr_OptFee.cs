@@ -206,8 +206,8 @@ namespace His.DBModel
                 // they stood on entry, whether or not removal follows.
                 if (isRemoveTop)
                 {
-                    if (top > TraceCodeList.Count - 1) {
-                        top = TraceCodeList.Count - 1;
+                    if (top > TraceCodeList.Count) {
+                        top = TraceCodeList.Count;
                     }
                     TraceCodeList.RemoveRange(0, top);
                 }

@@ -56,11 +56,10 @@ namespace His.DBModel
                 var codeStr = string.Join(",", TraceCodeList.Take(top));
                 if (isRemoveTop)
                 {
-                    // The removal count is capped at Count - 1, so at least one code always stays
-                    // in the list, even when every code was returned. Example: with codes a, b, c
-                    // and top = 3, the method returns "a,b,c", removes a and b, and leaves c. With
-                    // top = 1 it returns "a" and leaves b, c.
-                    if (top > TraceCodeList.Count - 1) top = TraceCodeList.Count - 1;
+                    // The removal count is capped at Count, so every returned code is removed.
+                    // Example: with codes a, b, c and top = 3, the method returns "a,b,c" and
+                    // leaves none. With top = 1 it returns "a" and leaves b, c.
+                    if (top > TraceCodeList.Count) top = TraceCodeList.Count;
                     // top must not be negative. A negative count makes RemoveRange throw
                     // ArgumentOutOfRangeException.
                     TraceCodeList.RemoveRange(0, top);
