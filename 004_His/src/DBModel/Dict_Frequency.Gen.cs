@@ -71,7 +71,8 @@ namespace His.DBModel
 
         /// <summary>
         /// Cycle, CycleUnitCount and CycleCount drive the dose arithmetic in FrequencyHelper. With
-        /// Cycle or CycleUnitCount at 0, GetCountByDay returns 1. CycleCount at 0 makes it throw.
+        /// Cycle or CycleUnitCount at 0, GetCountByDay counts one dose a day; otherwise CycleCount at 0
+        /// makes it throw.
         /// </summary>
         [EntityAttribute("Cycle", 4, true)]
         public int Cycle

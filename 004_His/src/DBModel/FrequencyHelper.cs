@@ -27,9 +27,13 @@ namespace His.DBModel
 
         public static int GetCountByDay(decimal days, int cycle, int cycleUnitCount, decimal cycleCount)
         {
-            // An unconfigured frequency counts as a single dose.
+            // An unconfigured frequency counts as one dose per day.
             if (cycle == 0 || cycleUnitCount == 0)
-                return 1;
+            {
+                cycle = 1;
+                cycleUnitCount = (int)OneDayMins;
+                cycleCount = 1;
+            }
 
             if (cycleCount == decimal.Zero)
                 throw new ArgumentException($"频次参数 CycleCount 不能为 0。入参：days={days}, Cycle={cycle}, CycleUnitCount={cycleUnitCount}, CycleCount={cycleCount}");
