@@ -194,7 +194,7 @@ namespace His.DBModel
                 // Prices are fixed to two decimals in every rounding mode except 实际计算, which
                 // returns the price unchanged, as does any unknown mode value.
                 case EmStoRatioMode.四舍五入:
-                    return Math.Round(price, 2);
+                    return Math.Round(price, 2, MidpointRounding.AwayFromZero);
                 case EmStoRatioMode.向上取整:
                     // Scaling by 100 then casting to int keeps two decimals; the int cast throws
                     // OverflowException when price*100 exceeds int range. Example: 1.231 becomes
