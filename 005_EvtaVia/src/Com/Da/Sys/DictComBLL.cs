@@ -47,6 +47,7 @@ namespace EvtaVia.Com.Da.Sys
                 model.ClearChangedState("DictType");
                 // The code is written on update only when the entry allows code changes.
                 if (!model.AllowChangeCode) { model.ClearChangedState(nameof(Dict_Common.DictCode)); }
+                else if (DB.QueryExist<Dict_Common>(s => s.DictType == model.DictType && s.DictCode == model.DictCode && s.Id != model.Id)) { return RetErr<string>("DictCode", "字典值已经存在"); }
                 return RetOK("", "保存成功");
             }
         }
