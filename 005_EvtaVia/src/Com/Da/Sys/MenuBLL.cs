@@ -159,8 +159,7 @@ namespace EvtaVia.Com.Da.Sys
             }
             q.OrderBy(s => s.OrderNo);
             var list = DB.Query<Sys_Menu>(q).ToList();
-            // The total passed is 0, not the list count.
-            return RetOK(list, 0);
+            return RetOK(list, list.Count);
         }
 
         /// <summary>

@@ -189,9 +189,10 @@ namespace EvtaVia.Com.Da.Sys
             if (id == m.PId)
             {
                 // Same parent: every sibling at or after the requested OrderNo moves down one slot
-                // to open a gap. For example, siblings at 3, 4 and 5 with OrderNo 3 become 4, 5
-                // and 6.
-                result = DB.UpdateByExpr<Sys_RoleMenu>(s => s.PId == m.PId && s.OrderNo >= m.OrderNo, new string[] { "OrderNo = OrderNo + 1" });
+                // to open a gap, and the node then takes that OrderNo. For example, siblings at 3,
+                // 4 and 5 with OrderNo 3 become 4, 5 and 6.
+                DB.UpdateByExpr<Sys_RoleMenu>(s => s.RoleId == m.RoleId && s.PId == m.PId && s.OrderNo >= m.OrderNo, new string[] { "OrderNo = OrderNo + 1" });
+                result = DB.Update(new Sys_RoleMenu { Id = m.Id, OrderNo = m.OrderNo });
             }
             else
             {
@@ -200,8 +201,8 @@ namespace EvtaVia.Com.Da.Sys
                 m.PId = id;
                 result = DB.Update(m);
             }
-            // The success message needs exactly one affected row, so a reorder that shifts several
-            // siblings reports "修改失败". Both branches return OK either way.
+            // The success message needs exactly one affected row on the node itself. Both branches
+            // return OK either way.
             if (result.RowCount == 1)
             {
                 return RetOK("修改成功");
@@ -393,7 +394,7 @@ namespace EvtaVia.Com.Da.Sys
 
             var models = DB.Query<Sys_RoleMenu>(query).ToList();
 
-            return RetOK(models, 0);
+            return RetOK(models, models.Count);
         }
 
         /// <summary>
