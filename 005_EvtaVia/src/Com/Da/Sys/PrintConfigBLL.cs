@@ -47,12 +47,13 @@ namespace EvtaVia.Com.Da.Sys
             {
                 return RetErr<string>(nameof(model.TemplateFile), "模板文件不能为空");
             }
-            if (DB.QueryExist<Sys_PrintConfig>(s=>s.Id!=model.Id && s.ClientId==model.ClientId && s.FormName==model.FormName && s.PrintIndex==model.PrintIndex))
+            string clientId = model.IsLocal ? ClientId : "0";
+            if (DB.QueryExist<Sys_PrintConfig>(s=>s.Id!=model.Id && s.ClientId==clientId && s.FormName==model.FormName && s.PrintIndex==model.PrintIndex))
             {
                 return RetErr<string>(nameof(model.FormName), "已包含当前窗体与序号的配置");
             }
-            // ClientId is overwritten after the duplicate check, so that check compared the
-            // ClientId the caller sent, not the stored one.
+            // ClientId is overwritten after the duplicate check, which already compared the
+            // ClientId that is stored.
             if (model.IsLocal ){
                 model.ClientId = ClientId;
             }
@@ -73,9 +74,8 @@ namespace EvtaVia.Com.Da.Sys
         public ApiResult<Sys_PrintConfig> GetPrintConfig(string formName,int printIndex)
         {
             List<Sys_PrintConfig> m = DB.Query<Sys_PrintConfig>(s => s.FormName == formName && s.PrintIndex== printIndex).ToList();
-            // One match is returned as is, whatever its ClientId; with several, only the row whose
-            // ClientId is this client is taken, else null.
-            return RetOK(m==null?null: m.Count==1?m[0]: m.Find(s => s.ClientId == ClientId),"");
+            // This client's local row is taken first, else the shared row, else null.
+            return RetOK(m==null?null: m.Find(s => s.IsLocal && s.ClientId == ClientId) ?? m.Find(s => s.IsLocal == false),"");
         }
 
         public ApiResultList<Sys_PrintConfig> GetPrintConfigs(string formName)
@@ -98,9 +98,9 @@ namespace EvtaVia.Com.Da.Sys
                 }
                 else
                 {
-                    // With several rows at one PrintIndex the shared row wins over this client's
-                    // local one; First throws if none of them is shared.
-                    ms.Add(g.First(s=>s.IsLocal==false));
+                    // With several rows at one PrintIndex this client's local row wins over the
+                    // shared one.
+                    ms.Add(g.FirstOrDefault(s=>s.IsLocal) ?? g.First());
                 }
             }
             return RetOK(ms,ms.Count,"");
