@@ -118,6 +118,11 @@ namespace EvtaVia.Com.Da.Sys
                 query.OrderBy(s => s.OrderNo);
             });
 
+            if (DB.QueryExist<Sys_Report>(s => s.FormName == arg.OwnerFormName))
+            {
+                return RetErr(message: "窗口配置已经添加");
+            }
+
             var report = new Sys_Report();
             // Copy first, then overwrite Id and FormName, so the clone never shares the source's
             // key.
