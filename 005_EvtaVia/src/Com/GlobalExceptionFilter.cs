@@ -42,6 +42,10 @@ namespace EvtaVia.Com
             {
                 string ip = context.Connection.RemoteIpAddress.ToString();
                 LogObj.Fatal("IP:" + ip + ",发生错误 ", ex);
+                if (!context.Response.HasStarted)
+                {
+                    context.Response.StatusCode = StatusCodes.Status500InternalServerError;
+                }
             }
         }
     }
