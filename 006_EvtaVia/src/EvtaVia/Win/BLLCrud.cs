@@ -95,8 +95,9 @@ namespace EvtaVia.Win
         {
 
 
-            // Unlike the overload with total, this one does not call SetQueryArg, so subclass
-            // query settings are not applied.
+            // Like the overload with total, lets a subclass fill in its fixed filters before the
+            // request is sent.
+            SetQueryArg(arg);
             var ret = GetResultList<TListModel>(arg);
   
             return ret;
@@ -135,8 +136,9 @@ namespace EvtaVia.Win
         /// <returns></returns>
         public virtual List<TListModel> GetList(string search)
         {
-            // Uses the default page values of TPageArg; only SearchVal is set.
+            // Uses the default page values of TPageArg; SearchVal and the subclass filters are set.
             var a = new TPageArg() { SearchVal = search };
+            SetQueryArg(a);
             var ret = GetResultList<TListModel>(a);
        
             return ret.data;
@@ -189,7 +191,7 @@ namespace EvtaVia.Win
     {
 
         /// <summary>
-        /// Builds a plain ArgPageData, so any subclass override of SetQueryArg is not applied here.
+        /// Builds a plain ArgPageData; any subclass override of SetQueryArg is applied by GetList.
         /// </summary>
         public static List<TListModel> GetList<TListModel>(this BLLCrud<TListModel> bll,int pageNo,  int pageSize, string searchVal,out int rowCount)
             where TListModel : EntityBase, new()
