@@ -416,6 +416,8 @@ namespace EvtaVia.Win
                 }
                 else
                 {
+                    GridView.Top = GetTop(tb) + tb.Height;
+                    GridView.Left = GetLeft(tb);
                     if (args.LocationChanged)
                     {
                         GridView.Top = GetTop(tb) + tb.Height;
@@ -523,6 +525,21 @@ namespace EvtaVia.Win
         /// </summary>
         public void Clear()
         {
+            foreach (var txtBox in CGArgDict.Keys)
+            {
+                txtBox.Enter -= TxtBox_Enter;
+                txtBox.KeyPress -= TxtBox_KeyPress;
+                txtBox.KeyUp -= TxtBox_KeyUp;
+                txtBox.TextChanged -= TxtBox_TextChanged;
+                txtBox.Leave -= TxtBox_Leave;
+                txtBox.LocationChanged -= TxtBox_LocationChanged;
+                txtBox.VisibleChanged -= TxtBox_VisibleChanged;
+            }
+            if (GridView != null)
+            {
+                GridView.Parent = null;
+                GridView.Dispose();
+            }
             GridView = null;
             CGArgDict.Clear();
         }
