@@ -75,8 +75,8 @@ namespace EvtaVia.Win
             else
             {
                 string fullFile = FileHelper.GetFullName(CfgFileName);
-                // With no file, Settings falls back to the defaults and SettingsDict stays null,
-                // so the SaveConfig overloads that use it fail before saving.
+                // With no file, Settings falls back to the defaults and SettingsDict stays null
+                // until a SaveConfig overload creates it.
                 if (!File.Exists(fullFile))
                 {
                     Settings = new AppSettings();
@@ -100,6 +100,7 @@ namespace EvtaVia.Win
         /// <param name="data"></param>
         public static void SaveConfig(DictExtend data)
         {
+            if (SettingsDict == null) SettingsDict = new DictExtend();
             foreach (var item in data)
             {
                 // Merges keys into the loaded dictionary so keys the caller does not pass are kept
@@ -116,6 +117,7 @@ namespace EvtaVia.Win
         /// <param name="OnSetConfig"></param>
         public static void SaveConfig(Action<DictExtend> OnSetConfig)
         {
+            if (SettingsDict == null) SettingsDict = new DictExtend();
             OnSetConfig(SettingsDict);
             string json = JsonHelper.ToJson(SettingsDict);
             SaveConfig(json);
