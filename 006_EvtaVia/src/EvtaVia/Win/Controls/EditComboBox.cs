@@ -55,7 +55,7 @@ namespace EvtaVia.Win.Controls
                         if (propInfo != null)
                         {
                             object objValue = propInfo.GetValue(this.Items[i], null);
-                            if (objValue.Equals(value
+                            if (objValue != null && objValue.Equals(value
                                 ))
                             {
                                 return;
