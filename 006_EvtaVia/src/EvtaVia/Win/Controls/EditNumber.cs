@@ -172,8 +172,9 @@ namespace EvtaVia.Win.Controls
             // applied here.
             if (ReadOnly) return false;
 
-            // At caret 0, only digits, '.', '-' and backspace pass this check.
-            if (this.SelectionStart == 0 && keyChar != '-')
+            // At caret 0, only digits, '.', '-' and backspace pass this check. Elsewhere, only
+            // digits, '.' and control keys pass.
+            if ((this.SelectionStart == 0 && keyChar != '-') || (this.SelectionStart != 0 && !char.IsControl(keyChar)))
             {
                 switch (keyChar)
                 {
