@@ -222,7 +222,7 @@ namespace EvtaVia.Win.Controls
                 SysApiHelper.PressKey((byte)9, false);
             }
 
-            Close();
+            Hide();
             // The event is raised only for an actual row.
             if (selItem == null) return;
             OnSelectedRowItem?.Invoke(tb, selItem);
@@ -260,9 +260,11 @@ namespace EvtaVia.Win.Controls
         //显示查询窗口
         private void ShowSearch(EditText tb)
         {
-            // Placed just under the box: a box at top 40 with height 24 puts the popup at 64.
-            this.Top = GetTop(tb) + tb.Height;
-            this.Left = GetLeft(tb);
+            // Placed just under the box: a box at screen top 40 with height 24 puts the popup at 64.
+            var pt = tb.PointToScreen(System.Drawing.Point.Empty);
+            this.Top = pt.Y + tb.Height;
+            this.Left = pt.X;
+            GridView.Tag = tb;
 
             this.Show();
             ComboxGridArgs cga = CGArgDict[tb];
