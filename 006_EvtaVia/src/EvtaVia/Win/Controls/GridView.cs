@@ -1007,7 +1007,8 @@ namespace EvtaVia.Win.Controls
             if (DataSource == null)
             {
                 DataSource = itemList;
-                SetSelectedRowCore(0, true);
+                if (itemList.Count > 0)
+                    SetSelectedRowCore(0, true);
                 return true;
             }
 
@@ -1030,6 +1031,7 @@ namespace EvtaVia.Win.Controls
             if (!onlyAdd)
             {
                 BindDataSource(list);
+                if (list.Count == 0) return true;
                 if (isDesc)
                     SetSelectedRowCore(0, true);
                 else
@@ -1567,9 +1569,9 @@ namespace EvtaVia.Win.Controls
                     if (dgvcc.TrueValue == null) dgvcc.TrueValue = true;
                     if (dgvcc.FalseValue == null) dgvcc.FalseValue = false;
                     var val = GetCellValue(e.RowIndex, e.ColumnIndex);
-                    // A null cell value is not guarded against here, so an empty checkbox cell
-                    // must hold a value before it is clicked.
-                    if (val.Equals(dgvcc.TrueValue))
+                    // A null cell value does not equal TrueValue, so an empty checkbox cell is
+                    // set to TrueValue when clicked.
+                    if (dgvcc.TrueValue.Equals(val))
                     {
                         SetCellValue(e.RowIndex, e.ColumnIndex, dgvcc.FalseValue);
                     }
@@ -1838,8 +1840,7 @@ namespace EvtaVia.Win.Controls
             public Func<object, object, bool> MergeModelVerifyHandle { get; set; }
             /// <summary>
             /// Runs are broken by null values unless NullMerge is set. With NullMerge, a null cell
-            /// value is replaced by an empty string, which writes back into the grid before values
-            /// are compared.
+            /// value is compared as an empty string.
             /// </summary>
             public bool MergeCellVerify(DataGridViewCell srcCell, DataGridViewCell tarCell)
             {
@@ -1848,17 +1849,11 @@ namespace EvtaVia.Win.Controls
                 {
                     return false;
                 }
-                if (srcCell.Value == null)
-                {
-                    srcCell.Value = string.Empty;
-                }
-                if (tarCell.Value == null)
-                {
-                    tarCell.Value = string.Empty;
-                }
+                object srcVal = srcCell.Value ?? string.Empty;
+                object tarVal = tarCell.Value ?? string.Empty;
                 // Equal values only merge when the row-level handle, if one is set, also agrees
                 // for the two bound rows.
-                if (srcCell.Value.Equals(tarCell.Value))
+                if (srcVal.Equals(tarVal))
                 {
                     var gridView = srcCell.DataGridView as GridView;
                     if (MergeModelVerifyHandle != null)
