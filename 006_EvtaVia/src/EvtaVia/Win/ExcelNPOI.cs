@@ -223,6 +223,10 @@ namespace EvtaVia.Win
                     return;
                 }
                 var rowHeader = curSheet.GetRow(curSheet.FirstRowNum);
+                if (rowHeader == null)
+                {
+                    return;
+                }
                 //获取列索引与表头列名(字典)
                 Dictionary<int, string> columnDic = new Dictionary<int, string>();
                 // The header is read from the sheet's first physical row. Blank header cells, and
@@ -318,7 +322,7 @@ namespace EvtaVia.Win
                     //得到sheet的第一行内容，作为最终DataTable的表头
                     var rowHeader = sheet.GetRow(sheet.FirstRowNum);
                     var columns = new List<int>();
-                    for (int j = 0; j < rowHeader.LastCellNum; j++)
+                    for (int j = 0; j < (rowHeader?.LastCellNum ?? 0); j++)
                     {
                         var obj = GetCellValue(rowHeader.GetCell(j));
                         if (obj == null || obj.ToString() == string.Empty)
@@ -479,7 +483,7 @@ namespace EvtaVia.Win
                 {
                     if (!col.Visible)
                         continue;
-                    var c = dtTemp.Columns.Add(col.DataPropertyName);
+                    var c = dtTemp.Columns.Add(string.IsNullOrEmpty(col.DataPropertyName) ? col.Name : col.DataPropertyName);
                     // ToExcel writes Caption as the header, so the file shows the grid header
                     // text.
                     c.Caption = col.HeaderText; //可以设置表头文本而不是列的name
@@ -494,7 +498,8 @@ namespace EvtaVia.Win
                     {
                         if (!col.Visible)
                             continue;
-                        if (!dtTemp.Columns.Contains(col.DataPropertyName))
+                        var colKey = string.IsNullOrEmpty(col.DataPropertyName) ? col.Name : col.DataPropertyName;
+                        if (!dtTemp.Columns.Contains(colKey))
                             continue;
                         var obj = row.Cells[col.Name].Value;
                         // Booleans are exported as the Chinese words for yes and no, not as
@@ -502,11 +507,11 @@ namespace EvtaVia.Win
                         if (obj is bool)
                         {
                             bool bVal = (bool)obj;
-                            drTemp[col.DataPropertyName] = bVal ? "是" : "否";
+                            drTemp[colKey] = bVal ? "是" : "否";
                         }
                         else
                         {
-                            drTemp[col.DataPropertyName] = obj;
+                            drTemp[colKey] = obj;
                         }
                     }
                     dtTemp.Rows.Add(drTemp);
