@@ -151,11 +151,11 @@ namespace EvtaVia.Win.Extend
                     continue;
                 // Only members whose control reports a change are written, so unchanged fields
                 // keep their row values and the row state stays as it was.
-                if (!m.Value.DisplayMember.IsEmpty() && m.Key.IsDisplayChanged)
+                if (!m.Value.DisplayMember.IsEmpty() && m.Key.IsDisplayChanged && table.Columns.Contains(m.Value.DisplayMember))
                 {
                     dr[m.Value.DisplayMember] = m.Key.DisplayItem;
                 }
-                if (!m.Value.ValueMember.IsEmpty() && m.Key.IsValueChanged)
+                if (!m.Value.ValueMember.IsEmpty() && m.Key.IsValueChanged && table.Columns.Contains(m.Value.ValueMember))
                 {
                     dr[m.Value.ValueMember] = m.Key.ValueItem;
                 }
