@@ -105,7 +105,7 @@ namespace EvtaVia.Win.Extend
             }
             if (OnEditShowBefore != null)
             {
-                var res = OnEditShowBefore(editArg.SaveModel as TSaveModel);
+                var res = OnEditShowBefore((editArg.SaveModel ?? editArg.SetModel) as TSaveModel);
                 // ApiResult is used as a bool here; a false result shows its message and cancels
                 // the edit.
                 if (!res)
