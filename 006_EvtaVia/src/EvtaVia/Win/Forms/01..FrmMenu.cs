@@ -139,9 +139,12 @@ namespace EvtaVia.Win.Forms
             var srcMenu = moveNode.Tag as DBModel.Sys_Menu;
             // The target node's Name holds the category Id, so it serves as the new parent id. The
             // result is returned to the tree's drop handling.
-            srcMenu.OrderNo = targetNode.Nodes.Count;
-            srcMenu.PId = targetNode.Name;
             var re = this.BLLObj.SetParent(new ArgSetParent() { SrcId = srcMenu.Id, TarPId = targetNode.Name, OrderNo = targetNode.Nodes.Count + 1 });
+            if (re.success)
+            {
+                srcMenu.OrderNo = targetNode.Nodes.Count + 1;
+                srcMenu.PId = targetNode.Name;
+            }
             ShowMessage(re.msg);
             return re.success;
         }
@@ -307,7 +310,7 @@ namespace EvtaVia.Win.Forms
                 // Count is read before the new node is added, so it matches the OrderNo sent to
                 // the server.
                 model.OrderNo = tvMenu.Nodes.Count + 1;
-                var tn = new TreeNode();
+                var tn = (TreeNode)node.Clone();
                 SetTreeNode(tn, model);
                 tvMenu.Nodes.Add(tn);
                 // The new root node is added before the old node is removed. The model object is
@@ -335,9 +338,14 @@ namespace EvtaVia.Win.Forms
             });
             if (res)
             {
+                var tmpNo = srcMenu.OrderNo;
+                srcMenu.OrderNo = tarMenu.OrderNo;
+                tarMenu.OrderNo = tmpNo;
                 //上移或下移树上的目录.
                 var srcNode2 = (srcNode.Clone() as TreeNode);
                 var tarNode2 = (tarNode.Clone() as TreeNode);
+                SetTreeNode(srcNode2, srcMenu);
+                SetTreeNode(tarNode2, tarMenu);
                 // Top-level nodes have no Parent, so they are inserted into the tree's root
                 // collection instead.
                 if (tarNode.Level == 0)
