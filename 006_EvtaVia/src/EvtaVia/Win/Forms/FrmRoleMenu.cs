@@ -428,9 +428,10 @@ namespace EvtaVia.Win.Forms
                 var menuObj = node.Tag as His.DBModel.Sys_RoleMenu;
                 menuObj.PId = string.Empty;
                 menuObj.OrderNo = tvRoleMenu.Nodes.Count + 1;
-                // A fresh node is added at root level and the old one removed. A TreeNode cannot
-                // be added elsewhere while it still belongs to another collection.
-                var orgNode = new TreeNode();
+                // A copy of the node, with its children, is added at root level and the old one
+                // removed. A TreeNode cannot be added elsewhere while it still belongs to another
+                // collection.
+                var orgNode = (TreeNode)node.Clone();
                 SetTreeNode(orgNode, menuObj);
                 tvRoleMenu.Nodes.Add(orgNode);
                 node.Remove();
@@ -464,14 +465,16 @@ namespace EvtaVia.Win.Forms
             }
 
             var moveObj = moveNode.Tag as His.DBModel.Sys_RoleMenu;
-            // The model is updated before the server answers, so it keeps the new parent even when
-            // the move is rejected.
-            moveObj.OrderNo = targetNode.Nodes.Count;
-            moveObj.PId = targetNode.Name;
-
             // Returning false lets the tree control cancel the drag, so the node moves on screen
             // only when the server accepted the new parent.
             var ret = BLLObj.SetParent(moveObj.Id, targetNode.Name, targetNode.Nodes.Count + 1);
+            // The model is updated only after the server accepts the move, so a rejected move
+            // leaves the old parent in place.
+            if (ret.success)
+            {
+                moveObj.OrderNo = targetNode.Nodes.Count + 1;
+                moveObj.PId = targetNode.Name;
+            }
             ShowMessage(ret.msg);
 
             return ret.success;
@@ -505,6 +508,8 @@ namespace EvtaVia.Win.Forms
                 // src and tar then leaves newSrc at 1 and newTar at 2.
                 TreeNode newSrcNode = srcNode.Clone() as TreeNode;
                 TreeNode newTarNode = tarNode.Clone() as TreeNode;
+                SetTreeNode(newSrcNode, srcObj);
+                SetTreeNode(newTarNode, tarObj);
 
                 // Level-0 nodes have no Parent, so root siblings are inserted through the tree's
                 // own Nodes collection.
@@ -574,10 +579,6 @@ namespace EvtaVia.Win.Forms
             var ret = SwapOrderNo(srcModel, tarModel);
             if (ret)
             {
-                int sortNo = tarModel.OrderNo;
-                tarModel.OrderNo = srcModel.OrderNo;
-                srcModel.OrderNo = sortNo;
-
                 dgvRoleMenu.Refresh();
             }
 
