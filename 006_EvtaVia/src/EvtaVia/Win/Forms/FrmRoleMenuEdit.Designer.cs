@@ -202,7 +202,7 @@ namespace EvtaVia.Win.Forms
             var sb = new StringBuilder();
             foreach (ListViewItem item in rights)
             {
-                sb.AppendLine($"{item.Name}:{true};");
+                sb.Append($"{item.Name}:{true};");
             }
             this.txtControlRights.Text = sb.ToString();
         }
