@@ -149,7 +149,7 @@ namespace EvtaVia.Win
 
         protected object ThreadInvoke(Func<object> OnAction, object state)
         {
-            return this.Invoke(OnAction, state);
+            return this.Invoke(OnAction);
         }
 
         /// <summary>
@@ -279,7 +279,15 @@ namespace EvtaVia.Win
             // on the UI thread while the overlay is shown.
             Task.Factory.StartNew(() =>
             {
-                this.Invoke(WorkHandle, opaLayer);
+                Exception workError = null;
+                try
+                {
+                    this.Invoke(WorkHandle, opaLayer);
+                }
+                catch (Exception ex)
+                {
+                    workError = ex;
+                }
 
                 // The overlay is hidden and disposed before WorkAfterHandle runs, so the follow-up
                 // code sees the form without the layer.
@@ -287,6 +295,11 @@ namespace EvtaVia.Win
                 {
                     opaLayer.HideOpaqueLayer();
                     opaLayer.Dispose();
+
+                    if (workError != null)
+                    {
+                        ShowMessageBox(workError.Message);
+                    }
 
                     if (WorkAfterHandle != null)
                     {
