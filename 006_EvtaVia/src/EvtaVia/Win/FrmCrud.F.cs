@@ -159,7 +159,7 @@ namespace EvtaVia.Win
         /// </summary>
         protected virtual void Dgv_DoubleClick(object sender, EventArgs e)
         {
-            BtnEdit_Click(sender, e);
+            if (tsBtnEdit.Enabled) BtnEdit_Click(sender, e);
         }
 
         #region 按钮事件
