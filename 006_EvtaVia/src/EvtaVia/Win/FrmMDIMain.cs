@@ -122,6 +122,7 @@ namespace EvtaVia.Win
             // afterwards.
             if (menus == null)
             {
+                ToolStripControl.Items.Clear();
                 ShowMessageBox("没有任何菜单权限");
                 return;
             }
