@@ -48,9 +48,9 @@ namespace EvtaVia.Win
             {
                 DateFormatString = "yyyy-MM-dd HH:mm:ss",
             };
-            // Nulls are omitted only when notNull is false; with true they are written as null.
+            // Nulls are omitted only when notNull is true; with false they are written as null.
             // This overload never uses the SetPropertyIgnore resolver.
-            if (!notNull)
+            if (notNull)
             {
                 setting.NullValueHandling = NullValueHandling.Ignore;
             }
