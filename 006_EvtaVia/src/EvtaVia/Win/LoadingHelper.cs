@@ -60,11 +60,13 @@ namespace EvtaVia.Win
             CurrProgress = 0;
             // ShowDialog blocks until the form closes, so the dialog runs in its own task and the
             // worker below starts without waiting for it.
+            var shown = new System.Threading.ManualResetEventSlim(false);
             Task.Factory.StartNew(() => {
                 Owner.InvokeTask(() =>
                 {
                     LoadingForm = new FrmLoading();
                     LoadingForm.ProgressMaxVal = maxProgress;
+                    LoadingForm.Shown += (s, e) => shown.Set();
                     if(loadingtext.IsNotEmpty())
                     {
                         LoadingForm.SetLoadingText(loadingtext);
@@ -89,6 +91,7 @@ namespace EvtaVia.Win
                 }
                 // This runs after both success and failure, so WorkerAfter runs once the action
                 // ends in either case.
+                shown.Wait();
                 Close();
             });
             return taskRun;
