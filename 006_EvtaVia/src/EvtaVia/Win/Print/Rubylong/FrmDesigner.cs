@@ -44,7 +44,7 @@ namespace EvtaVia.Win.Print.Rubylong
 
         private void AxGRDesigner1_DataChange(object sender, EventArgs e)
         {
-            if (tslbStatus.Text.IsEmpty())
+            if (tslbStatus.Text != "已修改")
                 tslbStatus.Text = "已修改";
         }
 
