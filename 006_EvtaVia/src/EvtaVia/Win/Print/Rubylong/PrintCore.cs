@@ -259,7 +259,7 @@ namespace EvtaVia.Win.Print.Rubylong
                 {
                     //判断是否需要继续打
                     int tempRow = currRow;
-                    var arg = args.Find(s => s.StartRow >= tempRow && s.EndRow <= tempRow);
+                    var arg = args.Find(s => s.StartRow <= tempRow && s.EndRow >= tempRow);
                     if (arg == null)
                     {
                         break;
