@@ -539,6 +539,7 @@ public class FrmAiChat : FrmBase, IMessageFilter
             UiInvoke(() =>
             {
                 if (_closed || IsDisposed) return;
+                if (_sessionId != sessionId) return;
                 if (err != null)
                 {
                     SetTip("加载对话失败：" + err);
