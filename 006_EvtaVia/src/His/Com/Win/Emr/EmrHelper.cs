@@ -49,8 +49,14 @@ namespace His.Com.Win.Emr
             }
             else
             {
-                // Outside MDI there is no failure check; a failed load throws on the next line.
+                // Outside MDI a failed load shows its message and stops.
                 ApiResult<RetEmrLoad> retf = ShowInput(arg);
+                if (!retf)
+                {
+                    owner.ShowMessage(retf.msg);
+                    return;
+                }
+
                 FrmBase frm = retf.data.RecordForm;
                 frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
                 frm.WindowState = System.Windows.Forms.FormWindowState.Maximized;
@@ -104,7 +110,7 @@ namespace His.Com.Win.Emr
             else
             {
                 ApiResult<RetEmrLoad> retf = ShowInput(arg);
-                // Unlike the inpatient path, a failed load here shows its message and stops.
+                // As in the inpatient path, a failed load here shows its message and stops.
                 if (!retf)
                 {
                     owner.ShowMessage(retf.msg);
