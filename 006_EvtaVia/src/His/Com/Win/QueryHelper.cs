@@ -436,9 +436,9 @@ namespace His.Com.Win
             {
                 return null;
             }
-            // First() throws when the call succeeds but returns no rows, unlike the FirstOrDefault
+            // Returns null when the call succeeds but returns no rows, like the FirstOrDefault
             // used elsewhere.
-            return apiRet.data.First();
+            return apiRet.data.FirstOrDefault();
         }
 
         /// <summary>
