@@ -17,6 +17,7 @@ namespace His.Com.Win.Settle
     public class FrmPayIptRefund : FrmBaseModal
     {
         public List<PayFee> PayList { get; } = new List<PayFee>();
+        private readonly List<PayFee> RefundedPays = new List<PayFee>();
         private System.ComponentModel.IContainer components = null;
 
         #region C#窗体控件
@@ -105,6 +106,10 @@ namespace His.Com.Win.Settle
             //先退各支付结算
             foreach (var pay in PayList)
             {
+                if (RefundedPays.Any(r => ReferenceEquals(r, pay)))
+                {
+                    continue;
+                }
                 // PayCode must match a settle-pay record loaded with GetSettlePay(2); an unknown
                 // code stops the loop before that channel is refunded.
                 var setPay = SettlePays.Find(s => s.PayCode == pay.PayCode);
@@ -131,6 +136,7 @@ namespace His.Com.Win.Settle
                 // The channel's refund id is stored on the row so the final save can link each
                 // refund to its payment.
                 pay.ExtendPayId = payResult.data.ExtendPayId;
+                RefundedPays.Add(pay);
             }
             //保存HIS结算
             sArg.IsVerify = false;
