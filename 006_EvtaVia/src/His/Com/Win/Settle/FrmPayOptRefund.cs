@@ -26,6 +26,7 @@ namespace His.Com.Win.Settle
         public Action MI_ShowFeeDetails { get; set; }
         public decimal FeeSumAmount { get; set; }
         private List<Chr_SettlePay> SettlePays { get; set; }
+        private readonly HashSet<PayFee> refundedPays = new HashSet<PayFee>();
 
         public List<PayFee> PayList { get; } = new List<PayFee>();
 
@@ -241,6 +242,8 @@ namespace His.Com.Win.Settle
             // is not reached and the dialog stays open.
             foreach (var item in PayList)
             {
+                if (refundedPays.Contains(item))
+                    continue;
                 var sp = SettlePays.Find(s => s.PayCode == item.PayCode);
                 if (sp == null)
                 {
@@ -263,6 +266,7 @@ namespace His.Com.Win.Settle
                     return;
                 }
                 item.ExtendPayId = rt.data.ExtendPayId;
+                refundedPays.Add(item);
             }
 
             // The same arg object and PayList are reused, so the ExtendPayId values set in the
