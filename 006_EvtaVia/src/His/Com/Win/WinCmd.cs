@@ -188,9 +188,12 @@ namespace His.Com.Win
                         }
                     }
 
-                    // Without a logger the code never waits, so reading ExitCode here throws if
-                    // the process is still running. That exception is caught below and -1 is
-                    // returned.
+                    // Without a logger the code waits here until the batch's own console window
+                    // has ended, so ExitCode can be read.
+                    if (!flag)
+                    {
+                        process.WaitForExit();
+                    }
                     int exitCode = process.ExitCode;
                     return exitCode;
                 }
