@@ -188,6 +188,10 @@ namespace His.Doc
             // The row Id, the column name and the new value go to the server together, so one call
             // updates just that field of that row.
             dictKeys.SetValue(nameof(Doc_Opt_OrderCN_Tmp.Id), model.Id);
+            var oldOnceDosage = model.OnceDosage;
+            var oldUsageCode = model.UsageCode;
+            var oldUsageName = model.UsageName;
+            var oldSortNo = model.SortNo;
             if (txt == txtOnceDosage_Edit)
             {
                 model.OnceDosage = txtOnceDosage_Edit.Value;
@@ -227,6 +231,11 @@ namespace His.Doc
             }
             else
             {
+                model.OnceDosage = oldOnceDosage;
+                model.UsageCode = oldUsageCode;
+                model.UsageName = oldUsageName;
+                model.SortNo = oldSortNo;
+                this.dgvOrderCN.Refresh();
                 base.ShowMessage(apiResult.msg);
                 return false;
             }
@@ -235,6 +244,11 @@ namespace His.Doc
         //刷新
         private void tsBtnRefeshItem_Click(object sender, EventArgs e)
         {
+            if (CurrReg == null)
+            {
+                base.ShowMessage("未选中挂号患者");
+                return;
+            }
             RefreshItem();
             base.ShowMessage("刷新完成");
         }
@@ -246,6 +260,11 @@ namespace His.Doc
             // emptied only if that call succeeds.
             if (!base.ShowQuestion("确实要清空当前全部记录吗？", "清空确认"))
                 return;
+            if (CurrReg == null)
+            {
+                base.ShowMessage("未选中挂号患者");
+                return;
+            }
             var apiResult = BLLObj.ClearTmpData(new ArgTmpDetail { RegId = this.CurrReg.Id });
             base.ShowMessage(apiResult.msg);
             if (apiResult == true)
