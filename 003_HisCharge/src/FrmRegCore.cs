@@ -342,8 +342,8 @@ namespace His.Charge
             arg.RegModel.SettleType = settleType.SettleTypeId;
             arg.RegModel.IsUseMRBook = chBoxUseMRBook.Checked;
             arg.RegModel.RegSource = 1;
-            // The insurance person number is taken before the name/ID check below, so it is still
-            // saved on the registration even when the card data is dropped for a mismatch.
+            // The insurance person number is taken before the name/ID check below, which clears it
+            // again when the card data is dropped for a mismatch.
             arg.RegModel.MIPsnNo = miCardData?.PsnBaseInfo?.psn_no;
 
             // The insurance card data is only used if the card holder's name and ID number still
@@ -355,6 +355,7 @@ namespace His.Charge
                 {
                     miCardData = null;
                     this.tsBtnMICard.Tag = null;
+                    arg.RegModel.MIPsnNo = null;
                 }
             }
 

@@ -399,6 +399,7 @@ namespace His.Doc
                 {
                     miCardData = null;
                     tsBtnMICard.Tag = null;
+                    CurrReg.MIPsnNo = null;
                 }
             }
 
