@@ -685,8 +685,10 @@ namespace His.Doc
                 ShowMessage("未选中库存药品");
                 return;
             }
-            dcm1.GetObjectByControl(EditModel);
-            var ret = BLLObj.EditTmp(EditModel);
+            var model = new Doc_Opt_OrderWest_Tmp();
+            ReflectionHelper.CopyObject(model, EditModel);
+            dcm1.GetObjectByControl(model);
+            var ret = BLLObj.EditTmp(model);
             ShowMessage(ret.msg);
             if (!ret)
             {
@@ -741,6 +743,11 @@ namespace His.Doc
         /// <param name="e"></param>
         private void tsBtnClearAll_Click(object sender, EventArgs e)
         {
+            if (CurrReg == null)
+            {
+                ShowMessage("未选中挂号患者");
+                return;
+            }
             if (!ShowQuestion("确实要清空当前全部记录吗？", "清空确认"))
             {
                 return;
