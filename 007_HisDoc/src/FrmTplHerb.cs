@@ -280,6 +280,7 @@ namespace His.Doc
             txtOnceDosage.Value = EditModel.OnceDosage;
             txtDosageUnit.Text = EditModel.Unit;
             txtUsage.SetValue(EditModel.UsageCode,EditModel.UsageName);
+            txtDrugName.SetValue(EditModel.DrugId, EditModel.DrugName);
         }
         //选择事件
         private void tsBtnSelected_Click(object sender, EventArgs e)
