@@ -227,6 +227,7 @@ namespace His.Doc
         //选择模板时显示模板项目
         private void dgvTpl_SelectionChangedAndCellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (EditModel != null) ClearInput();
             RefreshItem(true);
         }
         //刷新项目
@@ -334,7 +335,11 @@ namespace His.Doc
             }
             var res = BLLObj.SaveItem(EditModel);
             ShowMessage(res.msg);
-            if (!res) return;
+            if (!res)
+            {
+                RefreshItem();
+                return;
+            }
             ClearInput();
             //刷新
             RefreshItem();

@@ -183,6 +183,7 @@ namespace His.Doc
 
         private void dgvTpl_SelectionChangedAndCellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (EditModel != null) ClearInput();
             RefreshItem();
         }
 
@@ -273,7 +274,8 @@ namespace His.Doc
             }
             // A null EditModel means this save adds a new material taken from txtDrugName.Tag. A
             // non-null one, set by a double-click on a row, means the save updates that row.
-            if (EditModel == null)
+            bool isNew = EditModel == null;
+            if (isNew)
             {
                 Med_Drug drug = this.txtDrugName.Tag as Med_Drug;
                 if (drug == null)
@@ -294,7 +296,11 @@ namespace His.Doc
             EditModel.Count =(int)this.txtCount.Value;
             var result = BLLObj.SaveItem(EditModel);
             ShowMessage(result.msg);
-            if (!result) return;
+            if (!result)
+            {
+                if (isNew) EditModel = null; else RefreshItem();
+                return;
+            }
             // ClearInput runs only after a successful save, so a failed save leaves the entered
             // values in place for another try.
             ClearInput();

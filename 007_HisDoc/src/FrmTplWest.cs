@@ -303,6 +303,7 @@ namespace His.Doc
         
         private void dgvTpl_SelectionChangedAndCellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (EditModel != null) ClearInput();
             RefreshItem();
         }
 
@@ -410,10 +411,13 @@ namespace His.Doc
             if (isInsert) EditModel.SortNo = dgvTplItem.Rows.Count + 1;
             var ret = BLLObj.SaveItem(EditModel);
             ShowMessage(ret.msg);
-            // On failure the model is kept and focus moves to the control bound to the failing
-            // property.
+            // On failure the model is kept, the grid is reloaded from the server and focus moves
+            // to the control bound to the failing property.
             if (!ret)
+            {
+                RefreshItem();
                 dcm1.SetControlFocus(ret.data.FailProperty);
+            }
             else
             {
                 ClearInput();
