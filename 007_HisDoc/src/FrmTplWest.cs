@@ -259,6 +259,7 @@ namespace His.Doc
                 txtFrequencyName.Text = by.FrequencyName;
                 // The chosen frequency object is kept in Tag. ClearInput resets it.
                 txt.Tag = by;
+                ResetSellCount();
             }
         }
 
