@@ -46,6 +46,8 @@ namespace His.Doc.Ipt
             }
             // Both panels are cleared before the fetch. If GetBedInfos returns null, the panels
             // stay empty rather than showing the previous department's beds.
+            for (int i = flpBedCardBySelf.Controls.Count - 1; i >= 0; i--) flpBedCardBySelf.Controls[i].Dispose();
+            for (int i = flpBedCardByDept.Controls.Count - 1; i >= 0; i--) flpBedCardByDept.Controls[i].Dispose();
             flpBedCardBySelf.Controls.Clear();
             flpBedCardByDept.Controls.Clear();
             var bedCards = BLLObj.GetBedInfos(deptId);

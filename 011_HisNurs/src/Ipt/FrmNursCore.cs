@@ -45,6 +45,7 @@ namespace His.Nurs.Ipt
 
             // The old cards are cleared before fetching. If the fetch returns null, the panel is
             // left empty rather than showing beds from the previous ward.
+            for (int i = flpBedList.Controls.Count - 1; i >= 0; i--) flpBedList.Controls[i].Dispose();
             flpBedList.Controls.Clear();
 
             //获取床头卡信息
