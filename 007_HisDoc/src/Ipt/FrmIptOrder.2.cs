@@ -23,9 +23,15 @@ namespace His.Doc.Ipt
         /// </summary>
         private void btnSaveOrderCure_Click(object sender, EventArgs e)
         {
-            // The item comes from the textbox Tag and is not checked for null, so saving with no
-            // drug picked fails at med_item.Id.
+            // The item comes from the textbox Tag; when no drug is picked the doctor is told and
+            // nothing is saved.
             var med_item = txtMedItem.Tag as Med_Item;
+            if (med_item == null)
+            {
+                this.ShowMessage("未选中诊疗项目");
+                this.txtMedItem.Focus();
+                return;
+            }
             // The order type is read once so that the save and the refresh after it use the same
             // value, even if the tab changes in between.
             var order_type = CurrOrderType;
