@@ -276,6 +276,10 @@ namespace His.Doc.Ipt
                 txt_MinUnit.Text = select.MinUnit;
                 txt_PackUnit.Text = select.PackUnit;
                 txt_Frequency.Text = select.FrequencyCode;
+                if (txt_Frequency.Tag is Dict_Frequency oldFreq && oldFreq.FrequencyCode != select.FrequencyCode)
+                {
+                    txt_Frequency.Tag = null;
+                }
                 txt_FrequencyName.Text = select.FrequencyName;
                 this.txt_Usage.SetValue(select.UsageCode, select.UsageName);
                 this.txtPackCount.Value = select.PackCount;
@@ -310,6 +314,7 @@ namespace His.Doc.Ipt
                 txt_FirstCount.Value = freq.CycleDayCount;
                 // This Tag is what ResetSellCount requires before it will compute a quantity.
                 txt_Frequency.Tag = freq;
+                ResetSellCount();
             }
             else if (txt == txt_Frequency_Crue)
             {
@@ -587,8 +592,11 @@ namespace His.Doc.Ipt
 
         private void btnSaveOrderHerb_Click(object sender, EventArgs e)
         {
-            // No picked herb leaves drug null and the property reads below throw.
-            var drug = this.txt_Drug_Herb.Tag as VSto_Stock;
+            if (!(this.txt_Drug_Herb.Tag is VSto_Stock drug))
+            {
+                this.ShowMessage("未选择药品");
+                return;
+            }
             EmIptOrderType orderType = CurrOrderType;
             Ipt_Order dbObj = new Ipt_Order()
             {
