@@ -439,7 +439,7 @@ namespace His.Doc.Ipt
             // When every condition holds, continue mode is switched off and the page is printed in
             // full. IsContinue is read again in ParameterData below, so this change must come
             // before that.
-            if (continueOffset > 0 && pageLast > 1 && pageNo >= continueLast && continueOffset % (pageSize + 1) == 0)
+            if (continueOffset > 0 && pageLast > 1 && pageNo >= continueLast && (continueOffset - 1) % pageSize == 0)
             {
                 //最后一页数据量=数据已分页，直接不续打，重新打印
                 pArg.IsContinue = false;    //不续打
