@@ -511,7 +511,7 @@ namespace His.Doc.Ipt
             0,
             0,
             131072});
-            this.dcmBase.SetDisplayMember(this.editNumber11, "Fee06");
+            this.dcmBase.SetDisplayMember(this.editNumber11, "Fee07");
             this.editNumber11.EmptyTextTip = null;
             this.editNumber11.EmptyTextTipColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
             this.dcmBase.SetEnterIsTab(this.editNumber11, true);
