@@ -775,7 +775,7 @@ namespace His.Doc.Ipt
             this.dcmBase.SetDisplayMember(this.txtCureType, "CureTypeName");
             this.txtCureType.EmptyTextTip = "回车检索";
             this.txtCureType.EmptyTextTipColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-            this.dcmBase.SetEnterIsTab(this.txtCureType, true);
+            this.dcmBase.SetEnterIsTab(this.txtCureType, false);
             this.dcmBase.SetIsUse(this.txtCureType, true);
             this.txtCureType.Location = new System.Drawing.Point(311, 316);
             this.txtCureType.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);

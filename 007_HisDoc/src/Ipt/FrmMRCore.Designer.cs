@@ -965,7 +965,7 @@ namespace His.Doc.Ipt
             this.dcmBase.SetDisplayMember(this.txtTransferDept, "TransferDeptName");
             this.txtTransferDept.EmptyTextTip = "回车检索";
             this.txtTransferDept.EmptyTextTipColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-            this.dcmBase.SetEnterIsTab(this.txtTransferDept, true);
+            this.dcmBase.SetEnterIsTab(this.txtTransferDept, false);
             this.dcmBase.SetIsUse(this.txtTransferDept, true);
             this.txtTransferDept.Location = new System.Drawing.Point(650, 342);
             this.txtTransferDept.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
