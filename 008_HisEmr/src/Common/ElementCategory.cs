@@ -63,6 +63,7 @@ namespace His.Emr.Common
             DataList.Add(new ElementCategory(C_CheckBox, "复选框单个(08)"));
             DataList.Add(new ElementCategory(C_Address, "地址选择框(09)"));
             DataList.Add(new ElementCategory(C_Memo, "多行文本(10)"));
+            DataList.Add(new ElementCategory(C_CheckBoxMore, "复选框多个(11)"));
         }
 
         /// <summary>
