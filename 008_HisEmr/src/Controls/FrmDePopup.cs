@@ -413,6 +413,7 @@ namespace His.Emr.Controls
         /// </summary>
         private string CalcSymbols = string.Empty;
         private decimal CalcVal = decimal.Zero;
+        private bool CalcNewEntry = false;
 
         /// <summary> 获取录入的值 </summary>
         private decimal GetNumber()
@@ -462,6 +463,7 @@ namespace His.Emr.Controls
                 // 更新暂存
                 this.CalcVal = val;
                 this.CalcSymbols = btn;
+                this.CalcNewEntry = true;
             }
             // 结果返回
             this.txtNumberValue.Text = val.ToString();
@@ -496,8 +498,9 @@ namespace His.Emr.Controls
                     break;
                 default:
                     // 判断是否计算中
-                    if (CalcSymbols.IsNotEmpty())
+                    if (CalcSymbols.IsNotEmpty() && CalcNewEntry)
                     {
+                        this.CalcNewEntry = false;
                         this.txtNumberValue.Text = string.Empty;
                         this.txtNumberValue.Focus();
                     }
