@@ -55,9 +55,9 @@ namespace His.Emr.Controls
         {
             CurrItem.RadioStyle = rdoCheckBox.Checked ? HCRadioStyle.CheckBox : HCRadioStyle.Radio;
             CurrItem.MultSelect = chBoxMultSelect.Checked;
-            // When checked, Columns is forced to 1 and the column count field is ignored.
-            if (chBoxSingleColumn.Checked) 
-                CurrItem.Columns = 1;
+            // When clear, Columns follows the option count and the column count field is ignored.
+            if (!chBoxSingleColumn.Checked) 
+                CurrItem.Columns = (byte)CurrItem.Items.Count;
             else
                 CurrItem.Columns = txtColCount.Value > 0 ? (byte)txtColCount.Value : (byte)CurrItem.Items.Count;
 
