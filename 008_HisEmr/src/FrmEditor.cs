@@ -101,7 +101,7 @@ namespace His.Emr
             using (MemoryStream vStream = new MemoryStream())
             {
                 EmrView.SaveToStream(vStream, false, null);
-                return vStream.GetBuffer();
+                return vStream.ToArray();
             }
         }
 
