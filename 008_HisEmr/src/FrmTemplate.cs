@@ -150,6 +150,7 @@ namespace His.Emr
         private void Editor_OnSaveData(FrmEditor emrEditor)
         {
             List<Emr_TemplateItem> itemList = new List<Emr_TemplateItem>();
+            bool missingCategory = false;
             emrEditor.TraverseItem(arg =>
             {
                 // Only data-element items go into the saved index; anything else in the document
@@ -166,7 +167,8 @@ namespace His.Emr
                 if (newItem.CategoryCode.IsEmpty())
                 {
                     // Setting aStop ends the traversal at the first element without a category,
-                    // but the save below still runs with the elements gathered before it.
+                    // and the save below is skipped.
+                    missingCategory = true;
                     arg.aStop = true;
                     this.ShowMessageBox(newItem.ItemName + " 未设置 CategoryCode");
                     return;
@@ -176,6 +178,7 @@ namespace His.Emr
                 newItem.ItemNo = arg.aItemNo + 1;
                 itemList.Add(newItem);
             }, 0, -1);
+            if (missingCategory) return;
             // The document stream is read after the traversal, so the saved bytes and the element
             // index come from the same document state.
             var bts = emrEditor.GetDataStream();
