@@ -138,13 +138,12 @@ namespace His.Emr.Items
         public override void ToXml(XmlElement aNode)
         {
             base.ToXml(aNode);
-            // The text goes in the element body. A flag attribute is written only when that flag
-            // is true.
+            // The text goes in the element body. The editprotect attribute is written only when
+            // true; deleteallow is always written, as "1" or "0".
             aNode.InnerText = this.FText;
             if (this.EditProtect)
                 aNode.SetAttribute("editprotect", "1");
-            if (this.DeleteAllow)
-                aNode.SetAttribute("deleteallow", "1");
+            aNode.SetAttribute("deleteallow", this.DeleteAllow ? "1" : "0");
             aNode.SetAttribute("property", HC.GetPropertyString(this.Propertys, "=", "\r\n"));
         }
 
