@@ -155,6 +155,7 @@ namespace His.Emr.Items
 
             // Both ',' and '|' separate choices. For example, "A,B|C" gives the three items A, B
             // and C.
+            if (ele.DataSource == null) return;
             string[] regArray = ele.DataSource.Split(new char[] { ',', '|' });
             foreach (var reg in regArray)
                 cbItem.Items.Add(new HCCbbItem(reg));
