@@ -83,10 +83,10 @@ namespace His.Main
             }
 
             bool exitFlag = false;
+            var arg = JsonHelper.JsonToObject<DictExtend>(txtInput.Text);
             LoadingHelper.LoadingShow(this, () =>
             {
                 IsExitTask = false;
-                var arg = JsonHelper.JsonToObject<DictExtend>(txtInput.Text);
                 string sqlId = arg?.GetValue("SqlScriptId");
                 if (StringExtend.IsEmpty(sqlId))
                 {
@@ -173,6 +173,10 @@ namespace His.Main
 
         bool IsExitTask { get; set; }
 
+        bool SkipModel { get; set; }
+
+        bool ImpHasError { get; set; }
+
         private void btnSyncData_Click(object sender, EventArgs e)
         {
             // With empty or unparseable input, the box is filled with a default template that
@@ -201,9 +205,10 @@ namespace His.Main
             txtLog.Clear();
             // Runs on a pool thread, so log output goes through PrintLog, which marshals to the UI
             // thread.
+            string connStr = txtConnStr.Text;
             System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
-                DBContext tarDB = new DBContext(txtConnStr.Text);
+                DBContext tarDB = new DBContext(connStr);
                 // Reused for each database block; each block selects its own database with
                 // SetNewDB before importing.
                 string tarDbName = "as_his";
@@ -241,7 +246,7 @@ namespace His.Main
                     {
                         if (model.OrgCode != ConfObj.SrcHosId)
                         {
-                            model = null;
+                            SkipModel = true;
                         }
                         else
                         {
@@ -250,13 +255,16 @@ namespace His.Main
                             model.Id = ConfObj.TarHosId;
                         }
                     });
+                    bool roleLinksOk = true;
                     if (ConfObj.Sync_SysTable)
                     {
+                        ImpHasError = false;
                         // Role links are re-pointed to the target hospital id.
                         ImpData<Com_Org_Role>(tarDB, false, (model) =>
                         {
                             model.OrgId = ConfObj.TarHosId;
                         });
+                        roleLinksOk = !ImpHasError;
                         ImpData<Cfg_DictType>(tarDB, false);
                         ImpData<Cfg_Object>(tarDB, false);
                         ImpData<Cfg_Object_Def>(tarDB, false);
@@ -318,14 +326,17 @@ namespace His.Main
 
                     // Selects as_his again before the cleanup SQL runs against it.
                     tarDB.SetNewDB(tarDbName);
-                    // Deletes roles no longer referenced by any Com_Org_Role row. It must run
-                    // after Com_Org_Role has been imported, or valid roles would be removed.
-                    int v = tarDB.ExecSql("delete from Sys_Role where Id not in (select RoleId from Com_Org_Role)").RowCount;
-                    PrintLog($"移除无效角色：{v}");
-                    // The stored procedure takes the target hospital id; the returned row count is
-                    // only logged.
-                    v = tarDB.ExecSql("[P_ClearInvalidData] {0}", ConfObj.TarHosId).RowCount;
-                    PrintLog($"清除无效数据：{v}");
+                    if (!IsExitTask && roleLinksOk)
+                    {
+                        // Deletes roles no longer referenced by any Com_Org_Role row. It must run
+                        // after Com_Org_Role has been imported, or valid roles would be removed.
+                        int v = tarDB.ExecSql("delete from Sys_Role where Id not in (select RoleId from Com_Org_Role)").RowCount;
+                        PrintLog($"移除无效角色：{v}");
+                        // The stored procedure takes the target hospital id; the returned row count is
+                        // only logged.
+                        v = tarDB.ExecSql("[P_ClearInvalidData] {0}", ConfObj.TarHosId).RowCount;
+                        PrintLog($"清除无效数据：{v}");
+                    }
                     PrintLog("处理" + tarDbName + " 完成.\r\n");
 
 
@@ -368,8 +379,11 @@ namespace His.Main
                     ImpData<MI_UploadTime>(tarDB, true);
                     ImpData<Sto_Dept>(tarDB, true);
                     ImpData<Sto_DrugConf>(tarDB, true);
-                    int v = tarDB.ExecSql("[P_ClearInvalidData] {0}", ConfObj.TarHosId).RowCount;
-                    PrintLog($"清除无效数据：{v}");
+                    if (!IsExitTask)
+                    {
+                        int v = tarDB.ExecSql("[P_ClearInvalidData] {0}", ConfObj.TarHosId).RowCount;
+                        PrintLog($"清除无效数据：{v}");
+                    }
                     PrintLog("处理" + tarDbName + " 完成.\r\n");
                 }
 
@@ -385,8 +399,11 @@ namespace His.Main
                     {
                     });
                     ImpData<Emr_TemplateItem>(tarDB, true);
-                    int v = tarDB.ExecSql("P_ClearInvalidData {0}", ConfObj.TarHosId).RowCount;
-                    PrintLog($"清除无效数据：{v}");
+                    if (!IsExitTask)
+                    {
+                        int v = tarDB.ExecSql("P_ClearInvalidData {0}", ConfObj.TarHosId).RowCount;
+                        PrintLog($"清除无效数据：{v}");
+                    }
                     PrintLog("处理" + tarDbName + " 完成.\r\n");
                 }
             });
@@ -441,6 +458,7 @@ namespace His.Main
                     ApiResult<MiniTable> res = BLLObj.GetHosImportData(arg);
                     if (res.IsOk == false)
                     {
+                        ImpHasError = true;
                         ShowMessage(res.msg);
                         return;
                     }
@@ -452,8 +470,10 @@ namespace His.Main
                     foreach (var model in models)
                     {
                         // The hook edits the model in place before the insert.
+                        SkipModel = false;
                         if (OnSetModel != null) OnSetModel(model);
                         if (model == null) continue;
+                        if (SkipModel) continue;
 
 
                         db.Insert(model);
@@ -496,6 +516,7 @@ namespace His.Main
             }
             catch (Exception ex)
             {
+                ImpHasError = true;
                 PrintLog($"导入 {tarDbName}..{tbName}  (PageNo：{arg.PageNo}) ,数据发生错误，{ex.Message}");
                 LogHelper.LogObj.Error("导入 " + tarDbName + ".." + tbName + "  数据发生错误.", ex);
             }
