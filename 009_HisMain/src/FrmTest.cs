@@ -298,9 +298,10 @@ namespace His.Main
             string urlFormat = "http://ylbzj.hebei.gov.cn:8001/ld_bbs/directConn/selectFixmedins?pageNum={0}&pageSize={1}&conntype={2}&prntAdmdvs={3}&fixmedinsType={4}&_timeout={5}";
             while (true)
             {
+                string inputText = (string)this.Invoke(new Func<string>(() => txtInput.Text));
                 // With empty input, a sample parameter set is written into the box and the method
                 // stops, so the user can review it and start again.
-                if (txtInput.Text.IsEmpty())
+                if (inputText.IsEmpty())
                 {
                     MessageBox.Show("请输入参数");
                     this.ThreadInvoke(new Action(() =>
@@ -315,7 +316,7 @@ namespace His.Main
                     return;
                 }
 
-                var args = txtInput.Text.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
+                var args = inputText.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
                 int pageNum = args[0].ToInt();
                 int pageSize = args[1].ToInt();
                 // conntype is read from the fourth line and prntAdmdvs from the third. This order
@@ -342,7 +343,7 @@ namespace His.Main
                     PrintLog($"请求错误：{httpCode}，{response}");
                     return;
                 }
-                txtOutput.Clear();
+                this.ThreadInvoke(new Action(() => txtOutput.Clear()));
                 PrintLog("请求成功，\r\n " + response);
 
                 var result = response.JsonToObject<ApiResult<M_定点机构主>>();
