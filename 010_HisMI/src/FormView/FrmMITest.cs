@@ -382,7 +382,8 @@ namespace His.MI.FormView
                 // builders use ConfigMI.Settings.
                 inData.Add("fixmedins_code", ConfigMI.GetMIConfig(this).fixmedins_code);
                 inData.Add("med_list_codg", "");
-                inData.Add("hilist_code", "");
+                inData.Add("medins_list_codg", "");
+                inData.Add("medins_list_name", "");
                 inData.Add("list_type", "101");
                 inData.Add("insu_admdvs", ConfigMI.Settings.mdtrtarea_admvs);
                 inData.Add("vali_flag", "1");
@@ -730,7 +731,7 @@ namespace His.MI.FormView
                 inData.Add("fixmedins_name", ConfigMI.Settings.fixmedins_name ?? "");
                 inData.Add("fix_blng_admdvs", ConfigMI.Settings.mdtrtarea_admvs ?? "");
                 inData.Add("setl_mon", $"{DateTime.Now:yyyyMM}");
-                inData.Add("upld_btch", "0");
+                inData.Add("stmt_loc", "2");
             }, inData =>
             {
                 return new Com.MI.Model.MI3270_ipt
