@@ -182,7 +182,7 @@ namespace His.MI.FormView
             PrintLog("上传文件成功，TaskKey:" + output.output.task_key);
 
             Task_Key = output.output.task_key;
-            txtTaskKey.Text = Task_Key;
+            Invoke((Action)(() => txtTaskKey.Text = Task_Key));
         }
 
 
@@ -213,9 +213,10 @@ namespace His.MI.FormView
 
                 // These re-enable lines run after the try/catch, so the buttons come back even
                 // when the upload throws.
-                tsBtnExecStmtUpload.Enabled
+                Invoke((Action)(() =>
+                    tsBtnExecStmtUpload.Enabled
                     = tsBtnExecStmtDownload.Enabled
-                    = true;
+                    = true));
             });
         }
         #endregion
@@ -283,11 +284,13 @@ namespace His.MI.FormView
             // run get separate files.
             string dt = $"{DateTime.Now:yyyyMMddHHmmssfff}";
             var filePath = optPath + "\\" + dt + ".txt";
-            var stream = new FileStream(filePath, FileMode.Create);
-            if (!MIObj.Call_9102_Download(stream, fileQuryNo, "plc"))
+            using (var stream = new FileStream(filePath, FileMode.Create))
             {
-                PrintLog("下载对账文件失败!");
-                return false;
+                if (!MIObj.Call_9102_Download(stream, fileQuryNo, "plc"))
+                {
+                    PrintLog("下载对账文件失败!");
+                    return false;
+                }
             }
 
             // 保存到数据库
