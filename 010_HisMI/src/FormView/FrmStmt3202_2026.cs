@@ -152,18 +152,24 @@ namespace His.MI.FormView
             // order or separator here means changing Download too.
             PrintLog($"{clr_optins},{stmtResult.output.file_qury_no},{sumMedfee_sumamt},{sumFund_pay_sumamt},{cnt}");
 
-            // Lines are appended, so repeated runs pile up here while Download keeps reading line
-            // 0.
-            richTextBox1.AppendText($"{clr_optins},{stmtResult.output.file_qury_no},{sumMedfee_sumamt},{sumFund_pay_sumamt},{cnt}\r\n");
+            // Lines are appended, so repeated runs pile up here while Download reads the last
+            // non-empty line.
+            Invoke((Action)(() => richTextBox1.AppendText($"{clr_optins},{stmtResult.output.file_qury_no},{sumMedfee_sumamt},{sumFund_pay_sumamt},{cnt}\r\n")));
         }
 
 
         void Download()
         {
-            // Only the first line of the box is read, so after a run that uploaded several
-            // clearing-house groups only the first group is requested. An empty box throws here,
-            // since Lines has no element 0.
-            var args = richTextBox1.Lines[0].SplitByNotEmpty(",");
+            // Only the last non-empty line of the box is read, so after a run that uploaded several
+            // clearing-house groups only the last group is requested. An empty box is logged and
+            // nothing is requested.
+            var lastLine = richTextBox1.Lines.LastOrDefault(l => !string.IsNullOrWhiteSpace(l));
+            if (lastLine == null)
+            {
+                PrintLog("未找到上传记录");
+                return;
+            }
+            var args = lastLine.SplitByNotEmpty(",");
             var clr_optins = args[0];
             var file_qury_no = args[1];
             var sumMedfee_sumamt = args[2].ToDecimal();
