@@ -216,7 +216,7 @@ namespace His.MI.FormView
             // The key is set only after 3211 succeeds. It was cleared at the start, so any earlier
             // failure leaves it null.
             Task_Key = mrlt3211.output.task_key;
-            txtTaskKey.Text = Task_Key;
+            this.Invoke((Action)(() => txtTaskKey.Text = Task_Key));
         }
 
         private void tsBtnExecStmtUpload_Click(object sender, EventArgs e)
@@ -235,7 +235,7 @@ namespace His.MI.FormView
                     LogHelper.LogObj.Error("执行对账上传异常", ex);
                     PrintLog("执行对账上传异常," + ex.Message + "," + ex.InnerException?.Message);
                 }
-                tsBtnExecStmtUpload.Enabled = tsBtnExecStmtDownload.Enabled = true;
+                this.Invoke((Action)(() => tsBtnExecStmtUpload.Enabled = tsBtnExecStmtDownload.Enabled = true));
             };
             // Both buttons stay disabled until the background work finishes, so an upload and a
             // download cannot run at the same time.
