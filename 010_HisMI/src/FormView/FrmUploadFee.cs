@@ -173,7 +173,7 @@ namespace His.MI.FormView
             {
                 fixmedins_code = MIObj.Settings.fixmedins_code,
                 fixmedins_mdtrt_id = mdtrtId,
-                page_num = ucPageMI.PageNo,
+                page_num = 1,
                 page_size = ucPageMI.OnePageCount
             };
 
