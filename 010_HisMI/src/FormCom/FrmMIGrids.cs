@@ -123,7 +123,7 @@ namespace His.MI.FormCom
             if (ExecAction == null) return true;
             var ret = ExecAction();
             if (ret.msg.IsNotEmpty() && ret.msg != "OK") ShowMessageBox(ret.msg);
-            return true;
+            return ret;
         }
     }
 }

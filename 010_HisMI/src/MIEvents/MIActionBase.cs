@@ -215,7 +215,7 @@ namespace His.MI.MIEvents
                         return ApiResult.RetOK("OK");
                     }
                     else
-                        return ApiResult.RetOK(optR.err_msg);
+                        return ApiResult.RetErr(optR.err_msg);
                 };
                 StringBuilder content = new StringBuilder();
                 content.AppendLine("事前分析：");
