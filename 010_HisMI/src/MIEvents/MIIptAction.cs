@@ -146,9 +146,9 @@ namespace His.MI.MIEvents
         {
             string iptMainId = GetIptMainId();
             var rData = BLLObj.GetIptEdit(iptMainId);
+            if (!rData) { return rData; }
             // Same convention as for cancelling an admission: the area code is taken from
-            // exp_content, which is then emptied before posting. The result of GetIptEdit is not
-            // checked before it is used.
+            // exp_content, which is then emptied before posting.
             string insuplc_admdvs = rData.data.adminfo.exp_content;
             rData.data.adminfo.exp_content = null;
 
@@ -217,9 +217,12 @@ namespace His.MI.MIEvents
                     return ApiResult.RetErr("上传住院费用明细失败\r\n" + postRet.err_msg);
                 }
                 var saveArg = new ArgSaveIptFee { IptMainId = iptMainId, OptDatas = postRet.output.result.ToList() };
-                // The save result is not checked, so a batch accepted by the insurer but not
-                // stored locally is still removed from the list and the loop goes on.
-                BLLObj.SaveIptFee(saveArg);
+                // A batch accepted by the insurer but not stored locally stops the upload.
+                var rSaveFee = BLLObj.SaveIptFee(saveArg);
+                if (!rSaveFee)
+                {
+                    return ApiResult.RetErr("保存住院费用明细失败\r\n" + rSaveFee.msg);
+                }
 
                 // Removes exactly the batch just posted, so each loop pass shrinks the list by
                 // onceCount until it is empty; onceCount is clamped above so RemoveRange never
@@ -233,6 +236,7 @@ namespace His.MI.MIEvents
         {
             string iptMainId = GetIptMainId();
             var rGet = BLLObj.GetIptFeeCancel(iptMainId);
+            if (!rGet) { return rGet; }
             // An empty area code is passed, so this request carries no insured area value.
             var postRet = MIHttp.MIPost("2302", new BaseData<MI2302_ipt_data>(rGet.data), string.Empty);
             if (!postRet.OK)
@@ -254,6 +258,7 @@ namespace His.MI.MIEvents
         private ApiResult IptOut(string iptMainId)
         {
             var rGet = BLLObj.GetIptOut(iptMainId);
+            if (!rGet) { return rGet; }
             // The discharge area code comes from dscginfo.exp_content, which is cleared before the
             // 2402 request is posted.
             string insuplc_admdvs = rGet.data.dscginfo.exp_content;
@@ -271,6 +276,7 @@ namespace His.MI.MIEvents
         {
             string iptMainId = GetIptMainId();
             var rGet = BLLObj.GetIptOutCancel(iptMainId);
+            if (!rGet) { return rGet; }
             string insuplc_admdvs = rGet.data.exp_content;
             rGet.data.exp_content = null;
             var postRet = MIHttp.MIPost("2405", new BaseData<MI2405_ipt_data>(rGet.data), insuplc_admdvs);
@@ -286,6 +292,7 @@ namespace His.MI.MIEvents
         {
             string settleId = data.GetValue("SettleId");
             var rRetBack = BLLObj.GetSettleCancel(settleId);
+            if (!rRetBack) { return rRetBack; }
             // The default button is Cancel, so pressing Enter does not start the reversal.
             bool isOK = MessageBox.Show("确实要进行【医保冲正】吗? 操作代码：" + rRetBack.data.oinfno + "，请谨慎操作！！！", "冲正确认2", MessageBoxButtons.OKCancel,
                 MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.OK;
@@ -324,6 +331,7 @@ namespace His.MI.MIEvents
                 frm.OnSettlePre = () =>
                 {
                     var ret3 = BLLObj.GetSettle(iptMainId);
+                    if (!ret3) { return ret3; }
                     var ipt303 = ret3.data.Data;
                     // A fresh id is used as the invoice number here because this is a preview
                     // only; no settlement is saved.
@@ -375,6 +383,10 @@ namespace His.MI.MIEvents
                 return ApiResult.RetErr<SettleIpt>(rData, rFee.msg);
             }
             var ret3 = BLLObj.GetSettle(iptMainId);
+            if (!ret3)
+            {
+                return ApiResult.RetErr<SettleIpt>(rData, ret3.msg);
+            }
             var ipt303 = ret3.data.Data;
 
             // The person on the card that was read must be the registered patient, so a different
