@@ -599,7 +599,7 @@ namespace His.MI.MIEvents
 
                 // If the cashier removed the account payment (code 92) in the form, the final
                 // settlement must not draw on the personal account.
-                if (!pays.Exists(s => s.PayCode == "92"))
+                if (!frm.PayList.Exists(s => s.PayCode == "92"))
                 {//没有账户支付，2207 acct_used_flag 属性设为 0
                     ipt_2207_data.acct_used_flag = "0";
                 }
