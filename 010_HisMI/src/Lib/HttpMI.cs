@@ -113,7 +113,7 @@ namespace His.MI.Lib
             Log.Info($"【{infno}】{data.msgid} 状态：{code}\r\n输入：{json}\r\n输出：{retStr}");
             if (code != 200)
             {
-                var err = new TOut { infcode = -9999, err_msg = $"医保中心连接失败({code})，{retStr}", HttpStatus = code };
+                var err = new TOut { infcode = -9999, err_msg = $"医保中心连接失败({code})，{retStr}", HttpStatus = code, Ipt_MsgId = data.msgid };
                 return err;
             }
             TOut ret;

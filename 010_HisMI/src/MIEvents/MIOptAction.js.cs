@@ -274,7 +274,7 @@ namespace His.MI.MIEvents
                 };
                 // If the operator removed the account payment on the form, the confirmation is
                 // sent with account use turned off.
-                if (!pays.Exists(e => e.PayCode == "92"))
+                if (!form1.PayList.Any(e => e.PayCode == "92"))
                 {
                     arg2207.acct_used_flag = "0";
                 }
@@ -297,7 +297,7 @@ namespace His.MI.MIEvents
                     // any other failure returns the error without reversing.
                     if (ret_2207.HttpStatus == 0)
                     { //需要冲正门诊发票
-                        var ret_2601 = Call_2601("2207", mReg.psn_no, ret_2207.output.setlinfo.medins_setl_id, mReg.insuplc_admdvs);
+                        var ret_2601 = Call_2601("2207", mReg.psn_no, ret_2207.Ipt_MsgId, mReg.insuplc_admdvs);
                         if (!ret_2601)
                         {
                             return ApiResult.RetErr("保存结算数据失败，冲正失败");
