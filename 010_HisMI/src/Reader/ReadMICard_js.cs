@@ -186,9 +186,9 @@ namespace His.MI.Reader
                 return ApiResult.RetErr<MICardRet>( "【ReadFace-0101】" + ret.msg);
             var OutData1 = ret.GetExtendVal("OutData");
             var output1 = OutData1.JsonToObject<TM_BaseOutput<DictExtend>>();
-            if (output1.code != 0)
+            if (output1 == null || output1.code != 0)
             {
-                return ApiResult.RetErr<MICardRet>("【ReadFace-0102】" + output1.message);
+                return ApiResult.RetErr<MICardRet>("【ReadFace-0102】" + output1?.message);
             }
             var inData2 = new TM_BaseInput
             {
@@ -211,9 +211,9 @@ namespace His.MI.Reader
                 return ApiResult.RetErr<MICardRet>("【ReadFace-0201】" + ret.msg);
             var OutData2 = ret.GetExtendVal("OutData");
             var output2 = OutData2.JsonToObject<TM_BaseOutput<DictExtend>>();
-            if (output2.code != 0)
+            if (output2 == null || output2.code != 0)
             {
-                return ApiResult.RetErr<MICardRet>("【ReadFace-0202】" + output2.message);
+                return ApiResult.RetErr<MICardRet>("【ReadFace-0202】" + output2?.message);
             }
             MICardRet mICardRet = new MICardRet()
             {

@@ -69,9 +69,9 @@ namespace His.MI.Terminal
             var ret = NationEcTrans(FaceDevUrl, inputStr, retStr);
             TM_BaseOutput<TM_EcAuth_Opt> output = retStr.ToString().JsonToObject<TM_BaseOutput<TM_EcAuth_Opt>>();
             Log.Info($"url:{FaceDevUrl} ，cn.nhsa.ec.auth，结果：{ret} \r\n输入: \r\n{inputStr}, 输出:{retStr}");
-            if (output.code != 0)
+            if (output == null || output.code != 0)
             {
-                return ApiResult.RetErr($"刷脸身份授权出错，code:{output.code} , msg: {output.message}");
+                return ApiResult.RetErr($"刷脸身份授权出错，code:{output?.code} , msg: {output?.message}");
             }
             // The second step needs the authNo returned by the first and gets its own new serial
             // number.
@@ -93,9 +93,9 @@ namespace His.MI.Terminal
             var rt= NationEcTrans(FaceDevUrl, checkStr, retStr);
             Log.Info($"url:{FaceDevUrl} ，cn.nhsa.auth.check，结果：{rt} \r\n输入: \r\n{checkStr}, 输出:{retStr}");
             TM_BaseOutput<TM_AuthCheck_Opt> outAuthCheck = retStr.ToString().JsonToObject<TM_BaseOutput<TM_AuthCheck_Opt>>();
-            if (outAuthCheck.code != 0)
+            if (outAuthCheck == null || outAuthCheck.code != 0)
             {
-                return ApiResult.RetErr($"刷脸获取医保身份失败，code:{outAuthCheck.code} , msg: {outAuthCheck.message}");
+                return ApiResult.RetErr($"刷脸获取医保身份失败，code:{outAuthCheck?.code} , msg: {outAuthCheck?.message}");
             }
             var ret1 = ApiResult.RetOK("");
             // The caller reads ecToken, idNo, idType, userName and insuOrg from the extended
