@@ -199,10 +199,12 @@ namespace His.Nurs.Ipt
             }
             else if (this.tabPage.SelectedTab == this.tabPage_FeeDetail)
             {
-                // The summary tabs cache by whether a DataSource is bound, not by patient. Only a
-                // forced call, or the null-patient branch above clearing them, makes them reload.
-                if (this.dgvFeeDetail.DataSource == null | isForce)
+                // The summary tabs cache by whether a DataSource is bound and by the patient kept
+                // in the tab Tag. A forced call, another patient, or the null-patient branch above
+                // clearing them makes them reload.
+                if (this.dgvFeeDetail.DataSource == null | isForce | tabPage_FeeDetail.Tag != this.CurrIptMain)
                 {
+                    tabPage_FeeDetail.Tag = this.CurrIptMain;
                     var dt = BLLObj.GetFeeData(new ArgFeeData() { IptMainId = CurrIptMain.Id, StartDate = this.tsDtpFeeStartDate.Value, EndDate = this.tsDtpFeeEndDate.Value });
 
                     this.dgvFeeDetail.DataSource = dt.DetailData.ToDataTable();
@@ -213,8 +215,9 @@ namespace His.Nurs.Ipt
             }
             else if (this.tabPage.SelectedTab == this.tabPage_FeeGroup)
             {
-                if (this.dgvFeeGroup.DataSource == null | isForce)
+                if (this.dgvFeeGroup.DataSource == null | isForce | tabPage_FeeGroup.Tag != this.CurrIptMain)
                 {
+                    tabPage_FeeGroup.Tag = this.CurrIptMain;
                     var dt = BLLObj.GetFeeGroup(new ArgFeeGroup() { IptMainId = CurrIptMain.Id });
                     this.dgvFeeGroup.DataSource = dt.DetailData.ToDataTable();
                     this.dgvFeeGroup.Tag = dt;
