@@ -85,7 +85,10 @@ namespace His.Nurs.Ipt
                         //原始过滤器
                         var iptIds = this.PatList.Where(s => s.IsSelected).Select(s => s.IptMainId);
                         //临时数据源同源数据源过滤器对象初始化
-                        this.OrderList.ForEach(s => s.IsSelected = iptIds.Contains(s.IptMainId));
+                        // Orders already shown keep their own tick; orders of newly ticked patients
+                        // start ticked.
+                        var shown = this.dgvOrder.DataSource as List<Ipt_Order>;
+                        this.OrderList.ForEach(s => s.IsSelected = iptIds.Contains(s.IptMainId) && (s.IsSelected || shown == null || !shown.Contains(s)));
                         //医嘱数据源过滤
                         var filterData = this.OrderList.FindAll(s => iptIds.Contains(s.IptMainId));
                         this.dgvOrder.DataSource = filterData;

@@ -86,7 +86,10 @@ namespace His.Nurs.Ipt
                     var iptIds = NursFeePatList.FindAll(s => s.IsSelected).Select(s => s.IptMainId);
                     // Fee lines of unticked patients are also deselected, so a later save cannot
                     // post them even though they are hidden from the grid.
-                    NursFeeList.ForEach(s => s.IsSelected = iptIds.Contains(s.IptMainId));
+                    // Lines already shown in the grid keep their own selection; lines of newly
+                    // ticked patients start selected.
+                    var shown = dgv.DataSource as List<Ipt_NursFee>;
+                    NursFeeList.ForEach(s => s.IsSelected = iptIds.Contains(s.IptMainId) && (s.IsSelected || shown == null || !shown.Contains(s)));
                     // The grid shows only fee lines of ticked patients; NursFeeList itself keeps
                     // every line for the select-all check in save.
                     var list = NursFeeList.FindAll(s => iptIds.Contains(s.IptMainId));

@@ -78,10 +78,11 @@ namespace His.Nurs.Ipt
                     }
                     //更改医嘱勾选状态
                     var iptIds = PatList.Where(s => s.IsSelected).Select(s => s.IptMainId);
-                    // Order ticks follow the patient ticks: every order of a ticked stay is
-                    // selected, every other order is cleared, including orders now hidden from the
-                    // grid. Save reads OrderList, so the hidden orders must be unticked here.
-                    OrderList.ForEach(s => s.IsSelected = iptIds.Contains(s.IptMainId));
+                    // Order ticks follow the patient ticks: orders of an unticked stay are cleared,
+                    // including orders now hidden from the grid, as save reads OrderList. Orders
+                    // already shown keep their own tick; orders of a newly ticked stay start ticked.
+                    var shown = this.dgvOrder.DataSource as List<Ipt_Order>;
+                    OrderList.ForEach(s => s.IsSelected = iptIds.Contains(s.IptMainId) && (s.IsSelected || shown == null || !shown.Contains(s)));
                     List<Ipt_Order> list = OrderList.FindAll(s => iptIds.Contains(s.IptMainId));
                     this.dgvOrder.DataSource = list;
 
