@@ -64,10 +64,11 @@ namespace His.Nurs.Ipt
         private void FrmNursTempInput_Load(object sender, EventArgs e)
         {
             // Without an admission time, the date range and input arguments cannot be set, so the
-            // form stays uninitialised.
+            // form is closed.
             if (!IptMain.InTime.HasValue)
             {
                 ShowMessageBox("未入院不允许操作");
+                this.Close();
                 return;
             }
             // Set the date range before assigning Value below, because a DateTimePicker throws
@@ -120,8 +121,9 @@ namespace His.Nurs.Ipt
                 this.coBoxText6.Items.Add(dic.DictValue);
             }
             // Start every event box empty after the dictionary items replace the designer's
-            // default list.
+            // default list, then reload the record for the selected date.
             this.coBoxText6.Text = this.coBoxText5.Text = this.coBoxText4.Text = this.coBoxText3.Text = this.coBoxText2.Text = this.coBoxText1.Text = string.Empty;
+            this.LoadModel();
             // Handlers are attached only after loading and clearing above, so filling the boxes
             // during load does not overwrite the stored event times.
             this.coBoxText1.TextChanged += new EventHandler(this.coBoxText_SelectedIndexChanged);
@@ -183,7 +185,7 @@ namespace His.Nurs.Ipt
         {
             var coBox = s as ComboBox;
             TimeSpan tim;
-            if (coBox.Text.ContainsLike("入院"))
+            if (coBox.Text.ContainsLike("入院") && IptMain.InWardTime.HasValue)
             {
                 tim = IptMain.InWardTime.Value.TimeOfDay;
             }
