@@ -119,8 +119,8 @@ namespace His.Nurs.Opt
             //分解状态
             if (tsCoBoxIsSplit.SelectedIndex == 1)
                 arg.IsSplit = false;
-            else if (tsCoBoxIsExec.SelectedIndex == 2)
-                arg.IsSplit = false;
+            else if (tsCoBoxIsSplit.SelectedIndex == 2)
+                arg.IsSplit = true;
             //收费状态[0:已收费,1:未收费]
             if (tsCoBoxIsCharge.SelectedIndex == 0)
                 arg.IsCharge = true;
@@ -409,9 +409,10 @@ namespace His.Nurs.Opt
                     ShowMessage("未选中要执行的分解记录");
                     return;
                 }
-                // Types 2 and 3 take the date from the selected split row, not from the date
-                // picker.
+                // Types 2 and 3 take the date and usage from the selected split row, not from the
+                // date picker and usage box; no usage is sent as "0".
                 arg.OrderExecTime = oInfo.OrderExecTime;
+                arg.UsageCode = oInfo.UsageCode.IsEmpty() ? "0" : oInfo.UsageCode;
                 if (execType == 2)
                 {
                     arg.SplitId = oInfo.Id;
