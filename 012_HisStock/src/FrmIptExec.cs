@@ -448,12 +448,12 @@ namespace His.Stock
                 }
                 else
                 {
-                    save(null);
+                    ShowMessage(save(null).msg);
                 }
             }
             else
             {
-                save(null);
+                ShowMessage(save(null).msg);
             }
         }
     }
