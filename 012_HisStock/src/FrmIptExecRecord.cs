@@ -366,10 +366,12 @@ namespace His.Stock
             var feeMax = datas.Max(s => s.FeeTime);
             if (pIndex == 2)
             {
+                RefreshDataLocal(2);
                 datas = dgvDrug.DataSource as List<Sto_IptExec_Detail>;
             }
             else if (pIndex == 3)
             {
+                RefreshDataLocal(3);
                 datas = dgvIpt.DataSource as List<Sto_IptExec_Detail>;
             }
 
