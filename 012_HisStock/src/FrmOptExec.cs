@@ -372,16 +372,16 @@ namespace His.Stock
                 var entryFrm = new FrmOptExecCheck();
                 if (entryFrm.ShowDialog() != DialogResult.OK) return;
                 var sb = new System.Text.StringBuilder();
-                // This checks the counts and then checks that each scanned code appears among the
-                // rows. With rows [A, B] and scans [A, A], the counts match and every scan is
-                // found, so the check passes.
+                // This checks the counts and then checks that each scanned code matches a row not
+                // already matched. With rows [A, B] and scans [A, A], the second A finds no
+                // remaining row, so the check fails.
                 if (entryFrm.BarcodeList.Count != list.Count)
                 {
                     sb.AppendLine($"扫码药品({entryFrm.BarcodeList.Count} 条)与待发药品({list.Count} 条)记录不一致");
                 }
                 foreach (string barcode in entryFrm.BarcodeList)
                 {
-                    if (!list.Exists(s => s == barcode))
+                    if (!list.Remove(barcode))
                     {
                         sb.AppendLine($"条码号：" + barcode + " 核验失败。");
                         continue;
