@@ -165,6 +165,7 @@ namespace His.Stock
             // above is visible and bound. The sub-item panel stays hidden until a row in the item
             // grid is picked.
             InitItemGridView();
+            if (dgv == null) return;
             dgv.Visible = true;
             dgv.DataSource = listObj;
             dgvApplyDetail.DataSource = null;
