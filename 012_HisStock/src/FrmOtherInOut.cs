@@ -1,5 +1,6 @@
 using EvtaVia;
 using EvtaVia.Extend;
+using EvtaVia.Helpers;
 using EvtaVia.ORM;
 using EvtaVia.Win;
 using EvtaVia.Win.Controls;
@@ -382,18 +383,21 @@ namespace His.Stock
                 ShowMessage("没有选中可修改的记录");
                 return;
             }
-            // The edit controls are written back onto the selected line before validation.
-            dcm.GetObjectByControl(EditModel);
-            if (!VerifyTmpRecord(EditModel, false))
+            // The edit controls are written onto a copy of the selected line, which the line takes
+            // only once the server accepts it.
+            var entity = EditModel.Clone() as Sto_RecordTmp;
+            dcm.GetObjectByControl(entity);
+            if (!VerifyTmpRecord(entity, false))
             {
                 return;
             }
-            var result = BLLObj.TmpUpdate(EditModel);
+            var result = BLLObj.TmpUpdate(entity);
 
             ShowMessage(result.msg);
 
             if (result)
             {
+                EditModel.CopyObject(entity);
                 // The grid is redrawn rather than rebound.
                 dgv.Refresh();
                 InitDrugInput();

@@ -8,6 +8,7 @@ using His.Com.Win;
 using His.Com.Stock;
 using static His.Com.Stock.OutBack;
 using EvtaVia.Extend;
+using EvtaVia.Helpers;
 
 namespace His.Stock
 {
@@ -304,21 +305,23 @@ namespace His.Stock
                 return;
             }
 
-            // The controls are copied back into the grid's own row object, so dgv.Refresh can show
-            // the change without reloading.
-            dcm.GetObjectByControl(EditModel);
+            // The controls are copied into a copy of the grid's row object, which takes the values
+            // only after the server accepts them, so dgv.Refresh can show the change without reloading.
+            var entity = EditModel.Clone() as Sto_RecordTmp;
+            dcm.GetObjectByControl(entity);
             
 
-            if (!VerifyTmpRecord(EditModel, false))
+            if (!VerifyTmpRecord(entity, false))
             {
                 return;
             }
 
-            var apiret = BLLObj.TmpUpdate(EditModel);
+            var apiret = BLLObj.TmpUpdate(entity);
             ShowMessage(apiret.msg);
 
             if (apiret)
             {
+                EditModel.CopyObject(entity);
                 dgv.Refresh();
                 InitDrugInput();
                 RefreshAmount();

@@ -15,6 +15,7 @@ using static His.Com.Stock.StoIn;
 using static His.Com.BaseInfo.MedDrug;
 using EvtaVia;
 using EvtaVia.Extend;
+using EvtaVia.Helpers;
 
 namespace His.Stock
 {
@@ -514,18 +515,20 @@ namespace His.Stock
                 return;
             }
 
-            dcm.GetObjectByControl(EditModel);
+            var entity = EditModel.Clone() as Sto_RecordTmp;
+            dcm.GetObjectByControl(entity);
 
             // Prices and counts are rebuilt from the input fields after the bound fields are
             // copied, so the derived Count replaces any bound value.
-            SetInput(EditModel);
+            SetInput(entity);
 
-            var result = BLLObj.TmpUpdate(EditModel);
+            var result = BLLObj.TmpUpdate(entity);
             ShowMessage(result.msg);
             if (result)
             {
-                // The edited object is the one bound to the grid, so redrawing the grid shows the
-                // change without reloading.
+                // The grid's row object takes the values only once the server accepts them, so
+                // redrawing the grid shows the change without reloading.
+                EditModel.CopyObject(entity);
                 dgv.Refresh();
                 InitDrugInput();
                 RefreshAmount();

@@ -1,3 +1,4 @@
+using EvtaVia.Helpers;
 using EvtaVia.Win;
 using His.Com.Stock;
 using static His.Com.Stock.StoDept;
@@ -233,13 +234,15 @@ namespace His.Stock
                 return;
             }
             //获取录入值
-            this.dcm.GetObjectByControl(EditModel);
+            var entity = EditModel.Clone() as Sto_RecordTmp;
+            this.dcm.GetObjectByControl(entity);
             //根据界面输入验证合法性,计算实际数量
-            if (!this.VerifyTmpRecord(EditModel, false)) return;
-            var ret = this.BLLObj.TmpUpdate(EditModel);
+            if (!this.VerifyTmpRecord(entity, false)) return;
+            var ret = this.BLLObj.TmpUpdate(entity);
             this.ShowMessage(ret.msg);
             if (ret)
             {
+                EditModel.CopyObject(entity);
                 //刷新数据
                 this.dgv.Refresh();
                 this.InitDrugInput();
