@@ -483,7 +483,7 @@ namespace His.Stock
             this.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
             this.Name = "FrmIptExec";
             this.Text = "住院发药";
-            this.Load += new System.EventHandler(this.FrmPhaIpt_Load);
+            this.Load += new System.EventHandler(this.FrmIptExec_Load);
             this.toolStripTop.ResumeLayout(false);
             this.toolStripTop.PerformLayout();
             this.groupBox5.ResumeLayout(false);

@@ -181,7 +181,7 @@ namespace His.Stock
         #endregion
         #region =====   FORM   =====
 
-        private void FrmPhaIpt_Load(object sender, EventArgs e)
+        private void FrmIptExec_Load(object sender, EventArgs e)
         {
 
             ComBoxEx.BindStoDept(tsCoBoxPharmacy.ComboBox, arg =>

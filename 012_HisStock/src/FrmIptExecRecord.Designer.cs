@@ -596,7 +596,7 @@ namespace His.Stock
             this.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
             this.Name = "FrmIptExecRecord";
             this.Text = "住院发\\退药记录";
-            this.Load += new System.EventHandler(this.FrmPhaIptRecord_Load);
+            this.Load += new System.EventHandler(this.FrmIptExecRecord_Load);
             this.toolStripTop.ResumeLayout(false);
             this.toolStripTop.PerformLayout();
             this.groupBox1.ResumeLayout(false);

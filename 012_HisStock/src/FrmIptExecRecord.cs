@@ -138,7 +138,7 @@ namespace His.Stock
 
         #region 初始化
 
-        private void FrmPhaIptRecord_Load(object sender, EventArgs e)
+        private void FrmIptExecRecord_Load(object sender, EventArgs e)
         {
             // The ward box lists only departments of the ward type.
             ComBoxEx.BindDept(tsCoBoxWard.ComboBox, arg =>

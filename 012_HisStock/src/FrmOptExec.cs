@@ -300,8 +300,7 @@ namespace His.Stock
                     OnSave = (traceCodes) =>
                      {
                          arg.TraceCodes = traceCodes;
-                         var retTrue = BLLObj.SaveOut(arg);
-                         return retTrue;
+                         return BLLObj.SaveOut(arg);
                      },
                 };
                 // The save runs inside OnSave while the dialog is open. A result other than OK
@@ -313,10 +312,10 @@ namespace His.Stock
             else
             {
                 if (!ShowQuestion("确实要发药保存吗？", "发药保存确认")) return;
-                var retTrue = BLLObj.SaveOut(arg);
-                ShowMessage(retTrue.msg);
+                var ret = BLLObj.SaveOut(arg);
+                ShowMessage(ret.msg);
                 // On failure the message is still shown and the list is left unchanged.
-                if (!(retTrue)) return;
+                if (!(ret)) return;
                 OrderQuery.RefreshData();
                 // After each plain save, the checkbox goes back to the configured default.
                 tsChBoxTraceCodeVerify.Checked = ConfigServer.Stock.Drug_TraceCodeVerify;
@@ -341,8 +340,7 @@ namespace His.Stock
                     OnSave = (traceCodes) =>
                     {
                         arg.TraceCodes = traceCodes;
-                        var retTrue = BLLObj.TraceCodeVerify(arg);
-                        return retTrue;
+                        return BLLObj.TraceCodeVerify(arg);
                     },
                 };
                 if (entryFrm.ShowDialog() != DialogResult.OK) return;

@@ -638,7 +638,7 @@ namespace His.Stock
             this.Controls.Add(this.toolStripTop);
             this.Name = "FrmOrderOptExec";
             this.Text = "门诊医技执行";
-            this.Load += new System.EventHandler(this.FrmOptExec_Load);
+            this.Load += new System.EventHandler(this.FrmOrderOptExec_Load);
             this.toolStripTop.ResumeLayout(false);
             this.toolStripTop.PerformLayout();
             this.groupBox2.ResumeLayout(false);

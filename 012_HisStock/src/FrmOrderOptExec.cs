@@ -175,7 +175,7 @@ namespace His.Stock
         /// <summary>
         /// 窗体加载
         /// </summary>
-        private void FrmOptExec_Load(object sender, EventArgs e)
+        private void FrmOrderOptExec_Load(object sender, EventArgs e)
         {
             // The record menu is shown only when the server config allows execution departments to
             // write records.

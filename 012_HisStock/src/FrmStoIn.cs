@@ -100,7 +100,7 @@ namespace His.Stock
             var coDrug = new ArgInitCoBoxGrid()
             {
                 Txt = txtDrug,
-                GetDataSource = SearchDurgs
+                GetDataSource = SearchDrugs
             };
 
             InitCoBoxGrid(coDrug);
@@ -145,7 +145,7 @@ namespace His.Stock
         /// </summary>
         /// <param name="searchVal"></param>
         /// <returns></returns>
-        List<Med_Drug> SearchDurgs(string searchVal)
+        List<Med_Drug> SearchDrugs(string searchVal)
         {
             if (CurrStoDept == null)
             {
@@ -537,22 +537,22 @@ namespace His.Stock
         }
         private void btnSyncValidDate_Click(object sender, EventArgs e)
         {
-            var monts = txtValidityPeriod.Text.ToInt();
-            if (monts <= 0) return;
+            var months = txtValidityPeriod.Text.ToInt();
+            if (months <= 0) return;
 
             // The valid date is the production date plus the period, minus one day. For example,
             // 2024-01-01 plus 12 months gives 2024-12-31. A period that is zero, negative or not a
             // number leaves the date unchanged.
-            txtValidDate.Value = txtProductionDate.Value.AddMonths(monts).AddDays(-1);
+            txtValidDate.Value = txtProductionDate.Value.AddMonths(months).AddDays(-1);
         }
         private void btnSyncProductionDate_Click(object sender, EventArgs e)
         {
-            var monts = txtValidityPeriod.Text.ToInt();
-            if (monts <= 0) return;
+            var months = txtValidityPeriod.Text.ToInt();
+            if (months <= 0) return;
 
             // This is the inverse of the valid-date sync. For example, 2024-12-31 minus 12 months
             // is 2023-12-31, and adding one day gives 2024-01-01.
-            txtProductionDate.Value = txtValidDate.Value.AddMonths(monts * -1).AddDays(1);
+            txtProductionDate.Value = txtValidDate.Value.AddMonths(months * -1).AddDays(1);
         }
 
         private void dtpProductionDate_Leave(object sender, EventArgs e)

@@ -205,7 +205,7 @@ namespace His.Stock
             this.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
             this.Name = "FrmStockCheckCreate";
             this.Text = "创建盘点单";
-            this.Load += new System.EventHandler(this.FrmStoStockCheckCreate_Load);
+            this.Load += new System.EventHandler(this.FrmStockCheckCreate_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

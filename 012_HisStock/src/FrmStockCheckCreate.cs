@@ -75,7 +75,7 @@ namespace His.Stock
             }
         }
 
-        private void FrmStoStockCheckCreate_Load(object sender, EventArgs e)
+        private void FrmStockCheckCreate_Load(object sender, EventArgs e)
         {
             InitControl();
         }

@@ -341,7 +341,7 @@ namespace His.Nurs.Ipt
             this.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
             this.Name = "FrmNursFeeBatCreate";
             this.Text = "账单批量记账";
-            this.Load += new System.EventHandler(this.FrmNursSplit_Load);
+            this.Load += new System.EventHandler(this.FrmNursFeeBatCreate_Load);
             this.toolStripTop.ResumeLayout(false);
             this.toolStripTop.PerformLayout();
             this.grpLeft.ResumeLayout(false);

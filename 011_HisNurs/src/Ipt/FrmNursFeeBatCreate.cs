@@ -149,7 +149,7 @@ namespace His.Nurs.Ipt
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FrmNursSplit_Load(object sender, EventArgs e)
+        private void FrmNursFeeBatCreate_Load(object sender, EventArgs e)
         {
             ComBoxEx.BindDept(tsCoBoxWard.ComboBox, arg =>
             {

@@ -35,7 +35,7 @@ namespace His.Nurs.Ipt
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         public System.Windows.Forms.ToolStripButton tsBtnBatSearch;
         private System.Windows.Forms.ToolStripTextBox tsTxtBatSearch;
-        private EvtaVia.Win.Controls.EditText txtIBatnput;
+        private EvtaVia.Win.Controls.EditText txtBatInput;
 
         /// <summary>
         /// 清理所有正在使用的资源。
@@ -79,7 +79,7 @@ namespace His.Nurs.Ipt
             this.tPageView = new System.Windows.Forms.TabPage();
             this.panelView = new System.Windows.Forms.Panel();
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.txtIBatnput = new EvtaVia.Win.Controls.EditText();
+            this.txtBatInput = new EvtaVia.Win.Controls.EditText();
             this.dgvTemp = new EvtaVia.Win.Controls.GridView();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripLabel3 = new System.Windows.Forms.ToolStripLabel();
@@ -284,7 +284,7 @@ namespace His.Nurs.Ipt
             // 
             // tabPage2
             // 
-            this.tabPage2.Controls.Add(this.txtIBatnput);
+            this.tabPage2.Controls.Add(this.txtBatInput);
             this.tabPage2.Controls.Add(this.dgvTemp);
             this.tabPage2.Controls.Add(this.toolStrip1);
             this.tabPage2.Location = new System.Drawing.Point(4, 27);
@@ -296,18 +296,18 @@ namespace His.Nurs.Ipt
             this.tabPage2.Text = "批量录入";
             this.tabPage2.UseVisualStyleBackColor = true;
             // 
-            // txtIBatnput
+            // txtBatInput
             // 
-            this.txtIBatnput.DisplayItem = "";
-            this.txtIBatnput.EmptyTextTip = null;
-            this.txtIBatnput.EmptyTextTipColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-            this.txtIBatnput.Location = new System.Drawing.Point(106, 80);
-            this.txtIBatnput.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.txtIBatnput.Name = "txtIBatnput";
-            this.txtIBatnput.RealValue = "";
-            this.txtIBatnput.Size = new System.Drawing.Size(88, 23);
-            this.txtIBatnput.TabIndex = 45;
-            this.txtIBatnput.ValueItem = null;
+            this.txtBatInput.DisplayItem = "";
+            this.txtBatInput.EmptyTextTip = null;
+            this.txtBatInput.EmptyTextTipColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+            this.txtBatInput.Location = new System.Drawing.Point(106, 80);
+            this.txtBatInput.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtBatInput.Name = "txtBatInput";
+            this.txtBatInput.RealValue = "";
+            this.txtBatInput.Size = new System.Drawing.Size(88, 23);
+            this.txtBatInput.TabIndex = 45;
+            this.txtBatInput.ValueItem = null;
             // 
             // dgvTemp
             // 

@@ -345,43 +345,43 @@ namespace His.Nurs.Ipt
         /// </summary>
         void InitBatInput()
         {
-            dgvTemp.SetInputEdit("BP1", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("BP2", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("BP3", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("BP4", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("BP1", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("BP2", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("BP3", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("BP4", txtBatInput, SaveBatCellValue, allowCopyTop: true);
 
             #region 体温
-            dgvTemp.SetInputEdit("Temp1", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Temp2", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Temp3", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Temp4", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Temp5", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Temp6", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Temp1", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Temp2", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Temp3", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Temp4", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Temp5", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Temp6", txtBatInput, SaveBatCellValue, allowCopyTop: true);
             #endregion
 
             #region 心率
-            dgvTemp.SetInputEdit("Pulse1", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Pulse2", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Pulse3", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Pulse4", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Pulse5", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Pulse6", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Pulse1", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Pulse2", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Pulse3", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Pulse4", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Pulse5", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Pulse6", txtBatInput, SaveBatCellValue, allowCopyTop: true);
             #endregion
 
             #region 呼吸
-            dgvTemp.SetInputEdit("Breaths1", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Breaths2", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Breaths3", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Breaths4", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Breaths5", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Breaths6", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Breaths1", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Breaths2", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Breaths3", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Breaths4", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Breaths5", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Breaths6", txtBatInput, SaveBatCellValue, allowCopyTop: true);
             #endregion
 
-            dgvTemp.SetInputEdit("Stool", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Urine", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("InCount", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("OutCount", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
-            dgvTemp.SetInputEdit("Other1", txtIBatnput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Stool", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Urine", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("InCount", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("OutCount", txtBatInput, SaveBatCellValue, allowCopyTop: true);
+            dgvTemp.SetInputEdit("Other1", txtBatInput, SaveBatCellValue, allowCopyTop: true);
             dgvTemp.InputEditSkipMode = 1;
 
             // The batch date defaults to today, with no time part.
