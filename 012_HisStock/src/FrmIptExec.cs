@@ -193,7 +193,7 @@ namespace His.Stock
 
             ComBoxEx.BindDept(tsCoBoxWard.ComboBox, arg =>
             {
-                arg.DeptType = 4;
+                arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站;
             });
 
             // The default cut-off is the last second of today, for example 23:59:59.

@@ -291,7 +291,7 @@ namespace His.Stock
             this.dgvDetail.CheckBoxCellClick = false;
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDetail.DisplayRowNo = true;
-            this.dgvDetail.DisplayRowNoStyle = ((EvtaVia.Win.Controls.GridView.RowNoStyle)(1));
+            this.dgvDetail.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail.InputEditSkipMode = 0;
             this.dgvDetail.Location = new System.Drawing.Point(3, 43);
@@ -357,7 +357,7 @@ namespace His.Stock
             this.dgvDrug.CheckBoxCellClick = false;
             this.dgvDrug.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDrug.DisplayRowNo = true;
-            this.dgvDrug.DisplayRowNoStyle = ((EvtaVia.Win.Controls.GridView.RowNoStyle)(1));
+            this.dgvDrug.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvDrug.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDrug.InputEditSkipMode = 0;
             this.dgvDrug.Location = new System.Drawing.Point(3, 43);
@@ -423,7 +423,7 @@ namespace His.Stock
             this.dgvIpt.CheckBoxCellClick = false;
             this.dgvIpt.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvIpt.DisplayRowNo = true;
-            this.dgvIpt.DisplayRowNoStyle = ((EvtaVia.Win.Controls.GridView.RowNoStyle)(1));
+            this.dgvIpt.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvIpt.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvIpt.InputEditSkipMode = 0;
             this.dgvIpt.Location = new System.Drawing.Point(3, 43);
@@ -466,7 +466,7 @@ namespace His.Stock
             this.dgvMain.CheckBoxCellClick = false;
             this.dgvMain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMain.DisplayRowNo = false;
-            this.dgvMain.DisplayRowNoStyle = ((EvtaVia.Win.Controls.GridView.RowNoStyle)(1));
+            this.dgvMain.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMain.InputEditSkipMode = 0;
             this.dgvMain.Location = new System.Drawing.Point(3, 59);

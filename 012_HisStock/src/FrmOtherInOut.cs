@@ -867,7 +867,7 @@ namespace His.Stock
             this.dgv.CheckBoxCellClick = false;
             this.dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv.DisplayRowNo = false;
-            this.dgv.DisplayRowNoStyle = (EvtaVia.Win.Controls.GridView.RowNoStyle)1;
+            this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv.InputEditSkipMode = 0;
             this.dgv.Location = new System.Drawing.Point(3, 57);

@@ -343,7 +343,7 @@ namespace His.Stock
             this.dgv.DisplayRowNo = false;
             this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgv.InputEditSkipMode = 0;
+            this.dgv.InputEditSkipMode = EvtaVia.Win.Controls.GridView.SkipMode.None;
             this.dgv.Location = new System.Drawing.Point(3, 57);
             this.dgv.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.dgv.MultiSelect = false;

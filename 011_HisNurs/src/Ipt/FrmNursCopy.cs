@@ -146,7 +146,7 @@ namespace His.Nurs.Ipt
             tsCoBoxWard.ComboBox.BindDept(arg =>
             {
                 arg.IsCurrUser = true;
-                arg.DeptType = 4;
+                arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站;
             });
             // The default ward is applied before the change handler is attached, so it does not
             // load twice; the single RefreshData at the end loads it.

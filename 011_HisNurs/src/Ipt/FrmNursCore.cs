@@ -75,7 +75,7 @@ namespace His.Nurs.Ipt
             ComBoxEx.BindDept(tsCoBoxWard.ComboBox, arg =>
             {
                 arg.IsCurrUser = true;
-                arg.DeptType = 4;
+                arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站;
             });
 
             // Called after the ward list is bound, so the cards for the initially selected ward

@@ -567,7 +567,7 @@ namespace His.Nurs.Ipt
             {
                 ComBoxEx.BindDept(this.tsCoBoxWard.ComboBox, (_arg) =>
                 {
-                    _arg.DeptType = 4;
+                    _arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站;
                     _arg.IsIpt = true;// 病区
                 });
 

@@ -179,7 +179,7 @@ namespace His.Nurs.Ipt
             this.dgvPat.CheckBoxCellClick = false;
             this.dgvPat.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPat.DisplayRowNo = false;
-            this.dgvPat.DisplayRowNoStyle = (EvtaVia.Win.Controls.GridView.RowNoStyle)1;
+            this.dgvPat.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvPat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPat.InputEditSkipMode = 0;
             this.dgvPat.Location = new System.Drawing.Point(3, 100);
@@ -333,7 +333,7 @@ namespace His.Nurs.Ipt
             this.dgvOrder.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrder.ContextMenuStrip = this.cMenuOrder;
             this.dgvOrder.DisplayRowNo = true;
-            this.dgvOrder.DisplayRowNoStyle = (EvtaVia.Win.Controls.GridView.RowNoStyle)1;
+            this.dgvOrder.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrder.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrder.InputEditSkipMode = 0;
             this.dgvOrder.Location = new System.Drawing.Point(3, 59);

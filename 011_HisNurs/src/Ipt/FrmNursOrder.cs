@@ -120,7 +120,7 @@ namespace His.Nurs.Ipt
             this.tsCoBoxWard.ComboBox.BindDept((arg) =>
             {
                 arg.IsCurrUser = true;
-                arg.DeptType = 4;
+                arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站;
             });
 
             // The query object must exist before the ward handler is attached, since that handler

@@ -268,7 +268,7 @@ namespace His.Nurs.Ipt
             this.dgvOrder.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOrder.ContextMenuStrip = this.cMenuOrder;
             this.dgvOrder.DisplayRowNo = false;
-            this.dgvOrder.DisplayRowNoStyle = (EvtaVia.Win.Controls.GridView.RowNoStyle)1;
+            this.dgvOrder.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
             this.dgvOrder.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOrder.InputEditSkipMode = 0;
             this.dgvOrder.Location = new System.Drawing.Point(3, 18);

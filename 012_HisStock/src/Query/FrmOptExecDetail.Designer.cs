@@ -219,7 +219,7 @@ namespace His.Stock.Query
 			this.dgv.DisplayRowNo = false;
 			this.dgv.DisplayRowNoStyle = EvtaVia.Win.Controls.GridView.RowNoStyle.CustomColumn;
 			this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.dgv.InputEditSkipMode = 0;
+			this.dgv.InputEditSkipMode = EvtaVia.Win.Controls.GridView.SkipMode.None;
 			this.dgv.Location = new System.Drawing.Point(0, 39);
 			this.dgv.MultiSelect = false;
 			this.dgv.Name = "dgv";
