@@ -686,7 +686,7 @@ namespace His.Nurs.Ipt
                 return;
             }
 
-            // Undoing a ward discharge is allowed only for a patient already in the 出区 state.
+            // Undoing a ward discharge is allowed only for a patient already in the 出区未结算 state.
             if (CurrIptMain.IptStatus != (int)EmIptStatus.出区未结算)
             {
                 this.ShowMessage($"状态：{CurrIptMain.IptStatusName} 不可操作撤销出区");
@@ -717,7 +717,7 @@ namespace His.Nurs.Ipt
                 return;
             }
 
-            // Discharge posting is allowed only for a patient in the 在院 state, and only when a
+            // Discharge posting is allowed only for a patient in the 在床 state, and only when a
             // transfer or discharge order exists.
             if (CurrIptMain.IptStatus != (int)EmIptStatus.在床)
             {
