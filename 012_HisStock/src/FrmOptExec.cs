@@ -183,7 +183,7 @@ namespace His.Stock
         /// <param name="e"></param>
         private void dgvOrder_SelectionChangedAndCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            CurrOrder = (Doc_Opt_Order)dgvOrder.GetSelectedClassData<Doc_Opt_Order>();
+            CurrOrder = dgvOrder.GetSelectedClassData<Doc_Opt_Order>();
             RefreshDetail();
         }
 

@@ -64,8 +64,7 @@ namespace His.Stock
                 return null;
             }
 
-            List<VSto_Stock_Detail> llist = BLLObj.GetCanBackStock(arg);
-            return llist;
+            return BLLObj.GetCanBackStock(arg);
         }
 
         public List<Sto_Dept> GetToDepts(string searchVal)

@@ -102,7 +102,7 @@ namespace His.Stock
             var id = SelectedMainId();
             if (id == null) { ShowMessageBox("请选择要接收的单据"); return; }
             EvtaVia.ApiResult ret = coBoxType.SelectedIndex == 0
-                ? (EvtaVia.ApiResult)new OutReceiveBLL().Save(new Com.Stock.OutReceive.ArgSave { MainId = id, DeptId = DeptId })
+                ? new OutReceiveBLL().Save(new Com.Stock.OutReceive.ArgSave { MainId = id, DeptId = DeptId })
                 : new OutBackReceiveBLL().Save(new Com.Stock.OutBackReceive.ArgSave { MainId = id, DeptId = DeptId });
             ShowMessageBox(ret ? "接收成功" : ret.msg);
             if (ret) LoadMains();

@@ -635,7 +635,7 @@ namespace His.Stock
             txtCountByPack.Value = (int)(model.Count / model.PackCount);
             // The remainder is the loose units. For example, 34 % 10 = 4, which is the inverse of
             // SetInput.
-            txtCountByMin.Value = (decimal)(model.Count % model.PackCount);
+            txtCountByMin.Value = model.Count % model.PackCount;
             if (model.IsMinPrice)
             {
                 //购入总价

@@ -25,8 +25,7 @@ namespace His.Nurs.DaBLL
             // Only the ward id is sent, so the list covers every bed in that ward.
             ArgBedCard arg = new ArgBedCard { WardId = wardId };
 
-            List<His.Com.Ipt.BedCard> ret = base.GetList<His.Com.Ipt.BedCard>(arg);
-            return ret;
+            return base.GetList<His.Com.Ipt.BedCard>(arg);
         }
 
         /// <summary>

@@ -86,9 +86,7 @@ namespace His.Nurs.DaBLL
             // Arrives as a MiniTable and is converted here, so callers bind a DataTable directly.
             EvtaVia.Tools.MiniTable mt = base.GetModel<EvtaVia.Tools.MiniTable>(arg);
             // Dereferences the result without a null check.
-            System.Data.DataTable dt = mt.ToDataTable();
-
-            return dt;
+            return mt.ToDataTable();
         }
     }
 }

@@ -97,10 +97,10 @@ namespace His.Nurs.Ipt
                 txtFeeTypeName.Text = CopyNursFee.FeeTypeName;
                 txtFrequencyCode.Text = CopyNursFee.FrequencyCode;
                 txtFrequencyName.Text = CopyNursFee.FrequencyName;
-                // FirstCount and Count are cast to decimal for the number boxes; both display with
-                // format "0", so fractions are not shown.
-                txtFirstCount.Value = (decimal)CopyNursFee.FirstCount;
-                txtCount.Value = (decimal)CopyNursFee.Count;
+                // FirstCount and Count go into the number boxes; both display with format "0", so
+                // fractions are not shown.
+                txtFirstCount.Value = CopyNursFee.FirstCount;
+                txtCount.Value = CopyNursFee.Count;
             }
 
             // Only the search box is locked; the picker button still opens in edit mode.
@@ -128,7 +128,7 @@ namespace His.Nurs.Ipt
                 txtFrequencyName.Text = m.FrequencyName;
                 // Picking a frequency resets the first-day count to its cycle day count,
                 // overwriting any value typed or copied earlier.
-                txtFirstCount.Value = (decimal)m.CycleDayCount;
+                txtFirstCount.Value = m.CycleDayCount;
             }
         }
 
