@@ -70,7 +70,7 @@ namespace His.DBModel
         public static decimal GetDayByCount(decimal count, int cycle, int cycleUnitCount, decimal cycleCount)
         {
             //天 = 1.0 * 次/天 * 天分钟（1440） / 次（数）/ 周期（周）/周期（天）
-            var days = 1.0m * cycle * cycleUnitCount / cycleCount * count / 1440;
+            var days = 1.0m * cycle * cycleUnitCount / cycleCount * count / OneDayMins;
             // For example, Cycle 1, CycleUnitCount 1440, CycleCount 6 and a count of 3 give 1440 /
             // 6 * 3 / 1440 = 0.5 days. A CycleCount of 0 throws DivideByZeroException.
             return days;
