@@ -36,8 +36,7 @@ namespace His.DBModel
                 var token2 = a.SplitByNotEmpty(":");
                 // The hours and minutes of each entry are taken from the text on either side of
                 // the colon. Seconds are always 0.
-                var xb = new TimeSpan(token2[0].ToInt(), token2[1].ToInt(), 0);
-                items.Add(xb);
+                items.Add(new TimeSpan(token2[0].ToInt(), token2[1].ToInt(), 0));
             }
 
             return items;
@@ -89,7 +88,7 @@ namespace His.DBModel
         {
             // The division is done on ints before multiplying by Cycle. For example, 1440 / 3 * 1
             // gives 480.
-            return (int)(CycleUnitCount / CycleCount * Cycle);
+            return CycleUnitCount / CycleCount * Cycle;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace His.DBModel
         {
             // CycleCount is widened to decimal so the overload can divide without integer
             // truncation.
-            return GetCountByDay(days, model.Cycle, model.CycleUnitCount, (decimal)model.CycleCount);
+            return GetCountByDay(days, model.Cycle, model.CycleUnitCount, model.CycleCount);
         }
 
         public static int GetCountByDay(decimal days, int cycle, int cycleUnitCount, decimal cycleCount)
@@ -85,7 +85,7 @@ namespace His.DBModel
         /// <returns></returns>
         public static int GetDayByCount(this IFrequencyCalc model, decimal count, bool isFloor = false)
         {
-            var days = GetDayByCount(count, model.Cycle, model.CycleUnitCount, (decimal)model.CycleCount);
+            var days = GetDayByCount(count, model.Cycle, model.CycleUnitCount, model.CycleCount);
             //药品的天天计算就是可以用取值符合实际（1天6次的频次，用3片：=2.5天，应该取证为2天）
             if (isFloor)
             {

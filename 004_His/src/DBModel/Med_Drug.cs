@@ -22,7 +22,7 @@ namespace His.DBModel
         /// </summary>
         [EntityAttribute(IsNotField = true)]
         public string StockCountRemark
-        { get { return StockCountTool.GetCountRemark(this, (decimal)(int)StockCount); } }
+        { get { return StockCountTool.GetCountRemark(this, (int)StockCount); } }
 
         #endregion
 

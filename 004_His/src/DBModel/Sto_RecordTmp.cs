@@ -165,7 +165,7 @@ namespace His.DBModel
 			// Formatting the enum through string.Format stores its member name, such as the name
 			// of the chosen EmStoRecordType value. A value outside the defined members comes out
 			// as its number instead, so the name column would then hold digits.
-			this.RecordTypeName = string.Format("{0}", (object)type);
+			this.RecordTypeName = string.Format("{0}", type);
 		}
 
 		/// <summary>

@@ -374,10 +374,8 @@ namespace His.DBModel
             {
                 // The count is cast to int before it is formatted, so any fraction is dropped
                 // toward zero. For example, 12.7 is shown as 12 and -3.5 as -3. A count outside
-                // the int range makes the cast throw OverflowException. The decimal cast
-                // afterwards only restores the parameter type; it does not bring the fraction
-                // back.
-                return StockCountTool.GetCountRemark(this, (decimal)(int)StockCount);
+                // the int range makes the cast throw OverflowException.
+                return StockCountTool.GetCountRemark(this, (int)StockCount);
             }
         }
 

@@ -199,11 +199,11 @@ namespace His.DBModel
                     // Scaling by 100 then casting to int keeps two decimals; the int cast throws
                     // OverflowException when price*100 exceeds int range. Example: 1.231 becomes
                     // 1.24.
-                    return ((decimal)(int)Math.Ceiling(price * 100)) / ((decimal)100.0);
+                    return ((int)Math.Ceiling(price * 100)) / ((decimal)100.0);
                 case EmStoRatioMode.向下取整:
                     // The int cast truncates toward zero, so 1.239 gives 1.23 and negative prices
                     // round up toward zero.
-                    return ((decimal)(int)(price * 100)) / ((decimal)100.0);
+                    return ((int)(price * 100)) / ((decimal)100.0);
                 case EmStoRatioMode.实际计算:
                     break;
             }

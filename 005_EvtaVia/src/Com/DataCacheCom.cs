@@ -70,10 +70,9 @@ namespace EvtaVia.Com
         {
             var py = new List<string>();
             var wb = new List<string>();
-            var srcs = src;
-            for (int i = 0; i < srcs.Length; i++)
+            for (int i = 0; i < src.Length; i++)
             {
-                var w = srcs[i];
+                var w = src[i];
 
                 var code = GetWordCode($"{w}");
                 if (code != null)
@@ -169,8 +168,7 @@ namespace EvtaVia.Com
         /// <returns></returns>
         public static Sys_Report GetReportById(string id)
         {
-            var is2 = GetReport(s => s.Id == id);
-            return is2?.FirstOrDefault();
+            return GetReport(s => s.Id == id)?.FirstOrDefault();
         }
 
         /// <summary>
@@ -180,8 +178,7 @@ namespace EvtaVia.Com
         /// <returns></returns>
         public static Sys_Report GetReport(string formName)
         {
-            var is2 = GetReport(s => s.FormName == formName);
-            return is2?.FirstOrDefault();
+            return GetReport(s => s.FormName == formName)?.FirstOrDefault();
         }
 
         /// <summary>
@@ -201,8 +198,7 @@ namespace EvtaVia.Com
         /// <returns></returns>
         public static Sys_ReportArg GetReportArgById(string id)
         {
-            var is2 = GetReportArg(s => s.Id == id);
-            return is2?.FirstOrDefault();
+            return GetReportArg(s => s.Id == id)?.FirstOrDefault();
         }
     }
 }

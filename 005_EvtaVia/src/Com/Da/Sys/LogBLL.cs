@@ -63,7 +63,7 @@ namespace EvtaVia.Com.Da.Sys
                 query.WhereAnd(s => s.LogTime >= arg.StartTime);
                 if (arg.EndTime.HasValue) query.WhereAnd(s => s.LogTime <= arg.EndTime.Value);
                 QueryHandle(query);
-                query.OrderBy(s => (object)s.LogTime, EmQueryOrder.Desc);
+                query.OrderBy(s => s.LogTime, EmQueryOrder.Desc);
             });
         }
         private MiniTable GetAppTable(ArgLogBase arg)
