@@ -375,7 +375,7 @@ namespace EvtaVia.Win
                     }
                     foreach (var col in args.Columns)
                     {
-                        var item = GridView.CreateColumn(col.ColumnType, col.ColumnCaption, col.ColumnFiled);
+                        var item = GridView.CreateColumn(col.ColumnType, col.ColumnCaption, col.ColumnField);
                         item.Visible = col.IsVisible;
                         item.DefaultCellStyle.Format = col.ColumnFormat;
                         if (col.AutoSizeMode != DataGridViewAutoSizeColumnMode.NotSet)

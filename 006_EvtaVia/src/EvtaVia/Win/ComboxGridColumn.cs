@@ -24,12 +24,11 @@ namespace EvtaVia.Win
         public ComboxGridColumn() { }
         
         /// <summary>
-        /// The fieldName parameter is stored in ColumnFiled, which is spelled that way. Callers
-        /// setting it by name must use that spelling.
+        /// The fieldName parameter is stored in ColumnField.
         /// </summary>
         public ComboxGridColumn(string fieldName, string caption, bool isVisible = true)
         {
-            ColumnFiled = fieldName;
+            ColumnField = fieldName;
             ColumnCaption = caption;
             IsVisible = isVisible;
         }
@@ -40,7 +39,7 @@ namespace EvtaVia.Win
         /// <summary>
         /// 列字段
         /// </summary>
-        public string ColumnFiled { get; set; }
+        public string ColumnField { get; set; }
 
         /// <summary>
         /// 格式化输出

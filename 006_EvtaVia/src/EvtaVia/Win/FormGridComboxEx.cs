@@ -93,7 +93,7 @@ namespace EvtaVia.Win
                     args1.Columns[i++] = new ComboxGridColumn
                     {
                         ColumnCaption = col.ColumnCaption,
-                        ColumnFiled = col.FieldName,
+                        ColumnField = col.FieldName,
                         ColumnFormat = col.FormatStr,
                         ColumnWidth = (int)col.ColumnWidth,
                         IsVisible = col.IsVisible,

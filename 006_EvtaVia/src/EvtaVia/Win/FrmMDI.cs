@@ -123,10 +123,10 @@ namespace EvtaVia.Win
         /// <param name="dockPanel"></param>
         /// <param name="formText"></param>
         /// <returns></returns>
-        protected FrmBase ShowTabForm(string name, DockPanel dockPanel, string formText,out bool isExits)
+        protected FrmBase ShowTabForm(string name, DockPanel dockPanel, string formText,out bool isExists)
         {
             // A null id makes the form name itself the registry key.
-            var frm = CreateSingletonForm(name , null, out  isExits);
+            var frm = CreateSingletonForm(name , null, out  isExists);
 
             if (!string.IsNullOrWhiteSpace(formText))
             {
@@ -206,13 +206,13 @@ namespace EvtaVia.Win
        /// </summary>
        /// <param name="OnCreateForm"></param>
        /// <param name="key"></param>
-       /// <param name="isExits"></param>
+       /// <param name="isExists"></param>
        /// <returns></returns>
-        public FrmBase CreateSingletonForm(Func<FrmBase> OnCreateForm, string key, out bool isExits)
+        public FrmBase CreateSingletonForm(Func<FrmBase> OnCreateForm, string key, out bool isExists)
         {
             if (!FormNameList.ContainsKey(key))
             {
-                isExits = false;
+                isExists = false;
                 var control = OnCreateForm();
                 // A null result from the factory is not registered and null is returned, so
                 // callers must check for null.
@@ -223,7 +223,7 @@ namespace EvtaVia.Win
             }
             else
             {
-                isExits = true;
+                isExists = true;
                 return FormNameList[key];
             }
         }
@@ -242,14 +242,14 @@ namespace EvtaVia.Win
         /// </summary>
         /// <param name="name"></param>
         /// <param name="id"></param>
-        /// <param name="isExits"></param>
+        /// <param name="isExists"></param>
         /// <returns></returns>
-        public FrmBase CreateSingletonForm(string name, string id,out bool isExits)
+        public FrmBase CreateSingletonForm(string name, string id,out bool isExists)
         {
             // The id takes priority over the name as the key, so one form name can open several
             // tabs. For example, name "FrmX" with id "12" is stored under "12".
             var key = (id.IsEmpty()) ? name : id;
-            return CreateSingletonForm(() => CreateForm(name), key, out   isExits);
+            return CreateSingletonForm(() => CreateForm(name), key, out   isExists);
         }
         /// <summary>
         /// 单例模式创建窗口 与控制器名称有关

@@ -34,9 +34,9 @@ namespace EvtaVia.Win.Controls
         public RowNoStyle DisplayRowNoStyle { get; set; } = RowNoStyle.CustomColumn;
         public int InputEditSkipMode { get; set; }
 
-        private List<InuptEditArg> InputEditArgList { get; } = new List<InuptEditArg>();
-        private int DorpMoveColumnIndex = -2;
-        private int DorpMoveRowIndex = -1;
+        private List<InputEditArg> InputEditArgList { get; } = new List<InputEditArg>();
+        private int DropMoveColumnIndex = -2;
+        private int DropMoveRowIndex = -1;
         private bool IsSelectChange;
         private bool _UseControlStyle = true;
         private Dictionary<string, ButtonColumnArg> ButtonColumnList { get; } = new Dictionary<string, ButtonColumnArg>();
@@ -1123,7 +1123,7 @@ namespace EvtaVia.Win.Controls
         {
             if (columnIndex < 0 || rowIndex < 0 || InputEditArgList.Count == 0) return;
             InputEditHide();
-            InuptEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == columnIndex);
+            InputEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == columnIndex);
             if (arg == null) return;
 
             EditText ctl = arg.InputControl;
@@ -1223,7 +1223,7 @@ namespace EvtaVia.Win.Controls
         public void SetInputEditNext(string columnName)
         {
             int colIndex = Columns[columnName].Index;
-            InuptEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == colIndex);
+            InputEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == colIndex);
             // Moves to the next row in the same column and wraps to row 0 after the last row.
             // LastRowIndex is -1 before the first edit, so the first call opens row 0.
             var rIndex = arg.LastRowIndex + 1;
@@ -1239,7 +1239,7 @@ namespace EvtaVia.Win.Controls
                 var dgvc = ctl.Tag as DataGridViewCell;
 
 
-                InuptEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == dgvc.ColumnIndex);
+                InputEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == dgvc.ColumnIndex);
                 if (arg.EnterNext)
                 {
                     //在InputControl_VisibleChanged添加了实体变更事件,此处直隐藏InputControl
@@ -1300,7 +1300,7 @@ namespace EvtaVia.Win.Controls
             if (!ctl.Visible)
             {
                 var dgvc = ctl.Tag as DataGridViewCell;
-                InuptEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == dgvc.ColumnIndex);
+                InputEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == dgvc.ColumnIndex);
                 if (arg.SetCellValueHandle != null && arg.TextChanaged)
                 {
                     // The bound item is taken from the row the editor was opened on, not from the
@@ -1335,7 +1335,7 @@ namespace EvtaVia.Win.Controls
             var dgvc = ctl.Tag as DataGridViewCell;
             // Text set while the control is hidden or has no cell is not counted as an edit.
             if (dgvc == null || dgvc.RowIndex < 0) return;
-            InuptEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == dgvc.ColumnIndex);
+            InputEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == dgvc.ColumnIndex);
             arg.TextChanaged = true;
         }
 
@@ -1379,10 +1379,10 @@ namespace EvtaVia.Win.Controls
             }
             // One entry is kept per column index; calling again for the column replaces its
             // control and handles and resets LastRowIndex.
-            InuptEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == colIndex);
+            InputEditArg arg = InputEditArgList.Find(s => s.ColumnIndex == colIndex);
             if (arg == null)
             {
-                arg = new InuptEditArg();
+                arg = new InputEditArg();
                 arg.ColumnIndex = colIndex;
                 InputEditArgList.Add(arg);
             }
@@ -1404,7 +1404,7 @@ namespace EvtaVia.Win.Controls
             SetInputEdit(columnName, editControl, (model, ctl) => SetCellValue(model as TRowData, ctl), fObjectEditVerify, enterNext, allowCopyTop);
         }
 
-        public class InuptEditArg
+        public class InputEditArg
         {
             public EditText InputControl { get; set; }
             public int ColumnIndex { get; set; }
@@ -1440,7 +1440,7 @@ namespace EvtaVia.Win.Controls
         /// </summary>
         public void SetDropMove(int columnIndex, Action<int, int> DropMoveHandle)
         {
-            this.DorpMoveColumnIndex = columnIndex;
+            this.DropMoveColumnIndex = columnIndex;
             OnDropMoveHandle = DropMoveHandle;
             this.MouseUp -= Dgv_MouseUp;
             this.MouseUp += Dgv_MouseUp;
@@ -1457,23 +1457,23 @@ namespace EvtaVia.Win.Controls
         private void Dgv_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (RowCount >= 2
-                && e.ColumnIndex == DorpMoveColumnIndex
+                && e.ColumnIndex == DropMoveColumnIndex
                 && e.RowIndex >= 0
-                && DorpMoveRowIndex >= 0
-                && e.RowIndex != DorpMoveRowIndex)
+                && DropMoveRowIndex >= 0
+                && e.RowIndex != DropMoveRowIndex)
             {
-                OnDropMoveHandle(DorpMoveRowIndex, e.RowIndex);
+                OnDropMoveHandle(DropMoveRowIndex, e.RowIndex);
             }
         }
 
         private void Dgv_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (RowCount >= 2
-               && e.ColumnIndex == DorpMoveColumnIndex
+               && e.ColumnIndex == DropMoveColumnIndex
                && e.RowIndex >= 0)
             {
                 Cursor = Cursors.Hand;
-                DorpMoveRowIndex = e.RowIndex;
+                DropMoveRowIndex = e.RowIndex;
             }
         }
 
@@ -1483,7 +1483,7 @@ namespace EvtaVia.Win.Controls
         /// </summary>
         private void Dgv_MouseUp(object sender, MouseEventArgs e)
         {
-            DorpMoveRowIndex = -1;
+            DropMoveRowIndex = -1;
             Cursor = Cursors.Default;
         }
         #endregion

@@ -97,8 +97,8 @@ namespace EvtaVia.Win.Extend
                 // Waits briefly on a worker thread, then focuses through the parent's UI thread;
                 // GetCurrentParent must not be null by then.
                 Thread.Sleep(50);
-                Action funcfoucsAction = control.Focus;
-                control.GetCurrentParent().Invoke(funcfoucsAction);                    
+                Action focusAction = control.Focus;
+                control.GetCurrentParent().Invoke(focusAction);                    
             });
         }
     }

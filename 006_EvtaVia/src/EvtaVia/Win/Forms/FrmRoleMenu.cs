@@ -133,14 +133,14 @@ namespace EvtaVia.Win.Forms
 
         #region 角色
 
-        FormCrudEx<His.DBModel.Sys_Role> RoleCurd { get; set; }
+        FormCrudEx<His.DBModel.Sys_Role> RoleCrud { get; set; }
 
         /// <summary>
         /// 角色增删改INIT
         /// </summary>
         private void InitRoleCrud()
         {
-            RoleCurd = new FormCrudEx<His.DBModel.Sys_Role>()
+            RoleCrud = new FormCrudEx<His.DBModel.Sys_Role>()
             {
                 BLLObj = new BLLCrud<His.DBModel.Sys_Role>("SysManage/Role"),
                 BtnAdd = tsBtnRoleAdd,
@@ -155,8 +155,8 @@ namespace EvtaVia.Win.Forms
                 OnAddShowBefore = AddRoleBefore,
                 IsSyncSetModel = true,
             };
-            RoleCurd.Init();
-            RoleCurd.RefreshData();
+            RoleCrud.Init();
+            RoleCrud.RefreshData();
 
             this.dgvRole.SelectionChangedAndCellClick += DgvRole_SelectionChangedAndCellClick;
         }

@@ -236,7 +236,7 @@ namespace EvtaVia.Win.Print.Rubylong
         /// <summary>
         /// Appends one record and fills its fields by DB field name.
         /// </summary>
-        private bool ReportAddRow(IGRRecordset recordSet, ref int currRow, Func<string, object> GetFiledValue)
+        private bool ReportAddRow(IGRRecordset recordSet, ref int currRow, Func<string, object> GetFieldValue)
         {
             // Returns false without appending when the recordset has no fields. The row counter
             // still advances so later rows keep their numbers.
@@ -273,11 +273,11 @@ namespace EvtaVia.Win.Print.Rubylong
                     {
                         continue;
                     }
-                    field.Value = GetFiledValue(field.DBFieldName);
+                    field.Value = GetFieldValue(field.DBFieldName);
                     continue;
                 }
 
-                field.Value = GetFiledValue(field.DBFieldName);
+                field.Value = GetFieldValue(field.DBFieldName);
             }
 
             recordSet.Post();
