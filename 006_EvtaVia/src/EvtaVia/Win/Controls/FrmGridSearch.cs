@@ -160,7 +160,7 @@ namespace EvtaVia.Win.Controls
                 ShowSearch(txt);
             }
 
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 this.GridView.Visible = false;
             }
@@ -191,7 +191,7 @@ namespace EvtaVia.Win.Controls
         //选定行后 进行处理
         void SelectedRowHandle()
         {
-            var selItem = dgv.GetSelectedItemData() as object;
+            var selItem = dgv.GetSelectedItemData();
             EditText txtBox = GridView.Tag as EditText;
             SelectedRowHandle(txtBox, selItem);
         }
@@ -219,7 +219,7 @@ namespace EvtaVia.Win.Controls
             if (cga.IsSendTabKey)
             {
                 //发送Tab 热键
-                SysApiHelper.PressKey((byte)9, false);
+                SysApiHelper.PressKey((byte)Keys.Tab, false);
             }
 
             Hide();

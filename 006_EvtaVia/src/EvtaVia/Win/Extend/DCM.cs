@@ -123,9 +123,8 @@ namespace EvtaVia.Win.Extend
                     SetupModel m_EditMonitor = ControlDict[c];
                     if (m_EditMonitor.EnterIsTab && (c as Control) != null)
                     {
-                        // Key code 9 is Tab, so Enter moves focus to the next control in tab
-                        // order.
-                        SysApiHelper.PressKey(9);
+                        // Enter moves focus to the next control in tab order.
+                        SysApiHelper.PressKey((byte)Keys.Tab);
                     }
                 }
             }

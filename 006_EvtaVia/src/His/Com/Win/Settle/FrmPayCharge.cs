@@ -203,7 +203,7 @@ namespace His.Com.Win.Settle
 
         public SettleOpt.ArgCharge SettleArgs { get; }
 
-        protected override int PayScene => 1;
+        protected override int PayScene => (int)EmSettlePayState.门诊;
 
         protected override SettlePay.ArgCharge CreatePayArg(PayFee pay)
         {
@@ -232,7 +232,7 @@ namespace His.Com.Win.Settle
 
         public SettleIpt.ArgCharge SettleArgs { get; }
 
-        protected override int PayScene => 2;
+        protected override int PayScene => (int)EmSettlePayState.住院;
 
         protected override void OnLoad(EventArgs e)
         {

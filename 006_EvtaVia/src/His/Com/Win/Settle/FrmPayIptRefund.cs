@@ -48,7 +48,7 @@ namespace His.Com.Win.Settle
         public Func<SettleSaveArg,ApiResult> OnSettleSave { get; set; }
         private void FrmOrderFeeCollect_Load(object sender, EventArgs e)
         {
-            SettlePays = QueryHelper.M.GetSettlePay(2);
+            SettlePays = QueryHelper.M.GetSettlePay((int)EmSettlePayState.住院);
             tslbFeeAmount.Text = $@"{FeeSumAmount:C2}";
             foreach (var p in SettleArgs.FeePayList)
             {
