@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using EvtaVia;
 using EvtaVia.ORM.Entitys;
 using EvtaVia.Tools;
+using His.Com.MI.Model;
+using His.Com.Stock;
 using His.DBModel;
 using Xunit;
 
@@ -64,6 +66,45 @@ namespace Core.Tests
             Assert.Equal(2, back.Rows.Count);
             Assert.Equal(2, back.Rows[1]["Id"]);
             Assert.Equal(System.DBNull.Value, back.Rows[1]["Name"]);
+        }
+
+        [Fact]
+        public void UnconfiguredFrequencyCountsOneDoseADay()
+        {
+            Assert.Equal(7, new Dict_Frequency().GetCountByDay(7));
+        }
+
+        [Fact]
+        public void RoundingModeSellPriceRoundsHalfUp()
+        {
+            var dept = new Sto_Dept { RatioMode = (int)EmStoRatioMode.四舍五入, SellPriceRatio = 1.25m };
+            Assert.Equal(1.13m, dept.GetSellPrice(0.9m));
+        }
+
+        [Fact]
+        public void EmployeeListedUnselectedIsSelectedAndDeselected()
+        {
+            var emp = new Com_Emp { Id = "T34-EMP" };
+            Com_Emp.SetSelectedIds(emp.Id);
+            emp.IsSelected = true;
+            Assert.Equal(new[] { emp.Id }, Com_Emp.GetSelectedIds());
+            emp.IsSelected = false;
+            Assert.False(emp.IsSelected);
+        }
+
+        [Fact]
+        public void TraceCodesHandedOutAreRemoved()
+        {
+            var fee = new Chr_OptFee { TraceCodeList = new List<string> { "a", "b" } };
+            Assert.Equal("a,b", fee.GetTraceCodes(2, true));
+            Assert.Empty(fee.TraceCodeList);
+        }
+
+        [Fact]
+        public void SaleTraceCodeOfOnlySeparatorsGivesNoCodes()
+        {
+            var sale = new MI3505_ipt_selinfo_ex { TraceCode = ",", trdn_flag = "1", sel_retn_cnt = 2 };
+            Assert.Empty(sale.ResetTraceCode<MI3505_ipt_selinfo>().drugtracinfo);
         }
     }
 }

@@ -50,11 +50,15 @@ namespace ExternLib.Tests
         }
 
         [Fact]
-        public void SerialResponse_WithoutDevice_Answers500()
+        public void SerialResponse_WithoutDevice_Answers500_EachTime()
         {
-            var (status, text) = Post("t003", "{}");
-            Assert.Equal(HttpStatusCode.InternalServerError, status);
-            Assert.StartsWith("处理 ReceiveData 发生异常,", text);
+            // The next request tries the port again.
+            for (int i = 0; i < 2; i++)
+            {
+                var (status, text) = Post("t003", "{}");
+                Assert.Equal(HttpStatusCode.InternalServerError, status);
+                Assert.StartsWith("处理 ReceiveData 发生异常,", text);
+            }
         }
 
         [Fact]

@@ -48,6 +48,21 @@ namespace Sys.Tests
         }
 
         [Fact]
+        public async Task A_role_menu_moved_in_place_takes_its_order_and_leaves_other_roles_alone()
+        {
+            var pid = "T34-" + Uid();
+            async Task<string> Add(string role, string caption, int orderNo) => (string)(await Call("SysManage/MenuRole/TreeAdd", new { PId = pid, RoleId = role, MenuCaption = caption, OrderNo = orderNo }))["data"];
+            var ids = new[] { await Add("00", "甲", 1), await Add("00", "乙", 2), await Add("T34", "丙", 1) };
+            await Call("SysManage/MenuRole/TreeChangeParentId", new { Id = ids[1], RoleId = "00", PId = pid, Tag = pid, OrderNo = 1 });
+
+            var list = await Call("SysManage/MenuRole/GetRoleMenus", new { RoleId = "00", PId = pid });
+            Assert.Equal(new[] { ids[1], ids[0] }, list["data"].Select(s => (string)s["Id"]));
+            Assert.Equal(2, (int)list["count"]);
+            Assert.Equal(1, (int)(await Call("SysManage/MenuRole/GetRoleMenus", new { RoleId = "T34", PId = pid }))["data"].Single()["OrderNo"]);
+            foreach (var id in ids) await Call("SysManage/MenuRole/TreeDel", new { Id = id });
+        }
+
+        [Fact]
         public async Task An_empty_menu_name_is_refused_with_the_forms_message()
         {
             var ret = await Call("SysManage/Menu/AddMenu", new { PId = "SYS", MenuCaption = "测试菜单", MenuName = "" });
@@ -89,6 +104,31 @@ namespace Sys.Tests
             Assert.Equal(0, (int)area["code"]);
             Assert.Contains((await Call("SysManage/DictArea/GetList", new { SearchVal = code, PageNo = 1, PageSize = 10 }))["data"], s => (string)s["AreaCode"] == code);
             await Call("SysManage/DictArea/Del", new { AreaCode = code });
+        }
+
+        [Fact]
+        public async Task A_dictionary_entry_cannot_be_changed_to_another_entrys_code()
+        {
+            var code = "T" + Uid();
+            async Task<string> Add(string c) => (string)(await Call("SysManage/DictCom/Add", new { DictType = 1011, DictTypeName = "联系人关系", DictCode = c, DictValue = "朋友", IsEnable = true, AllowDel = true, AllowChangeCode = true }))["data"];
+            var ids = new[] { await Add(code), await Add(code + "B") };
+            var ret = await Call("SysManage/DictCom/Update", new { Id = ids[1], DictType = 1011, DictCode = code, DictValue = "朋友", AllowChangeCode = true });
+            Assert.Equal("字典值已经存在", (string)ret["msg"]);
+            foreach (var id in ids) await Call("SysManage/DictCom/Del", new { Id = id });
+        }
+
+        [Fact]
+        public async Task A_shared_print_setting_is_not_doubled_and_this_clients_own_one_is_used()
+        {
+            var form = "Test.Print" + Uid();
+            var token = (string)(await S.Post("api/Login/Login", new { LoginName = "00", LoginPwd = "123456", LoginType = 0, ClientId = "T034" })).body["data"]["Token"];
+            async Task<JObject> Print(string action, object arg) => (await S.Post("api/SysManage/PrintConfig/" + action, arg, token)).body;
+            var conf = new { FormName = form, PrintIndex = 0, Caption = "测试打印", TemplateFile = "Print/Nurs/NursFeeGroup.grf", IsUse = true, IsLocal = false };
+            var shared = (string)(await Print("Add", conf))["data"];
+            Assert.Equal("已包含当前窗体与序号的配置", (string)(await Print("Add", conf))["msg"]);
+            var local = (string)(await Print("Add", conf with { IsLocal = true }))["data"];
+            Assert.Equal(local, (string)(await Print("GetPrintConfigs?formName=" + form, null))["data"].Single()["Id"]);
+            foreach (var id in new[] { shared, local }) await Print("Del", new { Id = id });
         }
 
         [Fact]
