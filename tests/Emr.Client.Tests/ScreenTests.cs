@@ -56,6 +56,20 @@ INSERT INTO Ipt_Main (Id,HosId,PatName,SexName,Age,AgeUnit,IptNo,IptStatus,DeptI
         }
 
         [Fact]
+        public void Inpatient_herb_and_treatment_orders_saved_with_nothing_picked_write_no_order()
+        {
+            var ipt = "T18-IPT-" + Guid.NewGuid().ToString("N");
+            using (var frm = new FrmIptOrder { CurrIptMain = new Ipt_Main { Id = ipt, PatName = "住院丁" } })
+            {
+                frm.Show();
+                Call(frm, "btnSaveOrderHerb_Click", null, EventArgs.Empty);
+                Call(frm, "btnSaveOrderCure_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                Assert.Equal("0", Value("SELECT COUNT(*) FROM Ipt_Order WHERE IptMainId = @id", ipt));
+            }
+        }
+
+        [Fact]
         public void Discharge_order_picks_a_seeded_diagnosis_through_its_picker()
         {
             using (var frm = new FrmIptOrder_Out())
