@@ -20,26 +20,26 @@ namespace His.BaseInfo
         #region 界面属性值转换
         private void ResetTimeControl()
         {
-            int count1 = (int)txtCycleCount.Value;
+            int cycleCount = (int)txtCycleCount.Value;
             // Walk backwards so RemoveAt never shifts a slot not yet visited; the panel ends with
             // exactly CycleCount slots.
             for (int i = flpTime.Controls.Count - 1; i >= 0; i--)
             {
-                UcFrequencyTime uuTime = flpTime.Controls[i] as UcFrequencyTime;
-                if (uuTime != null)
+                UcFrequencyTime ucTime = flpTime.Controls[i] as UcFrequencyTime;
+                if (ucTime != null)
                 {
-                    uuTime.SetWeekState(this._IsWeek);
+                    ucTime.SetWeekState(this._IsWeek);
                 }
-                if (i >= count1)
+                if (i >= cycleCount)
                 {
                     flpTime.Controls.RemoveAt(i);
                 }
             }
-            while (flpTime.Controls.Count < count1)
+            while (flpTime.Controls.Count < cycleCount)
             {
-                UcFrequencyTime uuTime = new UcFrequencyTime();
-                uuTime.SetWeekState(this._IsWeek);
-                flpTime.Controls.Add(uuTime);
+                UcFrequencyTime ucTime = new UcFrequencyTime();
+                ucTime.SetWeekState(this._IsWeek);
+                flpTime.Controls.Add(ucTime);
             }
         }
         /// <summary>
@@ -50,9 +50,9 @@ namespace His.BaseInfo
         {
             List<string> values = new List<string>();
             // Every panel child is cast to UcFrequencyTime, so the panel must hold nothing else.
-            foreach (UcFrequencyTime ux in flpTime.Controls)
+            foreach (UcFrequencyTime ucTime in flpTime.Controls)
             {
-                string value1 = ux.GetValues();
+                string value1 = ucTime.GetValues();
                 values.Add(value1);
             }
 
@@ -62,9 +62,9 @@ namespace His.BaseInfo
         private void GetTimeValue()
         {
             List<string> values = new List<string>();
-            foreach (UcFrequencyTime ux in flpTime.Controls)
+            foreach (UcFrequencyTime ucTime in flpTime.Controls)
             {
-                string value1 = ux.GetValues();
+                string value1 = ucTime.GetValues();
                 values.Add(value1);
             }
 
@@ -80,10 +80,10 @@ namespace His.BaseInfo
             string[] values = txtTimeValue.Text.Split(',');
             foreach (string value1 in values)
             {
-                UcFrequencyTime ux = new UcFrequencyTime();
-                ux.SetWeekState(this._IsWeek);
-                ux.SetValues(value1);
-                flpTime.Controls.Add(ux);
+                UcFrequencyTime ucTime = new UcFrequencyTime();
+                ucTime.SetWeekState(this._IsWeek);
+                ucTime.SetValues(value1);
+                flpTime.Controls.Add(ucTime);
             }
             return true;
         }

@@ -87,7 +87,7 @@ namespace His.BaseInfo
 
             int okCount = 0; // 成功计数
             this.tslbStatus.Text = $" 正在导入，请勿关闭...";
-            int tt = 0;
+            int firstRow = 0;
             LoadingHelper.LoadingShow(this, () =>
             {
                 // Rows are sent one at a time in grid order; a row's result is written back before
@@ -147,10 +147,10 @@ namespace His.BaseInfo
                         // Keeps the current row about ten rows below the top of the view, so while
                         // the import runs the last results stay in sight; rows 0 to 9 pin the view
                         // to the first row.
-                        tt = i - 10;
-                        if (tt < 0)
-                            tt = 0;
-                        dgv.FirstDisplayedScrollingRowIndex = tt;
+                        firstRow = i - 10;
+                        if (firstRow < 0)
+                            firstRow = 0;
+                        dgv.FirstDisplayedScrollingRowIndex = firstRow;
                     });
 
                     LoadingHelper.LoadingProgressAdd(this);

@@ -39,11 +39,11 @@ namespace His.BaseInfo
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.tv = new EvtaVia.Win.Controls.TreeViewEx();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
-            this.tsBtnAddCalssify = new System.Windows.Forms.ToolStripButton();
-            this.tsBtnEditClassfiy = new System.Windows.Forms.ToolStripButton();
-            this.tsBtnDelClassfiy = new System.Windows.Forms.ToolStripButton();
+            this.tsBtnAddClassify = new System.Windows.Forms.ToolStripButton();
+            this.tsBtnEditClassify = new System.Windows.Forms.ToolStripButton();
+            this.tsBtnDelClassify = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.tsBtnRefeshClassfiy = new System.Windows.Forms.ToolStripButton();
+            this.tsBtnRefeshClassify = new System.Windows.Forms.ToolStripButton();
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.dgv = new EvtaVia.Win.Controls.GridView();
@@ -151,76 +151,76 @@ namespace His.BaseInfo
             // 
             this.toolStrip1.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tsBtnAddCalssify,
-            this.tsBtnEditClassfiy,
-            this.tsBtnDelClassfiy,
+            this.tsBtnAddClassify,
+            this.tsBtnEditClassify,
+            this.tsBtnDelClassify,
             this.toolStripSeparator2,
-            this.tsBtnRefeshClassfiy});
+            this.tsBtnRefeshClassify});
             this.toolStrip1.Location = new System.Drawing.Point(3, 19);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(267, 39);
             this.toolStrip1.TabIndex = 37;
             this.toolStrip1.Text = "工具栏";
             // 
-            // tsBtnAddCalssify
+            // tsBtnAddClassify
             // 
-            this.tsBtnAddCalssify.BackColor = System.Drawing.Color.Transparent;
-            this.tsBtnAddCalssify.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tsBtnAddCalssify.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.tsBtnAddCalssify.ForeColor = System.Drawing.SystemColors.HotTrack;
-            this.tsBtnAddCalssify.Image = ((System.Drawing.Image)(resources.GetObject("tsBtnAddCalssify.Image")));
-            this.tsBtnAddCalssify.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.tsBtnAddCalssify.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tsBtnAddCalssify.Name = "tsBtnAddCalssify";
-            this.tsBtnAddCalssify.Size = new System.Drawing.Size(36, 36);
-            this.tsBtnAddCalssify.Text = "增加";
-            this.tsBtnAddCalssify.Click += new System.EventHandler(this.tsBtnAddCalssify_Click);
+            this.tsBtnAddClassify.BackColor = System.Drawing.Color.Transparent;
+            this.tsBtnAddClassify.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.tsBtnAddClassify.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsBtnAddClassify.ForeColor = System.Drawing.SystemColors.HotTrack;
+            this.tsBtnAddClassify.Image = ((System.Drawing.Image)(resources.GetObject("tsBtnAddClassify.Image")));
+            this.tsBtnAddClassify.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsBtnAddClassify.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsBtnAddClassify.Name = "tsBtnAddClassify";
+            this.tsBtnAddClassify.Size = new System.Drawing.Size(36, 36);
+            this.tsBtnAddClassify.Text = "增加";
+            this.tsBtnAddClassify.Click += new System.EventHandler(this.tsBtnAddClassify_Click);
             // 
-            // tsBtnEditClassfiy
+            // tsBtnEditClassify
             // 
-            this.tsBtnEditClassfiy.BackColor = System.Drawing.Color.Transparent;
-            this.tsBtnEditClassfiy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tsBtnEditClassfiy.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.tsBtnEditClassfiy.ForeColor = System.Drawing.SystemColors.HotTrack;
-            this.tsBtnEditClassfiy.Image = ((System.Drawing.Image)(resources.GetObject("tsBtnEditClassfiy.Image")));
-            this.tsBtnEditClassfiy.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.tsBtnEditClassfiy.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tsBtnEditClassfiy.Name = "tsBtnEditClassfiy";
-            this.tsBtnEditClassfiy.Size = new System.Drawing.Size(36, 36);
-            this.tsBtnEditClassfiy.Text = "编辑";
-            this.tsBtnEditClassfiy.Click += new System.EventHandler(this.tsBtnEditClassfiy_Click);
+            this.tsBtnEditClassify.BackColor = System.Drawing.Color.Transparent;
+            this.tsBtnEditClassify.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.tsBtnEditClassify.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsBtnEditClassify.ForeColor = System.Drawing.SystemColors.HotTrack;
+            this.tsBtnEditClassify.Image = ((System.Drawing.Image)(resources.GetObject("tsBtnEditClassify.Image")));
+            this.tsBtnEditClassify.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsBtnEditClassify.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsBtnEditClassify.Name = "tsBtnEditClassify";
+            this.tsBtnEditClassify.Size = new System.Drawing.Size(36, 36);
+            this.tsBtnEditClassify.Text = "编辑";
+            this.tsBtnEditClassify.Click += new System.EventHandler(this.tsBtnEditClassify_Click);
             // 
-            // tsBtnDelClassfiy
+            // tsBtnDelClassify
             // 
-            this.tsBtnDelClassfiy.BackColor = System.Drawing.Color.Transparent;
-            this.tsBtnDelClassfiy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tsBtnDelClassfiy.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.tsBtnDelClassfiy.ForeColor = System.Drawing.SystemColors.HotTrack;
-            this.tsBtnDelClassfiy.Image = ((System.Drawing.Image)(resources.GetObject("tsBtnDelClassfiy.Image")));
-            this.tsBtnDelClassfiy.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.tsBtnDelClassfiy.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tsBtnDelClassfiy.Name = "tsBtnDelClassfiy";
-            this.tsBtnDelClassfiy.Size = new System.Drawing.Size(36, 36);
-            this.tsBtnDelClassfiy.Text = "删除";
-            this.tsBtnDelClassfiy.Click += new System.EventHandler(this.tsBtnDelClassfiy_Click);
+            this.tsBtnDelClassify.BackColor = System.Drawing.Color.Transparent;
+            this.tsBtnDelClassify.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.tsBtnDelClassify.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsBtnDelClassify.ForeColor = System.Drawing.SystemColors.HotTrack;
+            this.tsBtnDelClassify.Image = ((System.Drawing.Image)(resources.GetObject("tsBtnDelClassify.Image")));
+            this.tsBtnDelClassify.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsBtnDelClassify.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsBtnDelClassify.Name = "tsBtnDelClassify";
+            this.tsBtnDelClassify.Size = new System.Drawing.Size(36, 36);
+            this.tsBtnDelClassify.Text = "删除";
+            this.tsBtnDelClassify.Click += new System.EventHandler(this.tsBtnDelClassify_Click);
             // 
             // toolStripSeparator2
             // 
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(6, 39);
             // 
-            // tsBtnRefeshClassfiy
+            // tsBtnRefeshClassify
             // 
-            this.tsBtnRefeshClassfiy.BackColor = System.Drawing.Color.Transparent;
-            this.tsBtnRefeshClassfiy.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.tsBtnRefeshClassfiy.ForeColor = System.Drawing.SystemColors.HotTrack;
-            this.tsBtnRefeshClassfiy.Image = ((System.Drawing.Image)(resources.GetObject("tsBtnRefeshClassfiy.Image")));
-            this.tsBtnRefeshClassfiy.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.tsBtnRefeshClassfiy.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tsBtnRefeshClassfiy.Name = "tsBtnRefeshClassfiy";
-            this.tsBtnRefeshClassfiy.Size = new System.Drawing.Size(71, 36);
-            this.tsBtnRefeshClassfiy.Text = "刷新";
-            this.tsBtnRefeshClassfiy.Click += new System.EventHandler(this.tsBtnRefeshClassfiy_Click);
+            this.tsBtnRefeshClassify.BackColor = System.Drawing.Color.Transparent;
+            this.tsBtnRefeshClassify.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsBtnRefeshClassify.ForeColor = System.Drawing.SystemColors.HotTrack;
+            this.tsBtnRefeshClassify.Image = ((System.Drawing.Image)(resources.GetObject("tsBtnRefeshClassify.Image")));
+            this.tsBtnRefeshClassify.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsBtnRefeshClassify.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsBtnRefeshClassify.Name = "tsBtnRefeshClassify";
+            this.tsBtnRefeshClassify.Size = new System.Drawing.Size(71, 36);
+            this.tsBtnRefeshClassify.Text = "刷新";
+            this.tsBtnRefeshClassify.Click += new System.EventHandler(this.tsBtnRefeshClassify_Click);
             // 
             // splitter1
             // 
@@ -731,11 +731,11 @@ namespace His.BaseInfo
         private System.Windows.Forms.GroupBox groupBox1;
         private EvtaVia.Win.Controls.TreeViewEx tv;
         public System.Windows.Forms.ToolStrip toolStrip1;
-        public System.Windows.Forms.ToolStripButton tsBtnAddCalssify;
-        public System.Windows.Forms.ToolStripButton tsBtnEditClassfiy;
-        public System.Windows.Forms.ToolStripButton tsBtnDelClassfiy;
+        public System.Windows.Forms.ToolStripButton tsBtnAddClassify;
+        public System.Windows.Forms.ToolStripButton tsBtnEditClassify;
+        public System.Windows.Forms.ToolStripButton tsBtnDelClassify;
         protected System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        public System.Windows.Forms.ToolStripButton tsBtnRefeshClassfiy;
+        public System.Windows.Forms.ToolStripButton tsBtnRefeshClassify;
         private System.Windows.Forms.Splitter splitter1;
         private System.Windows.Forms.GroupBox groupBox2;
         private EvtaVia.Win.Controls.GridView dgv;

@@ -310,7 +310,7 @@ namespace His.BaseInfo
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tsBtnAddCalssify_Click(object sender, EventArgs e)
+        private void tsBtnAddClassify_Click(object sender, EventArgs e)
         {
             Med_Item_Classify pModel = tv.SelectedNode?.Tag as Med_Item_Classify;
 
@@ -356,7 +356,7 @@ namespace His.BaseInfo
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tsBtnEditClassfiy_Click(object sender, EventArgs e)
+        private void tsBtnEditClassify_Click(object sender, EventArgs e)
         {
 
             Med_Item_Classify pModel = tv.SelectedNode?.Tag as Med_Item_Classify;
@@ -385,7 +385,7 @@ namespace His.BaseInfo
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tsBtnDelClassfiy_Click(object sender, EventArgs e)
+        private void tsBtnDelClassify_Click(object sender, EventArgs e)
         {
             Med_Item_Classify pModel = tv.SelectedNode?.Tag as Med_Item_Classify;
 
@@ -403,7 +403,7 @@ namespace His.BaseInfo
             ShowMessage(rResult.msg);
         }
 
-        private void tsBtnRefeshClassfiy_Click(object sender, EventArgs e)
+        private void tsBtnRefeshClassify_Click(object sender, EventArgs e)
         {
             RefreshClassify();
         }

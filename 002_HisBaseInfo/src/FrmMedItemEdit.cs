@@ -82,12 +82,12 @@ namespace His.BaseInfo
             this.txtItemName.SetEasyCode(txtEasyCode);
 
             #region 设置分类查询
-            var x = new ArgInitCoBoxGrid(txtClassify1, SearchClassify1);
+            var cogClassify1 = new ArgInitCoBoxGrid(txtClassify1, SearchClassify1);
 
-            var y = new ArgInitCoBoxGrid(txtClassify2, SearchClassify2);
+            var cogClassify2 = new ArgInitCoBoxGrid(txtClassify2, SearchClassify2);
 
-            var z = new ArgInitCoBoxGrid(txtClassify3, SearchClassify3);
-            InitCoBoxGrid(x, y, z);
+            var cogClassify3 = new ArgInitCoBoxGrid(txtClassify3, SearchClassify3);
+            InitCoBoxGrid(cogClassify1, cogClassify2, cogClassify3);
             #endregion
 
             lb_FeeType1.Text = string.Format("{0}", EmFeeTypeClassify.病案费别);

@@ -456,7 +456,7 @@ namespace His.Charge
         {
             FrmRegEdit frm = new FrmRegEdit(null);
             frm.Text = "新增患者";
-            frm.SaveHandel = reg =>
+            frm.SaveHandle = reg =>
             {
                 ArgSaveAdd arg = new ArgSaveAdd()
                 {

@@ -121,9 +121,9 @@ namespace His.Charge
             var parm = new OptOrderRecord.ArgOrderItem() { StartDate = order.AddTime, EndDate = order.AddTime, OrderId = order.Id, OrderType = order.OrderType, RegId = this.CurrReg.Id };
             var dt = BLLObj.GetOrderItem(parm);
 
-            var emT = (EmOrderType)order.OrderType;
+            var orderType = (EmOrderType)order.OrderType;
             DataGridView itemView;
-            switch (emT)
+            switch (orderType)
             {
                 case EmOrderType.成药处方: itemView = this.dgvOrderWest; break;
                 case EmOrderType.中药处方: itemView = this.dgvOrderCN; break;

@@ -384,15 +384,15 @@ namespace His.Charge
             // 医保挂号
             if (miCardData != null)
             {
-                var mi2 = His.Com.Win.MI.MIAction.OptAction(His.Com.Win.MI.EmMIOptAction.挂号,
+                var miReg = His.Com.Win.MI.MIAction.OptAction(His.Com.Win.MI.EmMIOptAction.挂号,
                    data =>
                    {
                        data.SetTagDict("MICardRet", miCardData);
                        data.SetValue("RegId", ret.data.AddModel.Id);
                    });
-                if (!mi2)
+                if (!miReg)
                 {
-                    this.ShowMessageBox("医保挂号失败，请稍后手动处理\r\n" + mi2.msg);
+                    this.ShowMessageBox("医保挂号失败，请稍后手动处理\r\n" + miReg.msg);
                 }
             }
             // The card tag is cleared on every successful save so the next patient never inherits
@@ -534,14 +534,14 @@ namespace His.Charge
             }
             var isSure = this.ShowQuestion("确实要进行医保挂号吗？", "医保挂号确认");
             if (!isSure) return;
-            var mi2 = His.Com.Win.MI.MIAction.OptAction(His.Com.Win.MI.EmMIOptAction.挂号,
+            var miReg = His.Com.Win.MI.MIAction.OptAction(His.Com.Win.MI.EmMIOptAction.挂号,
                 data =>
                 {
                     data.SetValue("RegId", reg.Id);
                 });
-            if (!mi2)
+            if (!miReg)
             {
-                this.ShowMessageBox("医保挂号失败!\r\n" + mi2.msg);
+                this.ShowMessageBox("医保挂号失败!\r\n" + miReg.msg);
             }
             else
             {
@@ -561,7 +561,7 @@ namespace His.Charge
                 return;
             }
             var f = new FrmRegEdit(reg);
-            f.SaveHandel = m =>
+            f.SaveHandle = m =>
             {
                 return BLLObj.SaveEdit(m);
             };

@@ -8,7 +8,7 @@ using His.DBModel;
 namespace His.Charge
 {
     /// <summary>
-    /// 患者信息：the patient data of a visit (a new one when reg is null); SaveHandel saves it and
+    /// 患者信息：the patient data of a visit (a new one when reg is null); SaveHandle saves it and
     /// the dialog closes with OK when that succeeds.
     /// </summary>
     public class FrmRegEdit : FrmBaseModal
@@ -34,12 +34,12 @@ namespace His.Charge
             };
         }
 
-        public Func<Chr_Reg, ApiResult> SaveHandel { get; set; }
+        public Func<Chr_Reg, ApiResult> SaveHandle { get; set; }
 
         private void Save()
         {
             ucRegInfo.GetObjectByControl(Reg);
-            var ret = SaveHandel(Reg);
+            var ret = SaveHandle(Reg);
             if (!ret)
             {
                 if (!string.IsNullOrEmpty(ret.msg)) ShowMessage(ret.msg);

@@ -131,14 +131,13 @@ namespace His.Charge
             {
                 // Picking a template overwrites the time name, time range and both limits; other
                 // fields keep their values.
-                var drReginfo = selItem as Chr_RegWorkTpl;
-                this.txtTimeName.Text = drReginfo.TimeName;
+                var tpl = selItem as Chr_RegWorkTpl;
+                this.txtTimeName.Text = tpl.TimeName;
 
-                this.txtStartTime.Value = drReginfo.StartTime;
-                this.txtEndTime.Value = drReginfo.EndTime;
-                // The counts are cast to decimal because the number boxes hold decimal values.
-                this.txtRegCount.Value = (decimal)drReginfo.RegCount;
-                this.txtReserveCount.Value = (decimal)drReginfo.ReserveCount;
+                this.txtStartTime.Value = tpl.StartTime;
+                this.txtEndTime.Value = tpl.EndTime;
+                this.txtRegCount.Value = tpl.RegCount;
+                this.txtReserveCount.Value = tpl.ReserveCount;
             }
         }
 

@@ -169,7 +169,7 @@ namespace BaseInfo.Client.Tests
             {
                 var tv = Member<TreeView>(frm, "tv");
                 tv.SelectedNode = tv.Nodes[0];
-                OnModal<FrmMedItemEditClassify>(() => Call(frm, "tsBtnAddCalssify_Click", null, EventArgs.Empty), e =>
+                OnModal<FrmMedItemEditClassify>(() => Call(frm, "tsBtnAddClassify_Click", null, EventArgs.Empty), e =>
                 {
                     Set(e, "ClassifyName", "分类" + Uid);
                     Assert.True(Save(e), e.EditResult.msg);

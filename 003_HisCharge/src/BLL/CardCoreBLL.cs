@@ -64,11 +64,11 @@ namespace His.Charge.BLL
             return GetResult<string>(patInfo);
         }
         /// <summary>
-        /// hasInvaild defaults to false; pass true to include invalid cards in the lookup.
+        /// hasInvalid defaults to false; pass true to include invalid cards in the lookup.
         /// </summary>
-        public ApiResult<RetCardInfo> GetCardInfo(string cardNo,bool hasInvaild=false)
+        public ApiResult<RetCardInfo> GetCardInfo(string cardNo,bool hasInvalid=false)
         {
-            var arg = new ArgCardInfo() {CardNo = cardNo, HasInvalid = hasInvaild};
+            var arg = new ArgCardInfo() {CardNo = cardNo, HasInvalid = hasInvalid};
             return GetResult<RetCardInfo>(arg);
         }
         /// <summary>

@@ -45,9 +45,9 @@ namespace His.Charge.BLL
             return GetResultList<Chr_DailySettle>(arg);
         }
 
-        public ApiResult<RetDetail> GetRecordDetail(string mianId)
+        public ApiResult<RetDetail> GetRecordDetail(string mainId)
         {
-            return GetResult<RetDetail>(new ArgMainId(mianId));
+            return GetResult<RetDetail>(new ArgMainId(mainId));
         }
 
         /// <summary>

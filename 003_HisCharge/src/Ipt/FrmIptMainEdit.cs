@@ -132,8 +132,8 @@ namespace His.Charge.Ipt
             DiagList.Clear();
             if (diags != null)
             {
-                int summ = 1;
-                int diff = 1;
+                int optSortNo = 1;
+                int iptSortNo = 1;
                 foreach (var diag in diags)
                 {
                     DiagList.Add(new Ipt_Diag
@@ -150,7 +150,7 @@ namespace His.Charge.Ipt
                         CondTypeName = diag.CondTypeName,
                         CondDesc = string.Empty,
                         IsMain = diag.IsMain,
-                        SortNo = summ++
+                        SortNo = optSortNo++
                     });
                     // Each outpatient diagnosis from the visit is added twice, once as an
                     // outpatient diagnosis and once as an admission diagnosis, so both grids start
