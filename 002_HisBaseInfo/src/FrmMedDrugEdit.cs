@@ -76,7 +76,7 @@ namespace His.BaseInfo
             ComboxGridHelper.SetFeeTypeCoGrid(this, txtFeeType, arg =>
             {
                 // Classify 0 lists fee types not split by class, for the main fee-type field.
-                arg.Classify = 0;//费用类别统一
+                arg.Classify = (int)EmFeeTypeClassify.默认费别;//费用类别统一
                 arg.IsDrugWest = true;
             });
 

@@ -70,7 +70,7 @@ namespace His.BaseInfo
         {
             // Materials are always searched with StoType 3, and invalid entries are included so
             // existing bindings to them still show.
-            arg.StoType = 3;
+            arg.StoType = (int)EmStoType.材料;
             arg.IsCancelQuery = false;
             arg.HasInvalid = true;
             arg.RelationId = null;

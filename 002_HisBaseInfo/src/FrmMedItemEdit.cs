@@ -69,7 +69,7 @@ namespace His.BaseInfo
             // 3, matching the three fee-type labels.
             this.SetFeeTypeCoGrid(txtFeeType, arg =>
             {
-                arg.Classify = 0;
+                arg.Classify = (int)EmFeeTypeClassify.默认费别;
                 arg.IsMedItem=true;
                 arg.SearchVal = this.txtFeeType.Text;
             });
@@ -96,15 +96,15 @@ namespace His.BaseInfo
 
             this.SetFeeTypeCoGrid(txtFeeType1Name, arg =>
             {
-                arg.Classify = 1;arg.IsMedItem = true;
+                arg.Classify = (int)EmFeeTypeClassify.病案费别;arg.IsMedItem = true;
             });
             this.SetFeeTypeCoGrid(txtFeeType2Name, arg =>
             {
-                arg.Classify = 2; arg.IsMedItem = true;
+                arg.Classify = (int)EmFeeTypeClassify.备用1费别; arg.IsMedItem = true;
             });
             this.SetFeeTypeCoGrid(txtFeeType3Name, arg =>
             {
-                arg.Classify = 3; arg.IsMedItem = true;
+                arg.Classify = (int)EmFeeTypeClassify.备用2费别; arg.IsMedItem = true;
             });
             // Only editing locks the price for non-managers; when adding an item anyone can set
             // it.

@@ -65,7 +65,7 @@ namespace His.BaseInfo
             // medical items.
             this.SetFeeTypeCoGrid(this.txtFeeType, p =>
             {
-                p.Classify = 0;
+                p.Classify = (int)EmFeeTypeClassify.默认费别;
                 p.IsMaterial = true;
                 p.IsMedItem = true;
             });

@@ -32,7 +32,7 @@ namespace His.Charge
                 arg.DeptId = coBoxPharmacy.GetSelectedValue();
                 arg.SearchVal = searchVal;
                 arg.StockCountType = 1;
-                arg.StoType = 1;
+                arg.StoType = (int)His.Com.Enums.EmStoType.西药;
                 arg.ValidState = 1;
                 arg.IsOTC = true;
             });
@@ -63,7 +63,7 @@ namespace His.Charge
             ComBoxEx.BindStoDept(coBoxPharmacy, arg =>
             {
                 arg.CurrRealtDept = true;
-                arg.StoType = 1;
+                arg.StoType = (int)His.Com.Enums.EmStoType.西药;
             });
             InitCoBoxGrid(txtDrug, SearchStock);
         }

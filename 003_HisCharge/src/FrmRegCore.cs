@@ -200,7 +200,7 @@ namespace His.Charge
             this.txCoBoxCountStatus.SelectedIndex = 1;
             ComBoxEx.BindDept(this.tsCoBoxDept.ComboBox, arg =>
             {
-                arg.DeptType = 1;
+                arg.DeptType = (int)EmDeptType.医疗科室;
             });
             // The slip and invoice print after a save only where this form's print settings are.
             this.PrintConfigsReload();
@@ -341,7 +341,7 @@ namespace His.Charge
             arg.RegModel.WorkShiftId = this.txtShiftId.Text;
             arg.RegModel.SettleType = settleType.SettleTypeId;
             arg.RegModel.IsUseMRBook = chBoxUseMRBook.Checked;
-            arg.RegModel.RegSource = 1;
+            arg.RegModel.RegSource = (int)His.Com.Charge.EmRegSource.门诊挂号;
             // The insurance person number is taken before the name/ID check below, which clears it
             // again when the card data is dropped for a mismatch.
             arg.RegModel.MIPsnNo = miCardData?.PsnBaseInfo?.psn_no;

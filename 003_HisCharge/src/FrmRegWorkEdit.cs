@@ -77,7 +77,7 @@ namespace His.Charge
             };
 
             base.InitCoBoxGrid(new ArgInitCoBoxGrid[] { cogFuncTpl, cogFuncDocGrid, cogFuncRoomGrid });
-            ComboxGridHelper.SetDeptCoGrid(this, this.txtDept, arg => arg.DeptType = 1);
+            ComboxGridHelper.SetDeptCoGrid(this, this.txtDept, arg => arg.DeptType = (int)His.Com.Enums.EmDeptType.医疗科室);
 
             var arrRegLevels = this.BLLObj.GetRegLevels();
             this.coBoxRegLevel.SetDataSource(arrRegLevels, "LeveName", "Id", null);

@@ -112,7 +112,7 @@ namespace His.Charge.Ipt
             ComBoxEx.BindDept(tsCoBoxWard.ComboBox, arg =>
             {
                 arg.IsCurrUser = true;
-                arg.DeptType = 4;
+                arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站;
             }, null, false);
 
             // Both queries are created after the date, status and ward controls hold their start

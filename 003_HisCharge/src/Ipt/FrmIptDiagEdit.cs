@@ -62,7 +62,7 @@ namespace His.Charge.Ipt
                 arg.DiagSource = (int)coBoxDiagSource.ToEnum<EmDiagSource>();
                 arg.Category = (int)coBoxCategory.ToEnum<EmDiagCategory>();
             }).RetrunTagField=String.Empty;
-            ComboxGridHelper.SetEmpCoGrid(this, txtDiagDoc, (arg) => { arg.DeptId = DeptId; arg.EmpType = 1; });//1医生
+            ComboxGridHelper.SetEmpCoGrid(this, txtDiagDoc, (arg) => { arg.DeptId = DeptId; arg.EmpType = (int)His.Com.Enums.EmEmpType.医生; });
             //加载默认项
             coBoxDiagSource.SelectedIndex = 3;
             coBoxCondType.SelectedIndex = 0;

@@ -88,7 +88,7 @@ namespace His.Charge.Ipt
             var obj = QueryHelper.M.GetDepts(arg =>
             {
                 arg.RelationDeptId = deptId;
-                arg.DeptType = 4;
+                arg.DeptType = (int)EmDeptType.住院护士站;
             }).data.FirstOrDefault();
             return obj;
 
@@ -247,7 +247,7 @@ namespace His.Charge.Ipt
             this.SetDictCoGrid(this.txtCareer, "职业", EmDictType.Career);
             this.SetDeptCoGrid(this.txtDept, arg =>
             {
-                arg.DeptType = 1;
+                arg.DeptType = (int)EmDeptType.医疗科室;
                 arg.IsIpt = true;
             });
             this.SetDeptCoGrid(this.txtWard, arg =>

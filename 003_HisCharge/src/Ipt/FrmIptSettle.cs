@@ -137,7 +137,7 @@ namespace His.Charge.Ipt
                     PayList = saveArg.PayList,
                     // The deposit left over is paid back the way it was paid in: the pay method
                     // holding most of it (its payments less its refunds).
-                    RefundPayCode = CurrFee?.DePositData?.ToDataTable().Rows.Cast<System.Data.DataRow>().Where(r => Math.Abs(Convert.ToInt32(r["DepositType"])) == 1)
+                    RefundPayCode = CurrFee?.DePositData?.ToDataTable().Rows.Cast<System.Data.DataRow>().Where(r => Math.Abs(Convert.ToInt32(r["DepositType"])) == (int)EmIptDepositType.押金缴款)
                         .GroupBy(r => r["PayCode"] as string).OrderByDescending(g => g.Sum(r => Convert.ToDecimal(r["Amount"]))).Select(g => g.Key).FirstOrDefault(),
                 })
             };

@@ -118,9 +118,9 @@ namespace His.Charge.Query
 
         private void FrmOptExecDetail_Load(object sender, EventArgs e)
         {
-            His.Com.Win.ComBoxEx.BindDept(tsCoBoxDept.ComboBox, arg => arg.DeptType = 1, "", true);
+            His.Com.Win.ComBoxEx.BindDept(tsCoBoxDept.ComboBox, arg => arg.DeptType = (int)His.Com.Enums.EmDeptType.医疗科室, "", true);
             His.Com.Win.ComBoxEx.BindEmp(tsCoBoxChargeUser.ComboBox, arg => arg.IsCharge = true, "", true);
-            His.Com.Win.ComBoxEx.BindEmp(tsCoBoxAddDoc.ComboBox, arg => arg.EmpType = 1, "", true);
+            His.Com.Win.ComBoxEx.BindEmp(tsCoBoxAddDoc.ComboBox, arg => arg.EmpType = (int)His.Com.Enums.EmEmpType.医生, "", true);
             His.Com.Win.ComBoxEx.BindFeeType(tsCoBoxFeeType.ComboBox, arg => arg.IsOutpatient = true, "", true);
 
             // Both pickers start at the current moment, replacing the fixed values set in the
