@@ -245,7 +245,7 @@ namespace His.BaseInfo
             txtIsBindMI.Checked = true;
             // The conversion ratio becomes the pack count. This is a programmatic set, so it is
             // applied even when the field was made read-only on load.
-            txtPackCount.Value = (decimal)mifee.convrat;
+            txtPackCount.Value = mifee.convrat;
             if (txtDrugName.Text.IsEmpty())
             {
                 txtDrugName.Text = mifee.drug_name;

@@ -203,7 +203,7 @@ namespace His.Charge
                 return;
             }
 
-            // The second argument is true only when reporting a loss.
+            // The second argument (include invalid cards) is true only when lifting a loss.
             var ret = BLLObj.GetCardInfo(cardNo, OpType == EmCardRecordType.解除挂失);
             if (!ret)
             {

@@ -335,12 +335,7 @@ namespace His.Charge
                     model.RegId = reg.Id;
                     model.ChargeNo = ChargeNo;
                     model.AddFeeType = addFeeType;
-                    var result = BLLObj.AddTmp(model);
-                    if (!result)
-                    {
-                        return result;
-                    }
-                    return result;
+                    return BLLObj.AddTmp(model);
                 }
             });
             // Refreshes with a null charge number, so the charge number is taken again from the
@@ -396,7 +391,7 @@ namespace His.Charge
                 FeeDetails = this.CurrTmpList,
                 SaveHandle = (saveArg) =>
                 {
-                    var result = BLLObj.SaveCharge(new OptSettle.ArgSaveCharge()
+                    return BLLObj.SaveCharge(new OptSettle.ArgSaveCharge()
                     {
                         SettleTypeId = settleType.SettleTypeId,
                         ChargeNo = ChargeNo,
@@ -405,7 +400,6 @@ namespace His.Charge
                         PayList = saveArg.PayList,
                         OnlyVerify = saveArg.IsVerify,
                     });
-                    return result;
                 }
             };
             var resultInfo = SettleOpt.Charge(arg);

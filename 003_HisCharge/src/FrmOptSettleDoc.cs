@@ -257,7 +257,7 @@ namespace His.Charge
                 SaveHandle = arg => {
                     // Called back by SettleOpt, maybe first with IsVerify set to only check the
                     // payment; the slip number is read when the callback runs.
-                    ApiResult<RetSaveCharge> rSave = BLLObj.SaveCharge(new ArgSaveCharge()
+                    return BLLObj.SaveCharge(new ArgSaveCharge()
                     {
                         SettleTypeId = settleType.SettleTypeId,
                         ChargeNo = ChargeNo,
@@ -266,7 +266,6 @@ namespace His.Charge
                         ChargeSource = (int)ChargeSource, // 门诊诊间必须参数
                         OnlyVerify = arg.IsVerify,
                     });
-                    return rSave;
                 }
             };
             ApiResult rr = SettleOpt.Charge(argCharge);

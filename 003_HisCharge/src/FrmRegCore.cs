@@ -436,14 +436,13 @@ namespace His.Charge
                 FeeDetails = null,
                 SaveHandle = (saveArg) =>
                 {
-                    var ret1 = this.BLLObj.SaveCharge(new Com.Charge.RegCore.ArgSaveCharge()
+                    return this.BLLObj.SaveCharge(new Com.Charge.RegCore.ArgSaveCharge()
                     {
                         ChargeNo = chargeNo,
                         RegId = reg.Id,
                         PayList = saveArg.PayList,
                         OnlyVerify = saveArg.IsVerify
                     });
-                    return ret1;
                 }
             };
             var ret = His.Com.Win.Settle.SettleOpt.Charge(arg);

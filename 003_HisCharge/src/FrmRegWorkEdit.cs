@@ -61,19 +61,19 @@ namespace His.Charge
             ArgInitCoBoxGrid cogFuncTpl = new ArgInitCoBoxGrid
             {
                 Txt = this.txtTplName,
-                GetDataSource = new Func<string, object>(this.BLLObj.SearchTpl)
+                GetDataSource = this.BLLObj.SearchTpl
             };
 
             ArgInitCoBoxGrid cogFuncDocGrid = new ArgInitCoBoxGrid
             {
                 Txt = this.txtDoctor,
-                GetDataSource = new Func<string, object>(this.SearchDoctor)
+                GetDataSource = this.SearchDoctor
             };
 
             ArgInitCoBoxGrid cogFuncRoomGrid = new ArgInitCoBoxGrid
             {
                 Txt = this.txtRoom,
-                GetDataSource = new Func<string, object>(this.SearchRoom)
+                GetDataSource = this.SearchRoom
             };
 
             base.InitCoBoxGrid(new ArgInitCoBoxGrid[] { cogFuncTpl, cogFuncDocGrid, cogFuncRoomGrid });
@@ -121,8 +121,7 @@ namespace His.Charge
                 DeptId = deptId,
             };
 
-            var data = this.BLLObj.GetDocRoom(arg);
-            return data;
+            return this.BLLObj.GetDocRoom(arg);
         }
 
         protected override void CoBoxGrid_OnSelected(EditText txt, object selItem)

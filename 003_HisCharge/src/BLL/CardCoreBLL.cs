@@ -52,8 +52,7 @@ namespace His.Charge.BLL
             // If the call fails this returns null, so callers must check for null before binding.
             if(!result)
                 return null;
-            System.Data.DataTable dt = result.data.ToDataTable();
-            return dt;
+            return result.data.ToDataTable();
         }
         public List<Chr_CardInfo> GetCardList(ArgSearchCard arg)
         {

@@ -137,8 +137,7 @@ namespace His.Charge.Ipt
         {
             RetPrintData pData = null;
             var dr = dgvPat.GetSelectedClassData<Ipt_Main>();
-            var isEmpty = dr == null;
-            if (isEmpty)
+            if (dr == null)
             {
                 ShowMessage("未选中住院患者");
                 return;
@@ -189,8 +188,7 @@ namespace His.Charge.Ipt
         void ShowDepositPay(EmIptDepositType depositType)
         {
             var dr = dgvPat.GetSelectedClassData<Ipt_Main>();
-            var isEmpty = dr == null;
-            if (isEmpty)
+            if (dr == null)
             {
                 ShowMessage("未选中住院患者");
                 return;

@@ -38,7 +38,7 @@ namespace His.Charge.Ipt
                     chBoxIsMain.Checked = false;
                     // In add mode, keeping the form open bumps the order by one so the next
                     // diagnosis follows the saved one, e.g. 2 becomes 3.
-                    txtSortNo.Value += (decimal)1;
+                    txtSortNo.Value += 1;
                     // Clears every bound field except the order number.
                     dcm.SetControlValueEmpty(new Control[] { txtSortNo });
                     txtDiagName.Focus();

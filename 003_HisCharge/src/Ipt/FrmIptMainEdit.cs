@@ -85,12 +85,11 @@ namespace His.Charge.Ipt
         {
             // The ward is the first type-4 department linked to the given department. This returns
             // null when none is linked, and callers warn about that.
-            var obj = QueryHelper.M.GetDepts(arg =>
+            return QueryHelper.M.GetDepts(arg =>
             {
                 arg.RelationDeptId = deptId;
                 arg.DeptType = (int)EmDeptType.住院护士站;
             }).data.FirstOrDefault();
-            return obj;
 
 
         }
@@ -170,7 +169,7 @@ namespace His.Charge.Ipt
                         CondTypeName = diag.CondTypeName,
                         CondDesc = string.Empty,
                         IsMain = diag.IsMain,
-                        SortNo = diff++
+                        SortNo = iptSortNo++
                     });
                 }
             }
@@ -455,8 +454,7 @@ namespace His.Charge.Ipt
             if (EditArg.IsEditShow)
             {
                 obj.IptMainId = CurrMain.Id;
-                var ret = BLLObj.AddDiag(obj);
-                return ret;
+                return BLLObj.AddDiag(obj);
             }
             else
             {
@@ -477,8 +475,7 @@ namespace His.Charge.Ipt
             var upd = arg as Ipt_Diag;
             if (EditArg.IsEditShow)
             {
-                var ret = BLLObj.EditDiag(upd);
-                return ret;
+                return BLLObj.EditDiag(upd);
             }
             else
             {
@@ -499,8 +496,7 @@ namespace His.Charge.Ipt
         {
             if (EditArg.IsEditShow)
             {
-                var ret1 = BLLObj.DelDiag(m.Id);
-                return ret1;
+                return BLLObj.DelDiag(m.Id);
             }
             else
             {
@@ -557,7 +553,7 @@ namespace His.Charge.Ipt
         {
             GridView gv;
             // DiagEdit and DiagDel take 1 for outpatient and anything else for admission. DiagAdd
-            // instead takes the EmDiagType value.
+            // instead takes the EmIptDiagType value.
             if (diagMark == 1)
             {
                 gv = dgvOptDiag;
