@@ -646,7 +646,7 @@ namespace His.Doc
             this.Controls.Add(this.toolStripTop);
             this.Name = "FrmOptOrderCN_Grid";
             this.Text = "中医处方";
-            this.Load += new System.EventHandler(this.FrmOptOrderCN_Load);
+            this.Load += new System.EventHandler(this.FrmOptOrderCN_Grid_Load);
             this.toolStripTop.ResumeLayout(false);
             this.toolStripTop.PerformLayout();
             this.groupBox3.ResumeLayout(false);

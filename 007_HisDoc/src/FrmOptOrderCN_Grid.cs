@@ -138,7 +138,7 @@ namespace His.Doc
             }
         }
 
-        private void FrmOptOrderCN_Load(object sender, EventArgs e)
+        private void FrmOptOrderCN_Grid_Load(object sender, EventArgs e)
         {
             this.SetDictCoGrid(this.txtOrderUsage, "用法", EmDictType.Herbs_OrderUsage);
             this.SetDictCoGrid(this.txtFrequency, "频次", EmDictType.Herbs_OrderFrequency);

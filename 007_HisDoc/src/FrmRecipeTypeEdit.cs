@@ -71,16 +71,16 @@ namespace His.Doc
         {
             Doc_RecipeType saveModel = base.EditArg.SaveModel as Doc_RecipeType;
             List<string> list = new List<string>();
-            foreach (Dict_Common common in this.chBoxDrugType.CheckedItems)
+            foreach (Dict_Common drugType in this.chBoxDrugType.CheckedItems)
             {
-                list.Add(common.DictCode);
+                list.Add(drugType.DictCode);
             }
             // The order follows the list box, not the order in which items were ticked.
             saveModel.DrugType = string.Join(",", list);
             list.Clear();
-            foreach (Dict_Common common2 in this.chBoxDrugQuality.CheckedItems)
+            foreach (Dict_Common drugQuality in this.chBoxDrugQuality.CheckedItems)
             {
-                list.Add(common2.DictCode);
+                list.Add(drugQuality.DictCode);
             }
             saveModel.DrugQuality = string.Join(",", list);
             // Returning true lets the base save go ahead. Nothing is validated here.
@@ -131,16 +131,16 @@ namespace His.Doc
             this.chBoxDrugType.DisplayMember = "DictValue";
             // Items are added in the same order as _DrugTypeData. SetCheckItems relies on this,
             // because it ticks by list index.
-            foreach (Dict_Common common in this._DrugTypeData)
+            foreach (Dict_Common drugType in this._DrugTypeData)
             {
-                this.chBoxDrugType.Items.Add(common);
+                this.chBoxDrugType.Items.Add(drugType);
             }
             this.chBoxDrugQuality.Items.Clear();
             this.chBoxDrugQuality.ValueMember = "DictCode";
             this.chBoxDrugQuality.DisplayMember = "DictValue";
-            foreach (Dict_Common common2 in this._DrugQualityData)
+            foreach (Dict_Common drugQuality in this._DrugQualityData)
             {
-                this.chBoxDrugQuality.Items.Add(common2);
+                this.chBoxDrugQuality.Items.Add(drugQuality);
             }
         }
         private void InitializeComponent()
@@ -500,15 +500,15 @@ namespace His.Doc
         {
             if (!this.txtDrugType.Text.IsEmpty())
             {
-                string[] strArray = this.txtDrugType.Text.Split(new char[] { ',' });
+                string[] typeCodes = this.txtDrugType.Text.Split(new char[] { ',' });
                 for (int i = 0; i < this._DrugTypeData.Count; i++)
                 {
-                    Dict_Common common = this._DrugTypeData[i];
-                    foreach (string str in strArray)
+                    Dict_Common drugType = this._DrugTypeData[i];
+                    foreach (string typeCode in typeCodes)
                     {
                         // A code is ticked once at most, so a duplicate code in the stored text
                         // has no further effect.
-                        if (common.DictCode == str)
+                        if (drugType.DictCode == typeCode)
                         {
                             this.chBoxDrugType.SetItemChecked(i, true);
                             break;
@@ -518,13 +518,13 @@ namespace His.Doc
             }
             if (!this.txtDrugQuality.Text.IsEmpty())
             {
-                string[] strArray2 = this.txtDrugQuality.Text.Split(new char[] { ',' });
+                string[] qualityCodes = this.txtDrugQuality.Text.Split(new char[] { ',' });
                 for (int j = 0; j < this._DrugQualityData.Count; j++)
                 {
-                    Dict_Common common2 = this._DrugQualityData[j];
-                    foreach (string str2 in strArray2)
+                    Dict_Common drugQuality = this._DrugQualityData[j];
+                    foreach (string qualityCode in qualityCodes)
                     {
-                        if (common2.DictCode == str2)
+                        if (drugQuality.DictCode == qualityCode)
                         {
                             this.chBoxDrugQuality.SetItemChecked(j, true);
                             break;

@@ -711,7 +711,7 @@ namespace His.Doc
             this.Controls.Add(this.statusStrip1);
             this.Name = "FrmTplHerb";
             this.Text = "中药处方模板";
-            this.Load += new System.EventHandler(this.FrmTplWest_Load);
+            this.Load += new System.EventHandler(this.FrmTplHerb_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvTpl)).EndInit();

@@ -185,7 +185,7 @@ namespace His.Doc
             return res ? true : false;
         }
 
-        private void FrmTplWest_Load(object sender, EventArgs e)
+        private void FrmTplHerb_Load(object sender, EventArgs e)
         {
             //药品
             ArgInitCoBoxGrid argCoBoxGrid = new ArgInitCoBoxGrid()

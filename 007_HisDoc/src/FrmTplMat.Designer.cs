@@ -612,7 +612,7 @@ namespace His.Doc
             this.Controls.Add(this.statusStrip1);
             this.Name = "FrmTplMat";
             this.Text = "材料模板";
-            this.Load += new System.EventHandler(this.FrmTplWest_Load);
+            this.Load += new System.EventHandler(this.FrmTplMat_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvTpl)).EndInit();

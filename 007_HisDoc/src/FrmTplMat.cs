@@ -155,7 +155,7 @@ namespace His.Doc
 
         #region 事件
 
-        private void FrmTplWest_Load(object sender, EventArgs e)
+        private void FrmTplMat_Load(object sender, EventArgs e)
         {
             var arg = new ArgInitCoBoxGrid
             {

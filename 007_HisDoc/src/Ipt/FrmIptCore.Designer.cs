@@ -499,7 +499,7 @@ namespace His.Doc.Ipt
             this.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
             this.Name = "FrmIptCore";
             this.Text = "住院医生床位一览";
-            this.Load += new System.EventHandler(this.FrmNursCore_Load);
+            this.Load += new System.EventHandler(this.FrmIptCore_Load);
             this.toolStripTop.ResumeLayout(false);
             this.toolStripTop.PerformLayout();
             this.cMenu.ResumeLayout(false);

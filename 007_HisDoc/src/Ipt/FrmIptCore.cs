@@ -152,7 +152,7 @@ namespace His.Doc.Ipt
 
         #region Events
 
-        private void FrmNursCore_Load(object sender, EventArgs e)
+        private void FrmIptCore_Load(object sender, EventArgs e)
         {
             ComBoxEx.BindDept(this.tsCoBoxDept.ComboBox,
                 arg =>

@@ -324,7 +324,7 @@ namespace His.Doc.Ipt
             }
         }
 
-        private void tsmiModifyLong_Click(object sender, EventArgs e)
+        private void tsmiOrderModify_Click(object sender, EventArgs e)
         {
             var order = this.GetSelectedOrder();
 

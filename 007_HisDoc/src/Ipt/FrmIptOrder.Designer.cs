@@ -528,7 +528,7 @@ namespace His.Doc.Ipt
             this.tsmiOrderModify.Name = "tsmiOrderModify";
             this.tsmiOrderModify.Size = new System.Drawing.Size(124, 22);
             this.tsmiOrderModify.Text = "修改";
-            this.tsmiOrderModify.Click += new System.EventHandler(this.tsmiModifyLong_Click);
+            this.tsmiOrderModify.Click += new System.EventHandler(this.tsmiOrderModify_Click);
             // 
             // tsmiOrderReset
             // 

@@ -212,21 +212,21 @@ namespace His.Doc.Ipt
             {
                 onceCount = Math.Ceiling(onceCount);
             }
-            // Despite the name, this holds the total number of administrations over txtDays as
-            // returned by FrequencyHelper.GetCountByDay, not a per-day figure.
-            int day = FrequencyHelper.GetCountByDay(obj, txtDays.Value); //一天的执行次数
+            // The total number of administrations over txtDays as returned by
+            // FrequencyHelper.GetCountByDay, not a per-day figure.
+            int execCount = FrequencyHelper.GetCountByDay(obj, txtDays.Value); //执行次数
 
             // When dispensing in the smallest unit the total is administrations times per-dose
             // count, e.g. 6 administrations x 1.5 = 9 units.
             if (chBox_IsMinUnit.Checked)
             {
-                txt_SellCount.Value = Math.Ceiling(day * onceCount);
+                txt_SellCount.Value = Math.Ceiling(execCount * onceCount);
             }
             else
             {
                 // When dispensing whole packs the smallest-unit total is divided by units per pack
                 // and rounded up, e.g. 6 x 1.5 = 9 units with 10 per pack gives 1 pack.
-                txt_SellCount.Value = Math.Ceiling((day * onceCount) / txtPackCount.Value); //医嘱执行次数计算
+                txt_SellCount.Value = Math.Ceiling((execCount * onceCount) / txtPackCount.Value); //医嘱执行次数计算
             }
         }
         /// <summary>

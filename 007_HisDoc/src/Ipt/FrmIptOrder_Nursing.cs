@@ -35,7 +35,7 @@ namespace His.Doc.Ipt
         /// Fills the three dictionary drop-downs on load. Their selections stay unset until the
         /// user picks one, because the designer leaves ValueItem at -1.
         /// </summary>
-        private void FrmIptOrder_First_Load(object sender, EventArgs e)
+        private void FrmIptOrder_Nursing_Load(object sender, EventArgs e)
         {
             // Replaces the fixed time set in InitializeComponent, so the start time always opens
             // at the moment the dialog loads.
@@ -243,7 +243,7 @@ namespace His.Doc.Ipt
             this.Controls.Add(this.label1);
             this.Name = "FrmIptOrder_Nursing";
             this.Text = "护理常规";
-            this.Load += new System.EventHandler(this.FrmIptOrder_First_Load);
+            this.Load += new System.EventHandler(this.FrmIptOrder_Nursing_Load);
             this.Controls.SetChildIndex(this.label1, 0);
             this.Controls.SetChildIndex(this.label5, 0);
             this.Controls.SetChildIndex(this.coBoxNuresLevel, 0);
