@@ -64,16 +64,16 @@ namespace His.Doc
                 arg.PageNo = 1;
                 arg.PageSize = 50;
                 arg.SearchVal = searchVal;
-                arg.StoType = 2;//中药
-                arg.ValidState = 1;//有效
+                arg.StoType = (int)EmStoType.中药;//中药
+                arg.ValidState = (int)EmValidState.可用;//有效
                 arg.DeptId = currStoDept.DeptId;
                 if (currStoDept.VerifyStock)
                 {
-                    arg.StockCountType = 1;//有库存
+                    arg.StockCountType = (int)EmStockCountType.只查询有效库存;//有库存
                 }
                 else
                 {
-                    arg.StockCountType = 0;//全部
+                    arg.StockCountType = (int)EmStockCountType.查询库存;//全部
                 }
             });
             return list;
@@ -270,7 +270,7 @@ namespace His.Doc
             this.tsCoboxPharmacy.ComboBox.BindStoDept(arg =>
             {
                 arg.CurrRealtDept = true;
-                arg.StoType = 2;
+                arg.StoType = (int)EmStoType.中药;
             }, null, false);
             this.SubscribeFormEvent();
 

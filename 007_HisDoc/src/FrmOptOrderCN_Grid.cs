@@ -54,7 +54,7 @@ namespace His.Doc
                 arg.PageNo = 1;
                 arg.PageSize = 50;
                 arg.SearchVal = searchVal;
-                arg.StoType = 2;
+                arg.StoType = (int)EmStoType.中药;
                 arg.ValidState = (int)EmValidState.可用;
                 // Stock is searched only in the pharmacy chosen in the toolbar. If no pharmacy is
                 // selected, dicDept is null and this line throws.

@@ -170,18 +170,18 @@ namespace His.Doc
                 arg.PageNo = 1;
                 arg.PageSize = 50;
                 arg.SearchVal = searchVal;
-                arg.StoType = 1;  //药剂类型
-                arg.ValidState = 1;  //有效库存
+                arg.StoType = (int)His.Com.Enums.EmStoType.西药;  //药剂类型
+                arg.ValidState = (int)EmValidState.可用;  //有效库存
                 arg.DeptId = currStoDept.DeptId;  //库存科室
                 // Pharmacies that verify stock only offer items with a count above zero. Others
                 // list every valid item regardless of quantity.
                 if (currStoDept.VerifyStock)
                 {
-                    arg.StockCountType = 1;  //大于0
+                    arg.StockCountType = (int)EmStockCountType.只查询有效库存;  //大于0
                 }
                 else
                 {
-                    arg.StockCountType = 0;  //无限制
+                    arg.StockCountType = (int)EmStockCountType.查询库存;  //无限制
                 }
             });
             return list;
@@ -210,7 +210,7 @@ namespace His.Doc
         {
             var list = QueryHelper.M.GetDicts(new His.Com.Sys.DictCom.ArgSearch
             {
-                DictType = 2406,  //用法字典
+                DictType = (int)His.Com.Enums.EmDictType.Drug_Usage,  //用法字典
                 SearchVal = searchVal,
             });
             return list;
@@ -431,7 +431,7 @@ namespace His.Doc
             ComBoxEx.BindStoDept(tsCoboxPharmacy.ComboBox, arg =>
             {
                 arg.CurrRealtDept = true;
-                arg.StoType = 1;  //药剂类型
+                arg.StoType = (int)His.Com.Enums.EmStoType.西药;  //药剂类型
             });
             // This runs after the pharmacy list is bound, so the pharmacy box's enabled state
             // reflects an empty grid.

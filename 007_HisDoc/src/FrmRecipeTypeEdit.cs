@@ -115,15 +115,15 @@ namespace His.Doc
                 dicts = DictHelper.GetDicts<EmDictType>(array);
                 // Both dictionary types come back in one call, so each list is split out again by
                 // its DictType.
-                this._DrugTypeData = dicts.FindAll(s => s.DictType == 0x961);
-                this._DrugQualityData = dicts.FindAll(s => s.DictType == 0x962);
+                this._DrugTypeData = dicts.FindAll(s => s.DictType == (int)EmDictType.Drug_Type);
+                this._DrugQualityData = dicts.FindAll(s => s.DictType == (int)EmDictType.Drug_Quality);
             }
             else
             {
                 array = new EmDictType[] { EmDictType.Herbs_Type, EmDictType.Herbs_Quality };
                 dicts = DictHelper.GetDicts<EmDictType>(array);
-                this._DrugTypeData = dicts.FindAll(s => s.DictType == 0x9c8);
-                this._DrugQualityData = dicts.FindAll(s => s.DictType == 0x9cb);
+                this._DrugTypeData = dicts.FindAll(s => s.DictType == (int)EmDictType.Herbs_Type);
+                this._DrugQualityData = dicts.FindAll(s => s.DictType == (int)EmDictType.Herbs_Quality);
             }
             // Clearing here also drops the placeholder items added in InitializeComponent.
             this.chBoxDrugType.Items.Clear();

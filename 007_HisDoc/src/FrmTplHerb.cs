@@ -102,7 +102,7 @@ namespace His.Doc
             var list = Com.Win.QueryHelper.M.GetMedDrug(arg =>
             {
                 // Drug search is limited to stock type 2.
-                arg.StoType = 2;
+                arg.StoType = (int)EmStoType.中药;
                 arg.SearchVal = searchVal;
             });
             return list;

@@ -88,7 +88,7 @@ namespace His.Doc
         {
             List<Med_Drug> list = QueryHelper.M.GetMedDrug(arg =>
             {
-                arg.StoType = 3;
+                arg.StoType = (int)His.Com.Enums.EmStoType.材料;
                 arg.SearchVal = searchVal;
             });
             return list;

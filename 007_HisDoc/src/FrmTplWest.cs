@@ -105,7 +105,7 @@ namespace His.Doc
             
             return QueryHelper.M.GetMedDrug(arg =>
             {
-                arg.StoType = 1;
+                arg.StoType = (int)EmStoType.西药;
                 arg.SearchVal = searchVal;
             });
         }

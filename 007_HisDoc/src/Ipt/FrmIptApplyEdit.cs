@@ -63,7 +63,7 @@ namespace His.Doc.Ipt
             // it was.
             var deptB = QueryHelper.M.GetDepts(arg =>
             {
-                arg.DeptType = 4;
+                arg.DeptType = (int)EmDeptType.住院护士站;
                 arg.RelationDeptId = reg.DeptId;
             }).data?.FirstOrDefault();
             if (deptB == null)
@@ -98,7 +98,7 @@ namespace His.Doc.Ipt
                     {
                         DiagNo = diag.DiagNo,
                         DiagName = diag.DiagName,
-                        DiagType = 1,
+                        DiagType = (int)His.Com.Ipt.EmIptDiagType.门诊诊断,
                         DiagNameCust = diag.DiagName,
                         IsMain = diag.IsMain,
                         SortNo = sortNoOpt++
@@ -107,7 +107,7 @@ namespace His.Doc.Ipt
                     {
                         DiagNo = diag.DiagNo,
                         DiagName = diag.DiagName,
-                        DiagType = 2,
+                        DiagType = (int)His.Com.Ipt.EmIptDiagType.入院诊断,
                         DiagNameCust = diag.DiagName,
                         IsMain = diag.IsMain,
                         SortNo = sortNoIpt++
@@ -146,7 +146,7 @@ namespace His.Doc.Ipt
             this.SetDictCoGrid(txtNation, "民族", EmDictType.Nation);
             this.SetDeptCoGrid(txtDept, arg =>
             {
-                arg.DeptType = 1;
+                arg.DeptType = (int)EmDeptType.医疗科室;
                 arg.IsIpt = true;
             });
             this.SetDeptCoGrid(txtWard, arg =>
@@ -154,7 +154,7 @@ namespace His.Doc.Ipt
                 // The ward picker reads the department when it opens, so it always filters by
                 // whichever department is selected at that moment.
                 arg.RelationDeptId = txtDept.ValueItem + "";
-                arg.DeptType = 4;
+                arg.DeptType = (int)EmDeptType.住院护士站;
             });
             this.SetDictCoGrid(txtCountry, "国籍", EmDictType.Country);
 
@@ -313,7 +313,7 @@ namespace His.Doc.Ipt
             if (diagType == 1 || diagType == 3)
             {
                 //门诊诊断
-                var opDiags = DiagList.FindAll(s => s.DiagType == 1)
+                var opDiags = DiagList.FindAll(s => s.DiagType == (int)His.Com.Ipt.EmIptDiagType.门诊诊断)
                     .OrderByDescending(s => s.IsMain)
                     .OrderBy(s => s.SortNo);
                 dgvOptDiag.DataSource = opDiags.ToList();
@@ -322,7 +322,7 @@ namespace His.Doc.Ipt
             if (diagType == 2 || diagType == 3)
             {
                 //入院诊断
-                var iptDiags = DiagList.FindAll(s => s.DiagType == 2)
+                var iptDiags = DiagList.FindAll(s => s.DiagType == (int)His.Com.Ipt.EmIptDiagType.入院诊断)
                     .OrderByDescending(s => s.IsMain)
                     .OrderBy(s => s.SortNo);
                 dgvIptDiag.DataSource = iptDiags.ToList();

@@ -158,7 +158,7 @@ namespace His.Doc.Ipt
                 arg =>
                 {
                     arg.IsCurrUser = true;
-                    arg.DeptType = 1;
+                    arg.DeptType = (int)His.Com.Enums.EmDeptType.医疗科室;
                     arg.IsIpt = true;
                 });
             InitPatListQuery();

@@ -75,9 +75,9 @@ namespace His.Doc.Ipt
             this.dtp_OrderTime_Cure.Value = DateTime.Now;
             //刷新医嘱
             if (order_type == EmIptOrderType.长期医嘱)
-                this.RefreshOrder(1);
+                this.RefreshOrder((int)EmIptOrderType.长期医嘱);
             else
-                this.RefreshOrder(2);
+                this.RefreshOrder((int)EmIptOrderType.临时医嘱);
         }
 
         /// <summary>
@@ -284,12 +284,12 @@ namespace His.Doc.Ipt
             if (res)
             {
                 this.ShowMessage(res.msg);
-                this.RefreshOrder(1);
+                this.RefreshOrder((int)EmIptOrderType.长期医嘱);
             }
             else
             {
                 this.ShowMessageBox(res.msg);
-                this.RefreshOrder(1);
+                this.RefreshOrder((int)EmIptOrderType.长期医嘱);
             }
         }
 
@@ -315,12 +315,12 @@ namespace His.Doc.Ipt
             if (res)
             {
                 this.ShowMessage(res.msg);
-                this.RefreshOrder(1);
+                this.RefreshOrder((int)EmIptOrderType.长期医嘱);
             }
             else
             {
                 this.ShowMessageBox(res.msg);
-                this.RefreshOrder(1);
+                this.RefreshOrder((int)EmIptOrderType.长期医嘱);
             }
         }
 
@@ -358,15 +358,15 @@ namespace His.Doc.Ipt
             // Only the first two tabs map to an order type; on any other tab the reset does
             // nothing.
             if (this.tab_OrderList.SelectedIndex == 0)
-                orderType = 1;
+                orderType = (int)EmIptOrderType.长期医嘱;
             else if (this.tab_OrderList.SelectedIndex == 1)
-                orderType = 2;
+                orderType = (int)EmIptOrderType.临时医嘱;
             else
                 return;
 
             // The reset reorders the records and clears their print marks, so the doctor is told
             // before it runs.
-            if (!this.ShowQuestion("确实要重整【" + (orderType == 1 ? "长期医嘱" : "临时医嘱") + "】记录吗？该操作会对医嘱重新排序及打印标记重置！", "重整医嘱确认")) return;
+            if (!this.ShowQuestion("确实要重整【" + (orderType == (int)EmIptOrderType.长期医嘱 ? "长期医嘱" : "临时医嘱") + "】记录吗？该操作会对医嘱重新排序及打印标记重置！", "重整医嘱确认")) return;
 
             var res = BLLObj.ResetOrder(new ArgResetOrder
             {
@@ -408,7 +408,7 @@ namespace His.Doc.Ipt
                 // temporary tab, where new test orders are listed.
                 this.PrintHis(4, res.data);
                 this.tab_OrderList.SelectedIndex = 1;
-                RefreshOrder(2);
+                RefreshOrder((int)EmIptOrderType.临时医嘱);
             }
         }
 
@@ -432,7 +432,7 @@ namespace His.Doc.Ipt
                 this.PrintHis(5, res.data);
                 //跳转到临时医嘱
                 this.tab_OrderList.SelectedIndex = 1;
-                RefreshOrder(2);
+                RefreshOrder((int)EmIptOrderType.临时医嘱);
             }
         }
 
@@ -454,7 +454,7 @@ namespace His.Doc.Ipt
                 this.PrintHis(7, res.data);
                 //跳转到临时医嘱
                 this.tab_OrderList.SelectedIndex = 1;
-                RefreshOrder(2);
+                RefreshOrder((int)EmIptOrderType.临时医嘱);
             }
         }
 
@@ -468,7 +468,7 @@ namespace His.Doc.Ipt
             // is reloaded.
             this.PrintHis(2, frm.PrintData);
             this.tab_OrderList.SelectedTab = tab_OrderTemp;
-            RefreshOrder(2);
+            RefreshOrder((int)EmIptOrderType.临时医嘱);
         }
 
         private void tsBtnMat_Click(object sender, EventArgs e)
@@ -481,7 +481,7 @@ namespace His.Doc.Ipt
             this.PrintHis(8, frm.PrintData);
             //跳转到临时医嘱
             this.tab_OrderList.SelectedTab = tab_OrderTemp;
-            RefreshOrder(2);
+            RefreshOrder((int)EmIptOrderType.临时医嘱);
         }
 
         private void tsMenuOrder_Nursing_Click(object sender, EventArgs e)

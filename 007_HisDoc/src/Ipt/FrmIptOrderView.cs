@@ -142,8 +142,8 @@ namespace His.Doc.Ipt
                 // The grids are filled by splitting OrderList on OrderType, where 1 is long-term
                 // and 2 is temporary. The Print methods filter the same way, so a grid's row index
                 // lines up with the same index in the printed data.
-                dgvOrderLong.DataSource = OrderList.FindAll(s => s.OrderType == 1);
-                dgvOrderTemp.DataSource = OrderList.FindAll(s => s.OrderType == 2);
+                dgvOrderLong.DataSource = OrderList.FindAll(s => s.OrderType == (int)His.Com.Ipt.EmIptOrderType.长期医嘱);
+                dgvOrderTemp.DataSource = OrderList.FindAll(s => s.OrderType == (int)His.Com.Ipt.EmIptOrderType.临时医嘱);
             }
 
             ResetPageNo();
@@ -201,13 +201,13 @@ namespace His.Doc.Ipt
             His.Com.Win.ComBoxEx.BindDept(tsCoBoxDept.ComboBox, arg =>
             {
                 arg.IsCurrUser = true;
-                arg.DeptType = 1;
+                arg.DeptType = (int)His.Com.Enums.EmDeptType.医疗科室;
                 arg.IsIpt = true;
             });
 
             His.Com.Win.ComBoxEx.BindDept(tsCoBoxWard.ComboBox, arg =>
             {
-                arg.DeptType = 4;   //病区
+                arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站;   //病区
                 arg.IsCurrUser = true;  //当前用户
             });
 

@@ -20,8 +20,8 @@ namespace His.Doc.Ipt
             dcm.SetValueMember(txtWard, "NewWardId");
             Load += (s, e) =>
             {
-                this.SetDeptCoGrid(txtDept, arg => { arg.DeptType = 1; arg.IsIpt = true; });
-                this.SetDeptCoGrid(txtWard, arg => { arg.RelationDeptId = txtDept.ValueItem + ""; arg.DeptType = 4; });
+                this.SetDeptCoGrid(txtDept, arg => { arg.DeptType = (int)His.Com.Enums.EmDeptType.医疗科室; arg.IsIpt = true; });
+                this.SetDeptCoGrid(txtWard, arg => { arg.RelationDeptId = txtDept.ValueItem + ""; arg.DeptType = (int)His.Com.Enums.EmDeptType.住院护士站; });
             };
         }
     }

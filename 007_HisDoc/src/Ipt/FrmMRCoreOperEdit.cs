@@ -34,11 +34,11 @@ namespace His.Doc.Ipt
             ComBoxEx.BindDict(coBoxAnesMode, diclst, EmDictType.Oper_AnesMode);
 
             ComboxGridHelper.SetEmpCoGrid(this, txtOpDoc,arg=>{
-                arg.EmpType = 1;
+                arg.EmpType = (int)EmEmpType.医生;
             });
 
             ComboxGridHelper.SetEmpCoGrid(this, txtAnesDoc, arg => {
-                arg.EmpType = 1;
+                arg.EmpType = (int)EmEmpType.医生;
             });
 
             this.InitCoBoxGrid(txtItem, searchVal =>
@@ -47,7 +47,7 @@ namespace His.Doc.Ipt
                 // first 50 matches are fetched, so a broad search may not list every item.
                 var arg = new His.Com.BaseInfo.DictDiag.ArgSearch
                 {
-                    Category = 3
+                    Category = (int)His.Com.BaseInfo.EmDiagCategory.手术
                 };
                 arg.SearchVal = searchVal;
                 arg.PageNo = 1;
