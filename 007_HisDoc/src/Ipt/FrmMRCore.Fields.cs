@@ -1,7 +1,7 @@
 namespace His.Doc.Ipt
 {
     /// <summary>
-    /// The controls that the designer code of FrmMRCore (its four InitializeComponent parts) creates.
+    /// The controls that the designer code of FrmMRCore (InitializeComponent and its parts 2 to 5) creates.
     /// </summary>
     public partial class FrmMRCore
     {

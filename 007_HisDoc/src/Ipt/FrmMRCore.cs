@@ -12,7 +12,7 @@ namespace His.Doc.Ipt
 {
     public partial class FrmMRCore : EvtaVia.Win.FrmBase
     {
-        #region ### 使用这段代码替换FrmMRCore类中的InitializeComponentPart2方法 ###
+        #region Designer generated code
 
         /// <summary>
         /// Fields showing an empty-text tip have EnterIsTab off; each dcmBase tab index matches the
