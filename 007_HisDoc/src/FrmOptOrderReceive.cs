@@ -501,7 +501,7 @@ namespace His.Doc
             if (!ret)
             {
                 ShowMessage(ret.msg);
-                ucRegInfo1.SetControlFocus(((RetSaveEdit)ret.data).PropertyName);
+                ucRegInfo1.SetControlFocus(ret.data.PropertyName);
                 return;
             }
             CurrReg.IsSee = true;

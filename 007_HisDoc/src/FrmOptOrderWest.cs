@@ -129,7 +129,7 @@ namespace His.Doc
             {
                 ResetSellCount();
             }
-            else if (sender == (Control)txtUsage)
+            else if (sender == txtUsage)
             {
                 ResetSellCount();
             }

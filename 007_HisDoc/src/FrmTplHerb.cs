@@ -68,9 +68,7 @@ namespace His.Doc
 
         private EvtaVia.Win.FrmBaseEdit CreateAddForm()
         {
-            FrmTplHerbEdit frm = new FrmTplHerbEdit();
-
-            return frm;
+            return new FrmTplHerbEdit();
         }
 
         private void SearchBefore(Com.Doc.TplHerb.ArgSearch arg)

@@ -57,8 +57,7 @@ namespace His.Doc
 
         private FrmBaseEdit CreateAddForm()
         {
-            FrmTplMatEdit frm = new FrmTplMatEdit();
-            return frm;
+            return new FrmTplMatEdit();
         }
 
         private void SearchBefore(ArgSearch arg)

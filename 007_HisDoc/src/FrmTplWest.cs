@@ -55,8 +55,7 @@ namespace His.Doc
         /// <returns></returns>
         private FrmBaseEdit CreateAddForm()
         {
-            FrmTplWestEdit frm = new FrmTplWestEdit();
-            return frm;
+            return new FrmTplWestEdit();
         }
 
         /// <summary>

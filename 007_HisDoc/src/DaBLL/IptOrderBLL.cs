@@ -46,16 +46,14 @@ namespace His.Doc.DaBLL{
                 DeptId = deptId,
             };
             // Only DeptId is set on the argument; any other ArgBedCard fields keep their defaults.
-            var dt = GetList<BedCard>(arg);
-            return dt;
+            return GetList<BedCard>(arg);
         }
 
         /// <summary>
         /// 获取医嘱
         /// </summary>
         public List<Ipt_Order> GetOrders(ArgGetOrder arg){
-            var dt = GetList<Ipt_Order>(arg);
-            return dt;
+            return GetList<Ipt_Order>(arg);
         }
 
         /// <summary>
