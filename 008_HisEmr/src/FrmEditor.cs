@@ -850,11 +850,11 @@ namespace His.Emr
 
         private void DoRemoveItem(object sender, HCCustomData aData, HCCustomItem aItem)
         {
-            IDeItem remindex = aItem as IDeItem;
-            if (remindex == null)
+            IDeItem deItem = aItem as IDeItem;
+            if (deItem == null)
                 return;
             
-            string index = remindex.GetIndex();
+            string index = deItem.GetIndex();
             // Indexes starting with "T" come from the Insert menu handlers (T01_, T02_, T03_,
             // T05_, T07_, T08_). Removing one of these items lowers the stored custom counter by
             // one, so a counter of 5 becomes 4.

@@ -19,7 +19,7 @@ namespace His.Emr.Controls
         private RadioButton rdoCheckBox;
         private RadioButton rdoRadio;
         private EditCheckBox chBoxMultSelect;
-        private EditCheckBox chBoxSingleColumn;
+        private EditCheckBox chBoxMultiColumn;
         private EditText txtItemName;
         private Label label2;
         private EditText txtItemIndex;
@@ -44,7 +44,7 @@ namespace His.Emr.Controls
             chBoxMultSelect.Checked = CurrItem.MultSelect;
             // Checked when Columns differs from the option count. For example, 5 options in 1
             // column checks it, and 5 in 5 leaves it clear.
-            chBoxSingleColumn.Checked = !(CurrItem.Items.Count == CurrItem.Columns);
+            chBoxMultiColumn.Checked = !(CurrItem.Items.Count == CurrItem.Columns);
             txtItemIndex.Text = CurrItem["Index"];
             txtItemName.Text = CurrItem["Name"];
             txtDataSource.Text = CurrItem["k10"];
@@ -56,7 +56,7 @@ namespace His.Emr.Controls
             CurrItem.RadioStyle = rdoCheckBox.Checked ? HCRadioStyle.CheckBox : HCRadioStyle.Radio;
             CurrItem.MultSelect = chBoxMultSelect.Checked;
             // When clear, Columns follows the option count and the column count field is ignored.
-            if (!chBoxSingleColumn.Checked) 
+            if (!chBoxMultiColumn.Checked) 
                 CurrItem.Columns = (byte)CurrItem.Items.Count;
             else
                 CurrItem.Columns = txtColCount.Value > 0 ? (byte)txtColCount.Value : (byte)CurrItem.Items.Count;
@@ -94,7 +94,7 @@ namespace His.Emr.Controls
             rdoRadio = new RadioButton();
             rdoCheckBox = new RadioButton();
             chBoxMultSelect = new EditCheckBox();
-            chBoxSingleColumn = new EditCheckBox();
+            chBoxMultiColumn = new EditCheckBox();
             txtItemName = new EditText();
             label2 = new Label();
             txtItemIndex = new EditText();
@@ -141,16 +141,16 @@ namespace His.Emr.Controls
             chBoxMultSelect.Text = "多选";
             chBoxMultSelect.UseVisualStyleBackColor = true;
             chBoxMultSelect.ValueItem = null;
-            chBoxSingleColumn.AutoSize = true;
-            chBoxSingleColumn.DisplayItem = false;
-            chBoxSingleColumn.Location = new System.Drawing.Point(136, 34);
-            chBoxSingleColumn.Margin = new Padding(3, 2, 3, 2);
-            chBoxSingleColumn.Name = "chBoxSingleColumn";
-            chBoxSingleColumn.Size = new System.Drawing.Size(54, 18);
-            chBoxSingleColumn.TabIndex = 12;
-            chBoxSingleColumn.Text = "多列";
-            chBoxSingleColumn.UseVisualStyleBackColor = true;
-            chBoxSingleColumn.ValueItem = null;
+            chBoxMultiColumn.AutoSize = true;
+            chBoxMultiColumn.DisplayItem = false;
+            chBoxMultiColumn.Location = new System.Drawing.Point(136, 34);
+            chBoxMultiColumn.Margin = new Padding(3, 2, 3, 2);
+            chBoxMultiColumn.Name = "chBoxMultiColumn";
+            chBoxMultiColumn.Size = new System.Drawing.Size(54, 18);
+            chBoxMultiColumn.TabIndex = 12;
+            chBoxMultiColumn.Text = "多列";
+            chBoxMultiColumn.UseVisualStyleBackColor = true;
+            chBoxMultiColumn.ValueItem = null;
             txtItemName.DisplayItem = "";
             txtItemName.EmptyTextTip = null;
             txtItemName.EmptyTextTipColor = System.Drawing.Color.FromArgb(192, 192, 255);
@@ -235,7 +235,7 @@ namespace His.Emr.Controls
             base.Controls.Add(label2);
             base.Controls.Add(txtItemIndex);
             base.Controls.Add(label1);
-            base.Controls.Add(chBoxSingleColumn);
+            base.Controls.Add(chBoxMultiColumn);
             base.Controls.Add(chBoxMultSelect);
             base.Controls.Add(btnOK);
             base.Margin = new Padding(2, 1, 2, 1);

@@ -488,20 +488,20 @@ namespace His.MI.MIEvents
             {
                 return ApiResult.RetErr("请求目录查询失败，" + response.err_msg);
             }
-            MI_ELS_data<MI_ELS7009_opt_dataList> otpData = response.output.data;
+            MI_ELS_data<MI_ELS7009_opt_dataList> optData = response.output.data;
             // The ELS response has its own status: a successful HTTP call can still carry
             // returnCode other than 1, which is reported as an error.
-            if (otpData.returnCode != 1)
+            if (optData.returnCode != 1)
             {
-                return ApiResult.RetErr(otpData.returnMsg);
+                return ApiResult.RetErr(optData.returnMsg);
             }
-            var retR = ApiResult.RetOK(otpData.returnMsg);
-            retR.SetTagObj("dataList", otpData.dataList);
+            var retR = ApiResult.RetOK(optData.returnMsg);
+            retR.SetTagObj("dataList", optData.dataList);
             // The single "data" tag is set only for exactly one match; callers with several trace
             // codes must read "dataList".
-            if (otpData.dataList?.Count == 1)
+            if (optData.dataList?.Count == 1)
             {
-                retR.SetTagObj("data", otpData.dataList.FirstOrDefault());
+                retR.SetTagObj("data", optData.dataList.FirstOrDefault());
             }
             return retR;
         }

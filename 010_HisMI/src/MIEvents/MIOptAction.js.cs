@@ -40,7 +40,7 @@ namespace His.MI.MIEvents
             // leaves prompts in force.
             arg.CB_IgnorePrompt = false;
             MI_Register mReg;
-            var retReg = Register(regId, out mReg, out var ispt);
+            var retReg = Register(regId, out mReg, out var isRead);
             if (!retReg)
             {
                 return ApiResult.RetErr(rData, retReg.msg);
@@ -57,9 +57,9 @@ namespace His.MI.MIEvents
                 return api;
             }
 
-            // Only the outpatient path reads the card; the other path uses the stored registration
-            // as it stands.
-            if (!ispt)//门诊的需要先读卡
+            // When registration reused an existing visit instead of a fresh read, the card is read
+            // again to confirm the same person and pick up current certificate data.
+            if (!isRead)//门诊的需要先读卡
             {
                 var retCard = ReadCard(1, true, null);
                 if (!retCard)
@@ -371,16 +371,16 @@ namespace His.MI.MIEvents
             form1.MI_ShowFeeDetails = () =>
             {
                 var frm = new FrmSettleFee();
-                var tmp = arg.FeeDetails;
+                var feeDetails = arg.FeeDetails;
                 // With no local fee rows, only the insurance result is shown; otherwise rows are
                 // joined on local Id equal to the returned detail serial number.
-                if (tmp == null || tmp.Count == 0)
+                if (feeDetails == null || feeDetails.Count == 0)
                 {
                     frm.FeeDetails = retFee.output.result;
                 }
                 else
                 {
-                    var tab = ReflectionHelper.ListToTableMerge<Chr_OptFee_Tmp, MI2204_opt_result>(null, tmp, retFee.output.result, (m1, m2) =>
+                    var tab = ReflectionHelper.ListToTableMerge<Chr_OptFee_Tmp, MI2204_opt_result>(null, feeDetails, retFee.output.result, (m1, m2) =>
                      {
                          return m1.Id == m2.feedetl_sn;
                      });

@@ -34,7 +34,7 @@ namespace His.MI.MIEvents
         /// A console-only message is kept out of the log file, which is used here for the
         /// empty-queue case.
         /// </summary>
-        private void WirteLog(string log,bool onlyConsole=false)
+        private void WriteLog(string log,bool onlyConsole=false)
         {
             Console.WriteLine(log);
             if (onlyConsole)
@@ -51,10 +51,10 @@ namespace His.MI.MIEvents
             var items = BLLObj.GetOptSettle();
             if(items==null||items.Count==0)
             {
-                WirteLog("门诊未上传自费数据为空", true);
+                WriteLog("门诊未上传自费数据为空", true);
                 return EvtaVia.ApiResult.RetOK("");
             }
-            WirteLog($"门诊自费上传数据数量：{items.Count}");
+            WriteLog($"门诊自费上传数据数量：{items.Count}");
             int sucessCount = 0;
             foreach (var item in items)
             {
@@ -83,7 +83,7 @@ namespace His.MI.MIEvents
                     {
                         argSetStatus.StatusRemark = reRes.err_msg;
                         argSetStatus.Status = 2;
-                        WirteLog($"【4204】门诊结算退费失败，" + reRes.err_msg);
+                        WriteLog($"【4204】门诊结算退费失败，" + reRes.err_msg);
                     }
                     else
                         sucessCount++;
@@ -93,14 +93,14 @@ namespace His.MI.MIEvents
                     var retNoStatus = BLLObj.SetStatus(argSetStatus);
                     if (!retNoStatus)
                     {
-                        WirteLog("【4204】设置门诊自费退费上传状态失败");
+                        WriteLog("【4204】设置门诊自费退费上传状态失败");
                     }
                     continue;
                 }
                 var retData = BLLObj.GetOptData(item.Id);
                 if (!retData)
                 {
-                    WirteLog("未正确获取门诊待上传数据 " + item.Id);
+                    WriteLog("未正确获取门诊待上传数据 " + item.Id);
                     continue;
                 }
                 var ret_4205 = MIHttp.MIPost("4205", new
@@ -115,7 +115,7 @@ namespace His.MI.MIEvents
                     argSetStatus.StatusRemark = ret_4205.err_msg;
                     argSetStatus.Status = 2;
 
-                    WirteLog("【4205】门诊结算上传失败，" + ret_4205.err_msg);
+                    WriteLog("【4205】门诊结算上传失败，" + ret_4205.err_msg);
                 }
                 else
                 {
@@ -129,11 +129,11 @@ namespace His.MI.MIEvents
                 var retS = BLLObj.SetStatus(argSetStatus);
                 if (!retS)
                 {
-                    WirteLog("【4205】门诊自费上传状态失败，" + retS.msg);
+                    WriteLog("【4205】门诊自费上传状态失败，" + retS.msg);
                 }
 
             }
-            WirteLog($"门诊自费上传完成，成功：{sucessCount}");
+            WriteLog($"门诊自费上传完成，成功：{sucessCount}");
             return EvtaVia.ApiResult.RetOK("");
         }
 
@@ -142,10 +142,10 @@ namespace His.MI.MIEvents
             var items = BLLObj.GetIptSettle();
             if (items == null || items.Count == 0)
             {
-                WirteLog("住院未上传自费数据为空", true);
+                WriteLog("住院未上传自费数据为空", true);
                 return EvtaVia.ApiResult.RetOK("");
             }
-            WirteLog($"住院自费上传数据数量：{items.Count}");
+            WriteLog($"住院自费上传数据数量：{items.Count}");
             int sucessCount = 0;
             foreach (var item in items)
             {
@@ -171,7 +171,7 @@ namespace His.MI.MIEvents
                     {
                         argSetStatus.StatusRemark = reRes.err_msg;
                         argSetStatus.Status = 2;
-                        WirteLog($"【4204】住院算退费失败，{reRes.err_msg}");
+                        WriteLog($"【4204】住院算退费失败，{reRes.err_msg}");
                     }
                     else
                         sucessCount++;
@@ -181,7 +181,7 @@ namespace His.MI.MIEvents
                     var retNoStatus = BLLObj.SetStatus(argSetStatus);
                     if (!retNoStatus)
                     {
-                        WirteLog("【4204】住院自费退费设置状态失败，" + retNoStatus.msg);
+                        WriteLog("【4204】住院自费退费设置状态失败，" + retNoStatus.msg);
 
                     }
                     continue;
@@ -190,7 +190,7 @@ namespace His.MI.MIEvents
                 var retData = BLLObj.GetIptData(item.Id);
                 if (!retData)
                 {
-                    WirteLog("获取住院自费数据失败，" + retData.msg);
+                    WriteLog("获取住院自费数据失败，" + retData.msg);
                     continue;
                 }
 
@@ -204,7 +204,7 @@ namespace His.MI.MIEvents
                     argSetStatus.StatusRemark = ret_4202.err_msg;
                     argSetStatus.Status = 2;
 
-                    WirteLog("【4202】住院就诊信息与诊断失败，" + ret_4202.err_msg);
+                    WriteLog("【4202】住院就诊信息与诊断失败，" + ret_4202.err_msg);
                     // Status is written only after a failure that is not -9999.
                     if (ret_4202.infcode == -9999)
                         continue;
@@ -224,7 +224,7 @@ namespace His.MI.MIEvents
 
 
             }
-            WirteLog($"住院自费上传完成，成功：{sucessCount}");
+            WriteLog($"住院自费上传完成，成功：{sucessCount}");
 
             return EvtaVia.ApiResult.RetOK("");
         }
@@ -248,7 +248,7 @@ namespace His.MI.MIEvents
                 });
                 if (!ret.OK)
                 {
-                    WirteLog($"上传费用失败，{ret.err_msg}");
+                    WriteLog($"上传费用失败，{ret.err_msg}");
                 }
                 // Empties the caller's list as it goes, and removes failed batches too, so they
                 // are not retried.

@@ -49,7 +49,7 @@ namespace His.MI.MIEvents
         /// Writes to the console always, and to the log file only when onlyConsole is false.
         /// Failures go to both, and summaries only to the console.
         /// </summary>
-        void WirteLog(string log, bool onlyConsole = false)
+        void WriteLog(string log, bool onlyConsole = false)
         {
             if (!onlyConsole)
                 LogHelper.LogObj.Info(log);
@@ -69,7 +69,7 @@ namespace His.MI.MIEvents
             if (data == null || data.Count == 0)
             {
                 msg = "商品变更【3502】数据为空";
-                this.WirteLog(msg, true);
+                this.WriteLog(msg, true);
                 return ApiResult.RetErr(msg);
             }
 
@@ -90,7 +90,7 @@ namespace His.MI.MIEvents
                 {
                     status.Status = 2;
                     msg = "商品变更【3502】失败，" + ret.err_msg;
-                    WirteLog(msg);
+                    WriteLog(msg);
                     stb.AppendLine(msg);
                 }
                 else
@@ -105,7 +105,7 @@ namespace His.MI.MIEvents
             // Example: 5 records with 2 failures gives "共计：5 个，成功：3 个" followed by the two failure
             // lines. Trim drops the trailing line break.
             msg = string.Format("商品变更【3502】上传完成，共计：{0} 个，成功：{1} 个\r\n{2}", data.Count, successCount, stb).Trim();
-            WirteLog(msg, true);
+            WriteLog(msg, true);
             if (successCount == 0) return ApiResult.RetErr(msg);
             return ApiResult.RetOK(msg);
         }
@@ -121,7 +121,7 @@ namespace His.MI.MIEvents
             if (data == null || data.Count == 0)
             {
                 msg = "商品采购【3503】数据为空";
-                this.WirteLog(msg, true);
+                this.WriteLog(msg, true);
                 return ApiResult.RetErr(msg);
             }
 
@@ -138,7 +138,7 @@ namespace His.MI.MIEvents
                 {
                     status.Status = 2;
                     msg = "商品采购【3503】失败，" + ret.err_msg;
-                    WirteLog(msg);
+                    WriteLog(msg);
                     stb.AppendLine(msg);
                 }
                 else
@@ -149,7 +149,7 @@ namespace His.MI.MIEvents
                     BLLObj.SetStatus(status); // 连接出错时不更新状态
             }
             msg = string.Format("商品采购【3503】上传完成，共计：{0} 个，成功：{1} 个\r\n{2}", data.Count, successCount, stb).Trim();
-            WirteLog(msg, true);
+            WriteLog(msg, true);
             if (successCount == 0) return ApiResult.RetErr(msg);
 
             return ApiResult.RetOK(msg);
@@ -167,7 +167,7 @@ namespace His.MI.MIEvents
             if (data == null || data.Count == 0)
             {
                 msg = "商品采购退货【3504】数据为空";
-                this.WirteLog(msg, true);
+                this.WriteLog(msg, true);
                 return ApiResult.RetErr(msg);
             }
 
@@ -184,7 +184,7 @@ namespace His.MI.MIEvents
                 {
                     status.Status = 2;
                     msg = "商品采购退货【3504】失败，" + ret.err_msg;
-                    WirteLog(msg);
+                    WriteLog(msg);
                     stb.AppendLine(msg);
                 }
                 else
@@ -194,7 +194,7 @@ namespace His.MI.MIEvents
                     BLLObj.SetStatus(status); // 连接出错时不更新状态
             }
             msg = string.Format("采购退货【3504】上传完成，共计：{0} 个，成功：{1} 个\r\n{2}", data.Count, successCount, stb).Trim();
-            WirteLog(msg, true);
+            WriteLog(msg, true);
             if (successCount == 0) return ApiResult.RetErr(msg);
 
             return ApiResult.RetOK(msg);
@@ -211,7 +211,7 @@ namespace His.MI.MIEvents
             if (data == null || data.Count == 0)
             {
                 msg = "商品销售【3505】数据为空";
-                this.WirteLog(msg, true);
+                this.WriteLog(msg, true);
                 return ApiResult.RetErr(msg);
             }
 
@@ -228,7 +228,7 @@ namespace His.MI.MIEvents
                 {
                     status.Status = 2;
                     msg = "商品销售【3505】失败，" + ret.err_msg;
-                    WirteLog(msg);
+                    WriteLog(msg);
                     stb.AppendLine(msg);
                 }
                 else
@@ -238,7 +238,7 @@ namespace His.MI.MIEvents
                     BLLObj.SetStatus(status); // 连接出错时不更新状态
             }
             msg = string.Format("商品销售【3505】上传完成，共计：{0} 个，成功：{1} 个\r\n{2}", data.Count, successCount, stb).Trim();
-            WirteLog(msg, true);
+            WriteLog(msg, true);
             if (successCount == 0) return ApiResult.RetErr(msg);
             return ApiResult.RetOK(msg);
         }
@@ -254,7 +254,7 @@ namespace His.MI.MIEvents
             if (data == null || data.Count == 0)
             {
                 msg = "商品销售退货【3506】数据为空";
-                this.WirteLog(msg, true);
+                this.WriteLog(msg, true);
                 return ApiResult.RetErr(msg);
             }
 
@@ -271,7 +271,7 @@ namespace His.MI.MIEvents
                 {
                     status.Status = 2;
                     msg = "商品销售退货【3506】失败，" + ret.err_msg;
-                    WirteLog(msg);
+                    WriteLog(msg);
                     stb.AppendLine(msg);
                 }
                 else
@@ -281,7 +281,7 @@ namespace His.MI.MIEvents
                     BLLObj.SetStatus(status); // 连接出错时不更新状态
             }
             msg = string.Format("商品销售退货【3506】上传完成，共计：{0} 个，成功：{1} 个\r\n{2}", data.Count, successCount, stb).Trim();
-            WirteLog(msg, true);
+            WriteLog(msg, true);
             if (successCount == 0) return ApiResult.RetErr(msg);
             return ApiResult.RetOK(msg);
         }
