@@ -429,8 +429,8 @@ namespace His.MI.MIEvents
             
             FrmPayIptCharge frm = new FrmPayIptCharge(arg);
             frm.Text = "住院医保结算";
-            frm.PayList.Add(new PayFee() { PayCode = "91", PayName = PayFee.GetPayName("91"), Amount = feeAmount_med, RealAmount = feeAmount_med, NoRemove = true });
-            frm.PayList.Add(new PayFee() { PayCode = "92", PayName = PayFee.GetPayName("92"), Amount = feeAmount_acc, RealAmount = feeAmount_acc, NoRemove = true });
+            frm.PayList.Add(new PayFee() { PayCode = PayFee.医保统筹, PayName = PayFee.GetPayName(PayFee.医保统筹), Amount = feeAmount_med, RealAmount = feeAmount_med, NoRemove = true });
+            frm.PayList.Add(new PayFee() { PayCode = PayFee.医保个人账户, PayName = PayFee.GetPayName(PayFee.医保个人账户), Amount = feeAmount_acc, RealAmount = feeAmount_acc, NoRemove = true });
             // This is what remains after fund and account payments. Up to that amount is taken
             // from the deposit: with a fee of 1000, fund 600 and account 100, the remainder is
             // 300; a deposit of 500 then covers 300, and a deposit of 200 covers 200.
@@ -447,7 +447,7 @@ namespace His.MI.MIEvents
             // Adds no deposit line when the remainder or the deposit is zero or negative.
             if (money1 > 0)
             {
-                frm.PayList.Add(new PayFee() { PayCode = "82", PayName = PayFee.GetPayName("82"), Amount = money1, RealAmount = money1, NoRemove = true });
+                frm.PayList.Add(new PayFee() { PayCode = PayFee.住院押金, PayName = PayFee.GetPayName(PayFee.住院押金), Amount = money1, RealAmount = money1, NoRemove = true });
             }
             
             frm.OnSettleSave = (argSave) =>

@@ -528,8 +528,8 @@ namespace His.MI.MIEvents
             //医保统筹金应始终被第一个支付，不允许删除，并且必须设定为不允许删除
             pays.Add(new PayFee()
             {
-                PayCode = "91",
-                PayName = PayFee.GetPayName("91"),
+                PayCode = PayFee.医保统筹,
+                PayName = PayFee.GetPayName(PayFee.医保统筹),
                 Amount = fund_Pay,
                 RealAmount = fund_Pay,
                 CollectAmount = fund_Pay,
@@ -542,8 +542,8 @@ namespace His.MI.MIEvents
             {
                 var payFee = new PayFee()
                 {
-                    PayCode = "92",
-                    PayName = PayFee.GetPayName("92"),
+                    PayCode = PayFee.医保个人账户,
+                    PayName = PayFee.GetPayName(PayFee.医保个人账户),
                     Amount = acct_Pay,
                     RealAmount = acct_Pay,
                     CollectAmount = acct_Pay,
@@ -599,7 +599,7 @@ namespace His.MI.MIEvents
 
                 // If the cashier removed the account payment (code 92) in the form, the final
                 // settlement must not draw on the personal account.
-                if (!frm.PayList.Exists(s => s.PayCode == "92"))
+                if (!frm.PayList.Exists(s => s.PayCode == PayFee.医保个人账户))
                 {//没有账户支付，2207 acct_used_flag 属性设为 0
                     ipt_2207_data.acct_used_flag = "0";
                 }

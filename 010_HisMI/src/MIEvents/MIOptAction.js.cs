@@ -206,8 +206,8 @@ namespace His.MI.MIEvents
             List<PayFee> pays = new List<PayFee>();
             pays.Add(new PayFee
             {
-                PayCode = "91",
-                PayName = PayFee.GetPayName("91"),
+                PayCode = PayFee.医保统筹,
+                PayName = PayFee.GetPayName(PayFee.医保统筹),
                 Amount = fund_pay_sumamt,
                 RealAmount = fund_pay_sumamt,
 				CollectAmount = fund_pay_sumamt,
@@ -219,8 +219,8 @@ namespace His.MI.MIEvents
             {
                 var payFee02 = new PayFee
                 {
-                    PayCode = "92",
-                    PayName = PayFee.GetPayName("92"),
+                    PayCode = PayFee.医保个人账户,
+                    PayName = PayFee.GetPayName(PayFee.医保个人账户),
                     Amount = acct_pay,
                     RealAmount = acct_pay,
 					CollectAmount = acct_pay,
@@ -274,7 +274,7 @@ namespace His.MI.MIEvents
                 };
                 // If the operator removed the account payment on the form, the confirmation is
                 // sent with account use turned off.
-                if (!form1.PayList.Any(e => e.PayCode == "92"))
+                if (!form1.PayList.Any(e => e.PayCode == PayFee.医保个人账户))
                 {
                     arg2207.acct_used_flag = "0";
                 }
