@@ -205,8 +205,8 @@ namespace His.Emr
                 {
                     var index = deGroup.GetIndex();
                     if (index.IsEmpty()) return;
-                    // Only a mirror-marked group start is filtered by sex and age; any other group
-                    // falls through and is filled from ImpDatas like an ordinary element.
+                    // Only a group start mark (DataMarkType.Mirror) is filtered by sex and age and then
+                    // filled; an end mark returns here and is not filled.
                     if (deGroup.MarkType != DataMarkType.Mirror) return; // 这里要求是镜像域标记起始域，直接标记起始域当前使用方便，未使用中逐个域标记限定
                     // k08 holds a comma-separated list of sex codes. A group whose list does not
                     // contain the record's sex is dropped, and its element is not filled.
