@@ -2608,9 +2608,8 @@ namespace His.Emr
 
             if (vTplFrm.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 return;
-            var tmp = vTplFrm.CurrSelected;
             // The chosen template's detail text replaces the whole domain content.
-            EmrView.SetDataDeGroupText(data, data.ActiveDomain.BeginNo, tmp.TplDetail);
+            EmrView.SetDataDeGroupText(data, data.ActiveDomain.BeginNo, vTplFrm.CurrSelected.TplDetail);
         }
 
         #endregion

@@ -48,7 +48,7 @@ namespace His.Emr.Controls
             txtItemIndex.Text = CurrItem["Index"];
             txtItemName.Text = CurrItem["Name"];
             txtDataSource.Text = CurrItem["k10"];
-            txtColCount.Value = (decimal)CurrItem.Columns;
+            txtColCount.Value = CurrItem.Columns;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
