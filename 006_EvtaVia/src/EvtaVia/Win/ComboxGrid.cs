@@ -418,12 +418,7 @@ namespace EvtaVia.Win
                 {
                     GridView.Top = GetTop(tb) + tb.Height;
                     GridView.Left = GetLeft(tb);
-                    if (args.LocationChanged)
-                    {
-                        GridView.Top = GetTop(tb) + tb.Height;
-                        GridView.Left = GetLeft(tb);
-                        args.LocationChanged = false;
-                    }
+                    args.LocationChanged = false;
                     GridView.DataSource = dataSource;
                 }
 

@@ -228,35 +228,6 @@ namespace EvtaVia.Win.Controls
             OnSelectedRowItem?.Invoke(tb, selItem);
         }
 
-        //得到 横坐标（从ComboFrom里找）
-        int GetLeft(Control crl)
-        {
-            // Sums offsets up to the first Form parent. A control with no Form ancestor reaches a
-            // null parent and throws.
-            if (crl.Parent is Form)
-            {
-                return crl.Left;
-            }
-            else
-            {
-                return crl.Left + GetLeft(crl.Parent);
-            }
-        }
-
-        //得到 纵坐标（从ComboFrom里找）
-        int GetTop(Control crl)
-        {
-            // Same walk as GetLeft, for the vertical offset.
-            if (crl.Parent is Form)
-            {
-                return crl.Top;
-            }
-            else
-            {
-                return crl.Top + GetTop(crl.Parent);
-            }
-        }
-
         //显示查询窗口
         private void ShowSearch(EditText tb)
         {
