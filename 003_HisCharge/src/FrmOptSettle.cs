@@ -116,6 +116,9 @@ namespace His.Charge
 
             if (CurrTmpList == null)
             {
+                // No pending rows: the patient's next fees start a charge number of their own
+                // instead of keeping the previous patient's.
+                ChargeNo = this.GetBNo(EmBNoType.门诊结算);
                 this.dgvFeeDetail.DataSource = null;
                 this.dgvFeeAdd.DataSource = null;
                 this.dgvFeeType.DataSource = null;
@@ -416,8 +419,8 @@ namespace His.Charge
                 // emptied through the null branch.
                 RefreshFees();
 
-                // A fresh number is drawn only after a successful settlement, so the next
-                // patient's fees never reuse the number just settled.
+                // A fresh number is drawn after a successful settlement even when rows under
+                // another number remain, so the next fees never reuse the number just settled.
                 ChargeNo = this.GetBNo(EmBNoType.门诊结算);
             }
             else

@@ -58,8 +58,9 @@ namespace His.Charge
         private string[] OrderIds { get; set; }
 
         /// <summary>
-        /// Static, so the slip number outlives this form instance: a form reopened before payment
-        /// succeeds reuses the same number, and it is cleared only after a successful charge.
+        /// Static, so the slip number outlives this form instance: a form reopened for the same
+        /// patient before payment succeeds reuses the same number while that patient has rows
+        /// under it, and it is cleared only after a successful charge.
         /// </summary>
         private static string ChargeNo {get;set;}
 
@@ -176,7 +177,7 @@ namespace His.Charge
                 return;
             }
             //首次单号,为收费单号,一直到收费完成
-            if(ChargeNo.IsEmpty())
+            if(ChargeNo.IsEmpty() || BLLObj.GetTmpData(CurrReg.Id, ChargeNo) == null)
                 ChargeNo = this.GetBNo(EmBNoType.门诊结算);
             ImpArg.ChargeNo = ChargeNo;
 

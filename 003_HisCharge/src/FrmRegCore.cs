@@ -280,13 +280,15 @@ namespace His.Charge
         {
             this.ucRegInfo1.SetEmpty();
             this.txtRegDept.SetDefault();
+            // Unchecked while the level is still set, so the change handler finds it; the amount
+            // it sets is cleared below.
+            this.chBoxUseMRBook.Checked = false;
             this.txtRegLevel.SetDefault();
             this.txtRegDoctor.SetDefault();
             this.txtRegAmount.SetDefault();
             this.coBoxSettleType.SetDefault();
             this.txtCountUsed.SetDefault();
             this.txtShiftId.SetDefault();
-            this.chBoxUseMRBook.Checked = false;
             // Clearing the card tag here stops stale insurance data from being attached to the
             // next registration.
             this.tsBtnMICard.Tag = null;

@@ -155,6 +155,48 @@ namespace MI.Client.Tests
         }
 
         [Fact]
+        public void An_edited_loaded_diagnosis_leaves_the_other_loaded_ones()
+        {
+            // 加载入院记录 brings a 门诊诊断 and a 住院诊断; editing the 住院诊断 changes only it.
+            var apply = NewId("A");
+            var iptNo = NewId("M");
+            Exec("INSERT INTO Ipt_ApplyDiag (Id,HosId,ApplyId,DiagNo,DiagName,DiagType,IsMain,SortNo) VALUES (@apply,'00',@apply,'I10.x00','高血压',1,1,1),(@ipt,'00',@apply,'E11.900','2型糖尿病',2,1,1);" +
+                "INSERT INTO Ipt_Main (Id,HosId,ApplyId,IptNo,PatName,DeptId,WardId,IptStatus,InTime,AddTime) VALUES (@ipt,'00',@apply,@ipt,'编辑加载诊断','CHR-D-NK','CHR-W-NK',100,NOW(),NOW())", ("@apply", apply), ("@ipt", iptNo));
+            var crud = Open(new FrmCrudMenu(), "CHR-IptMain");
+            List<Ipt_Diag> diags = null;
+            Answering(() => Call(crud, "ShowAdd", false), (typeof(FrmIptMainEdit), f =>
+            {
+                Answering(() => Click(f, "tsBtnLoadIptMain_Click"), Ok<FrmSelectIpt>(s =>
+                {
+                    Member<ToolStripTextBox>(s, "tsTxtSearch").Text = iptNo;
+                    Member<ToolStripButton>(s, "tsBtnSearch").PerformClick();
+                    Member<ToolStripButton>(s, "tsBtnOk").PerformClick();
+                }));
+                Answering(() => Click(f, "tsBtnIptDiagEdit_Click"), Ok<FrmIptDiagEdit>(d =>
+                {
+                    Member<EditText>(d, "txtCondDesc").Text = "加重";
+                    Call(d, "SaveEdit");
+                }));
+                diags = Member<List<Ipt_Diag>>(f, "<DiagList>k__BackingField");
+                f.Close();
+            }));
+            crud.Close();
+            Assert.Equal("I10.x00", Assert.Single(diags, d => d.DiagType == 1).DiagNo);
+            Assert.Equal("加重", Assert.Single(diags, d => d.DiagType == 2).CondDesc);
+        }
+
+        [Fact]
+        public void An_admission_opened_from_a_visit_keeps_its_ward_and_visit()
+        {
+            // 入院登记 opened on a visit (挂号记录): saved as it opens, it keeps the department's
+            // ward and the visit it came from.
+            var reg = NewId("REG");
+            Exec("INSERT INTO Chr_Reg (Id,HosId,PatName,DeptId,DeptName,DoctorId,DoctorName,SettleType,AmountReg,ValidDateTo,AddTime) VALUES (@id,'00','挂号转入院','CHR-D-NK','内科','00','医生甲','01',10,NOW() + INTERVAL 1 DAY,NOW())", ("@id", reg));
+            Answering(() => new FrmIptMainEdit().ShowDialog(new EditFormArgs { SetModel = QueryHelper.M.GetRegById(reg) }), Ok<FrmIptMainEdit>(f => Call(f, "SaveEdit")));
+            Assert.Equal("CHR-W-NK", Value("SELECT WardId FROM Ipt_Main WHERE RegId = @id", reg));
+        }
+
+        [Fact]
         public void Insured_registration_refunded_is_cancelled_at_the_centre()
         {
             // 门诊挂号: two visits registered with the MI card (医保挂号), one charged with MI;
@@ -189,6 +231,43 @@ namespace MI.Client.Tests
             // The refund of the MI charge is an MI one too: the self-paid upload leaves it.
             Assert.Equal("True", Value("SELECT s.IsMI FROM Chr_OptSettle s JOIN Chr_Reg r ON s.CancelId = r.ChargeMainId WHERE r.Id = @id", regs[0]));
             frm.Close();
+        }
+
+        [Fact]
+        public void Clearing_a_registration_with_the_record_book_ticked_tells_of_no_wrong_level()
+        {
+            // 门诊挂号: a level chosen and 病历本 ticked, 清屏 empties the input without a level message.
+            var frm = Open(new FrmRegCore());
+            Member<EditText>(frm, "txtRegLevel").SetValue("CHR-RF-01", "普通门诊");
+            Member<EditCheckBox>(frm, "chBoxUseMRBook").Checked = true;
+            Answering(() => Click(frm, "tsBtnClear_Click"));
+            var tip = Member<Label>(Member<LabelMessage>(frm, "<MsgTips>k__BackingField"), "_Label");
+            frm.Close();
+            Assert.NotEqual("错误的挂号级别", tip.Text);
+        }
+
+        [Fact]
+        public void A_fee_added_for_the_next_patient_takes_a_charge_number_of_its_own()
+        {
+            // 门诊收费: a fee added for one patient, then for another with none pending; the second
+            // fee does not go under the first patient's charge number.
+            var regs = new[] { NewId("REG"), NewId("REG") };
+            foreach (var id in regs)
+                Exec("INSERT INTO Chr_Reg (Id,HosId,PatName,DeptId,DeptName,DoctorId,DoctorName,SettleType,AmountReg,ValidDateTo,AddTime) VALUES (@id,'00','附加费用','CHR-D-NK','内科','00','医生甲','01',10,NOW() + INTERVAL 1 DAY,NOW())", ("@id", id));
+            var frm = Open(new FrmOptSettle());
+            foreach (var id in regs)
+            {
+                frm.SetReg(QueryHelper.M.GetRegById(id));
+                Answering(() => Click(frm, "tsBtnAddItem_Click"), Ok<FrmOptSettleAddItem>(f =>
+                {
+                    Member<EditText>(f, "txtItem").SetValue("CHR-ITEM-ZCF", "诊查费");
+                    Call(f, "SaveEdit");
+                }));
+            }
+            frm.Close();
+            var nos = regs.Select(id => Value("SELECT ChargeNo FROM Chr_OptFee_Tmp WHERE RegId = @id", id)).ToList();
+            Assert.All(nos, Assert.NotNull);
+            Assert.NotEqual(nos[0], nos[1]);
         }
     }
 }

@@ -137,6 +137,7 @@ namespace His.Charge.Ipt
                 {
                     DiagList.Add(new Ipt_Diag
                     {
+                        Id = BLLObj.NewId(),
                         DiagDocId = reg.DoctorId,
                         DiagDocName = reg.DoctorName,
                         DiagDeptId = reg.DeptId,
@@ -157,6 +158,7 @@ namespace His.Charge.Ipt
                     // diagnoses both types get 1, 2, 3.
                     DiagList.Add(new Ipt_Diag
                     {
+                        Id = BLLObj.NewId(),
                         DiagDocId = reg.DoctorId,
                         DiagDocName = reg.DoctorName,
                         DiagDeptId = reg.DeptId,
@@ -268,6 +270,8 @@ namespace His.Charge.Ipt
 
 
             txtIDNo.SetDefault();
+            // The input is cleared first, so the values LoadReg fills below are kept.
+            ClearInput(false);
             // When the form is opened from a visit record, a new admission model and its save
             // handler are set up before the visit is loaded.
             if (EditArg.IsEditShow == false && EditArg.SetModel is Chr_Reg)
@@ -277,8 +281,6 @@ namespace His.Charge.Ipt
                 var reg = EditArg.SetModel as Chr_Reg;
                 LoadReg(reg);
             }
-            // Any values LoadReg filled in a moment earlier are then emptied again by ClearInput.
-            ClearInput(false);
             tsBtnLoadIptMain.Visible = tsBtnLoadApply.Visible = tsBtnLoadReg.Visible = !EditArg.IsEditShow;
             if (EditArg.IsEditShow)
             {
@@ -764,6 +766,7 @@ namespace His.Charge.Ipt
                 {
                     DiagList.Add(new Ipt_Diag
                     {
+                        Id = BLLObj.NewId(),
                         DiagNo = diag.DiagNo,
                         DiagName = diag.DiagName,
                         DiagType = diag.DiagType,
@@ -824,6 +827,7 @@ namespace His.Charge.Ipt
                 {
                     DiagList.Add(new Ipt_Diag
                     {
+                        Id = BLLObj.NewId(),
                         DiagNo = diag.DiagNo,
                         DiagName = diag.DiagName,
                         DiagType = diag.DiagType,
