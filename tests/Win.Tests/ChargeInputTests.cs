@@ -49,6 +49,31 @@ namespace Win.Tests
             }
         }
 
+        class TimeBox : EditTime
+        {
+            public void Press(Keys key) => OnKeyDown(new KeyEventArgs(key));
+        }
+
+        /// <summary>
+        /// 体温单录入's 清空 resets every bound box (SetDefault): a time box then reads 00:00 and
+        /// takes Delete.
+        /// </summary>
+        [Fact]
+        public void A_cleared_time_box_reads_midnight_and_takes_delete()
+        {
+            using (var frm = new Form())
+            {
+                var box = new TimeBox();
+                frm.Controls.Add(box);
+                frm.Show();
+                box.Value = new TimeSpan(14, 30, 0);
+                box.SetDefault();
+                Assert.Equal(TimeSpan.Zero, box.Value);
+                box.Press(Keys.Delete);
+                Assert.Equal("00:00", box.Text);
+            }
+        }
+
         /// <summary>
         /// 建卡's 出生日期: a birth date typed into the empty box, or into one that shows a date
         /// (clicked anywhere in it, or clicked again past its end), lands as typed.

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using EvtaVia.Win.Controls;
 using His.DBModel;
@@ -12,6 +13,28 @@ namespace Win.Tests
         class Grid : GridView
         {
             public void ClickCell(int col, int row) => OnCellClick(new DataGridViewCellEventArgs(col, row));
+            public void PaintOn(Graphics g) => OnPaint(new PaintEventArgs(g, ClientRectangle));
+        }
+
+        /// <summary>
+        /// A brace group named by its column (here colDrug, bound to DrugName) paints over the rows
+        /// of one group number.
+        /// </summary>
+        [Fact]
+        public void A_brace_group_named_by_its_column_paints()
+        {
+            using (var frm = new Form())
+            using (var bmp = new Bitmap(400, 200))
+            using (var g = Graphics.FromImage(bmp))
+            {
+                var dgv = new Grid { Dock = DockStyle.Fill, AutoGenerateColumns = false };
+                dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "colDrug", DataPropertyName = "DrugName" });
+                frm.Controls.Add(dgv);
+                frm.Show();
+                dgv.DataSource = new List<Doc_Tpl_WestItem> { new Doc_Tpl_WestItem { DrugName = "a", GroupNo = "1" }, new Doc_Tpl_WestItem { DrugName = "b", GroupNo = "1" } };
+                dgv.AddBraceGroup("colDrug", "GroupNo");
+                dgv.PaintOn(g);
+            }
         }
 
         /// <summary>

@@ -45,7 +45,9 @@ namespace EvtaVia.Win
             if (cell == null)
                 return null;
 
-            switch (cell.CellType)
+            // A formula cell reads as its cached result, the value last computed and saved with
+            // the file.
+            switch (cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType)
             {
                 case CellType.Blank:
                     return null;
@@ -59,8 +61,8 @@ namespace EvtaVia.Win
                 // error.
                 case CellType.Error:
                     return cell.ErrorCellValue;
-                // Formulas are not evaluated. The formula text comes back with a leading "=", so a
-                // formula cell reads as the string "=A1+B1" rather than its result.
+                // Formulas are not evaluated; any other type comes back as the formula text with a
+                // leading "=", such as "=A1+B1".
                 case CellType.Formula:
                 default:
                     return "=" + cell.CellFormula;

@@ -206,6 +206,16 @@ namespace EvtaVia.Win.Controls
             }
         }
 
+        /// <summary>
+        /// Resets to 00:00, the constructor's value, so Text keeps its HH:MM form.
+        /// </summary>
+        public override void SetDefault()
+        {
+            base.SetDefault();
+            this.Text = "00:00";
+            IsDisplayChanged = false;
+        }
+
         public void SetTextByTag()
         {
             if (this.Tag is TimeSpan ts)

@@ -1959,8 +1959,7 @@ namespace EvtaVia.Win.Controls
                 string colName = braceGroup.Key;
                 string propertyName = braceGroup.Value;
 
-                // The dictionary key is looked up as a data property name, not as a column name.
-                var columnIndex = GetColumnByPropertyName(colName).Index;
+                var columnIndex = Columns[colName].Index;
 
                 for (int i = 0; i < RowCount; i++)
                 {

@@ -109,8 +109,11 @@ namespace EvtaVia.Win.Forms
         {
             PrintReportArg printArg0 = new PrintReportArg();
             ApiResult<RetPrintData> result = GetPrintData();
-            // result.data is read without a check, so a failed or empty print-data call throws
-            // here.
+            if (!result)
+            {
+                ShowMessage(result.msg);
+                return;
+            }
             printArg0.DetailData = result.data.DetailData.ToDataTable();
             printArg0.ParameterData = new List<object>() { result.data.Args };
             // Chart sources are only set when chart data has at least one entry; a null or empty
