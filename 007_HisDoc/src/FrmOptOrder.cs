@@ -420,7 +420,7 @@ namespace His.Doc
                 return;
             FrmDeepSeekQuery.ShowQuery(arg =>
             {
-                arg.PromptType = His.Com.DeepSeek.EmPromptWordType.医生站_患者西医用药;
+                arg.PromptType = His.Com.DeepSeek.EmPromptWordType.医生站_患者草药用药;
                 arg.Args = new(new[] { CurrReg.Id });
             }, " 草药处方");
         }

@@ -1417,9 +1417,11 @@ namespace His.Emr
             EditFormArgs args = new EditFormArgs();
             PageSet vModel = new PageSet();
             vModel.PaperSize = (int)EmrView.ActiveSection.PaperSize;
-            vModel.PaperOrientation = (int)EmrView.ActiveSection.PaperOrientation;
-            vModel.PaperWidth = EmrView.ActiveSection.PaperWidth;
-            vModel.PaperHeight = EmrView.ActiveSection.PaperHeight;
+            // Orientation is read as the save below maps it (0 horizontal, 1 vertical), and a
+            // vertical section's width and height are read swapped, as that save swaps them back.
+            vModel.PaperOrientation = EmrView.ActiveSection.PaperOrientation == PaperOrientation.Vertical ? 1 : 0;
+            vModel.PaperWidth = vModel.PaperOrientation == 1 ? EmrView.ActiveSection.PaperHeight : EmrView.ActiveSection.PaperWidth;
+            vModel.PaperHeight = vModel.PaperOrientation == 1 ? EmrView.ActiveSection.PaperWidth : EmrView.ActiveSection.PaperHeight;
             vModel.PaperMarginTop = EmrView.ActiveSection.PaperMarginTop;
             vModel.PaperMarginLeft = EmrView.ActiveSection.PaperMarginLeft;
             vModel.PaperMarginRight = EmrView.ActiveSection.PaperMarginRight;
@@ -1435,7 +1437,7 @@ namespace His.Emr
             // all share one instance.
             PageSet vEntity = vModel;
             vEntity.PaperSize = (int)EmrView.ActiveSection.PaperSize;
-            vEntity.PaperOrientation = (int)EmrView.ActiveSection.PaperOrientation;
+            vEntity.PaperOrientation = EmrView.ActiveSection.PaperOrientation == PaperOrientation.Vertical ? 1 : 0;
             args.SaveModel = vEntity;
             args.SetModel = vEntity;
             args.SaveHandle = delegate (object model)

@@ -583,6 +583,7 @@ namespace His.Emr
                     // A check box with no positive width is given 100 before insertion.
                     if (model.ShowWidth <= 0) model.ShowWidth = 100;
                     deCheck.Width = model.ShowWidth;
+                    model.SetDeItem(deCheck);
                     emrView.InsertItem(deCheck);
                     break;
 

@@ -3,9 +3,13 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvtaVia.Win.Controls;
+using HC.View;
 using His.DBModel;
+using His.Doc;
 using His.Doc.Ipt;
 using His.Emr;
+using His.Emr.Controls;
+using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 using static BaseInfo.Client.Tests.FormReflection;
 using static BaseInfo.Client.Tests.ClientSql;
@@ -84,6 +88,64 @@ INSERT INTO Ipt_Main (Id,HosId,PatName,SexName,Age,AgeUnit,IptNo,IptStatus,DeptI
                     Member<ToolStripButton>(f, "tsBtnOk").PerformClick();
                 }));
                 Assert.Equal("J06.900", Member<EditText>(frm, "txtDiag").ValueItem);
+            }
+        }
+
+        /// <summary>
+        /// The main window's theme (His.Main's FrmMain), which FrmTemplate's dock panel takes: the
+        /// placeholder DefaultTheme's drawing parts.
+        /// </summary>
+        class PlainTheme : ThemeBase
+        {
+            public PlainTheme()
+            {
+                var def = (ThemeBase)Activator.CreateInstance(typeof(DockPanel).Assembly.GetType("WeifenLuo.WinFormsUI.Docking.DefaultTheme"), true);
+                foreach (var prop in typeof(DockPanelExtender).GetProperties())
+                {
+                    if (prop.CanWrite) prop.SetValue(Extender, prop.GetValue(def.Extender));
+                }
+            }
+        }
+
+        [Fact]
+        public void Herbal_AI_query_of_the_outpatient_doctor_asks_for_herbs()
+        {
+            using (var frm = new FrmOptOrder())
+            {
+                typeof(FrmOptOrder).GetProperty("CurrReg").SetValue(frm, new Chr_Reg { Id = "T18-REG" });
+                Call(frm, "tsmi_AI_HerbDrug_Click", null, EventArgs.Empty);
+                Application.OpenForms.OfType<His.Com.Win.Ai.FrmAiChat>().ToList().ForEach(s => s.Close());
+                Assert.Equal("医生站_患者草药用药（T18-REG） 草药处方", Clipboard.GetText());
+            }
+        }
+
+        [Fact]
+        public void Check_box_element_put_in_a_template_is_indexed_on_save()
+        {
+            var tpl = "T18-TPL-" + Guid.NewGuid().ToString("N");
+            Exec("INSERT INTO Emr_Template (Id,HosId,IsTree,TplName,TplType,TplScene,EmpType,IsOutpatient,IsInpatient,IsOnlyImport,SortNo,IsOnlyOne,IsValid,AddTime) VALUES (@id,'00',0,'勾选模板',0,0,0,0,0,0,0,0,1,NOW())", ("@id", tpl));
+            using (var frm = new FrmTemplate())
+            {
+                Member<DockPanel>(frm, "dockPanel1").Theme = new PlainTheme();
+                frm.Show();
+                Call(frm, "ShowEditForm", new Emr_Template { Id = tpl, TplName = "勾选模板" });
+                // Double-clicked in the element list: a 复选框单个 (08) element.
+                Call(frm, "ElementHandle", new Emr_Element { Code = "T18-CB", Name = "发热", CategoryCode = "08" });
+                Call(frm, "Editor_OnSaveData", Call(frm, "GetActiveEditor"));
+                Assert.Equal("T18-CB|发热|08", Value("SELECT CONCAT_WS('|', ItemIndex, ItemName, CategoryCode) FROM Emr_TemplateItem WHERE TplId = @id", tpl));
+            }
+        }
+
+        [Fact]
+        public void Page_settings_saved_unchanged_keep_a_vertical_page()
+        {
+            using (var frm = new FrmEditor())
+            {
+                frm.Show();
+                var section = frm.EmrView.ActiveSection;
+                for (int i = 0; i < 2; i++)
+                    Answering(() => Call(frm, "mniPageSet_Click", null, EventArgs.Empty), (typeof(FrmPageSet), f => Call(f, "SaveEdit")));
+                Assert.Equal((PaperOrientation.Vertical, 210f, 297f), (section.PaperOrientation, section.PaperWidth, section.PaperHeight));
             }
         }
 
