@@ -239,7 +239,7 @@ namespace His.BaseInfo
             // Barcode, approval number, insurance code, the bind flag and pack count are always
             // overwritten from the trace-code result. The fields below are filled only when still
             // empty, so manual entries survive.
-            txtBarCode.Text = mifee.drug_prod_name;
+            txtBarCode.Text = mifee.drug_udi;
             txtNMPN.Text = mifee.aprvno;
             txtMICode.Text = mifee.drug_code;
             txtIsBindMI.Checked = true;

@@ -63,6 +63,15 @@ namespace Sys.Tests
         }
 
         [Fact]
+        public async Task A_menu_category_removed_meanwhile_is_not_reported_saved()
+        {
+            var id = (string)(await Call("SysManage/Menu/AddTree", new { MenuCaption = "测试分类" + Uid(), OrderNo = 99 }))["data"];
+            await Call("SysManage/Menu/DelTree", new { Id = id });
+            Assert.NotEqual(0, (int)(await Call("SysManage/Menu/EditTree", new { Id = id, MenuCaption = "测试分类" + Uid(), OrderNo = 99 }))["code"]);
+            Assert.NotEqual(0, (int)(await Call("SysManage/Menu/SetParent", new { SrcId = id, TarPId = "", OrderNo = 1 }))["code"]);
+        }
+
+        [Fact]
         public async Task An_empty_menu_name_is_refused_with_the_forms_message()
         {
             var ret = await Call("SysManage/Menu/AddMenu", new { PId = "SYS", MenuCaption = "测试菜单", MenuName = "" });

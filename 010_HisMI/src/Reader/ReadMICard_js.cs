@@ -44,7 +44,7 @@ namespace His.MI.Reader
                     port = uri.Port,
                     outtime = 60,
                     log_file_route = ConfigMI.DictData.GetValue("LIB_LOG_PATH") ?? "c:/yblib-logs",
-                    nación_ec_url = ConfigMI.DictData.GetValue("EC_URL"),
+                    nation_ec_url = ConfigMI.DictData.GetValue("EC_URL"),
                     version = "1",
                     interface_name = "hssServives",
                     sdk_version = "1.0.0",

@@ -77,7 +77,7 @@ namespace EvtaVia.Com.Da.Sys
             if (cr == false) return cr;
             var r = DB.Update(m);
             if (r.RowCount == 1) return RetOK(string.Empty, "更新成功");
-            return cr;
+            return RetErr<string>("更新失败");
         }
         /// <summary>
         /// 删除树节点
@@ -197,12 +197,11 @@ namespace EvtaVia.Com.Da.Sys
 
         public ApiResult SetParent(ArgSetParent arg)
         {
-            // Moves a node under a new parent and sets its order in one update. A failed update is
-            // still returned as OK with a failure message.
+            // Moves a node under a new parent and sets its order in one update.
             Sys_Menu m = new Sys_Menu() { Id = arg.SrcId, PId = arg.TarPId, OrderNo = arg.OrderNo };
             var r = DB.Update(m);
             if (r.RowCount == 1) return RetOK("更新父级成功");
-            return RetOK("更新父级失败");
+            return RetErr("更新父级失败");
         }
     }
 }

@@ -168,13 +168,12 @@ namespace EvtaVia.Com.Da.Sys
             var ret = VerifyTreeModel(m, false);
             if (!ret) return ret;
             var n = DB.Update(m);
-            // The update result is reported only when exactly one row changed. Otherwise the
-            // validation result, which also says "更新成功", is returned.
+            // The update counts only when exactly one row matched; a missing node is a failure.
             if (n.RowCount == 1)
             {
                 return RetOK(string.Empty, "更新成功");
             }
-            return ret;
+            return RetErr<string>("更新失败");
         }
 
         /// <summary>
@@ -201,13 +200,12 @@ namespace EvtaVia.Com.Da.Sys
                 m.PId = id;
                 result = DB.Update(m);
             }
-            // The success message needs exactly one affected row on the node itself. Both branches
-            // return OK either way.
+            // Success needs exactly one affected row on the node itself, in either branch.
             if (result.RowCount == 1)
             {
                 return RetOK("修改成功");
             }
-            return RetOK("修改失败");
+            return RetErr("修改失败");
         }
 
 
@@ -483,7 +481,7 @@ namespace EvtaVia.Com.Da.Sys
             }
             else
             {
-                return RetOK( "更新父级失败");
+                return RetErr("更新父级失败");
             }
         }
     }
