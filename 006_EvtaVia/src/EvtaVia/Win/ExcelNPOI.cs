@@ -63,7 +63,6 @@ namespace EvtaVia.Win
                     return cell.ErrorCellValue;
                 // Formulas are not evaluated; any other type comes back as the formula text with a
                 // leading "=", such as "=A1+B1".
-                case CellType.Formula:
                 default:
                     return "=" + cell.CellFormula;
             }
